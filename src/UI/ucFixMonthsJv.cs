@@ -1,0 +1,12 @@
+using DevExpress.XtraEditors;
+
+namespace WinPosApp.UI
+{
+    public partial class ucFixMonthsJv : XtraUserControl
+    {
+        public ucFixMonthsJv()
+        {
+            InitializeComponent();
+        }
+    }
+}

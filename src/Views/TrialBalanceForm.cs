@@ -1,0 +1,12 @@
+using DevExpress.XtraEditors;
+
+namespace WinPosApp.Views
+{
+    public partial class TrialBalanceForm : XtraForm
+    {
+        public TrialBalanceForm()
+        {
+            InitializeComponent();
+        }
+    }
+}
