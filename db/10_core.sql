@@ -415,51 +415,22 @@ CREATE OR REPLACE PROCEDURE _getForHome(IN `Option` INT, IN TransNumber INT, IN 
                                         IN TransType VARCHAR(10), IN TransCur VARCHAR(10),
                                         IN fromDate DATE, IN toDate DATE, OUT totalRowCount INT)
 BEGIN
+  -- Option 1: the documents of a date range (the home page's transactions), optionally of one
+  -- type, currency, account or number.
   DECLARE v_type VARCHAR(10) DEFAULT TRIM(IFNULL(TransType, ''));
   DECLARE v_cur VARCHAR(10) DEFAULT TRIM(IFNULL(TransCur, ''));
   DECLARE v_acc VARCHAR(20) DEFAULT TRIM(IFNULL(AccCode, ''));
-  SET totalRowCount = 0;
-  IF `Option` = 1 THEN
-    SELECT i.InvType AS TransType, i.CurCode, IFNULL(c.CurSign, '') AS CurSign,
-           f_int(COUNT(*)) AS DocCount, f_dec(SUM(i.TotAmt)) AS TotalAmount
-      FROM invoices i LEFT JOIN currencies c ON c.CurCode = i.CurCode
-     WHERE (fromDate IS NULL OR DATE(i.InvDate) >= fromDate)
-       AND (toDate IS NULL OR DATE(i.InvDate) <= toDate)
-       AND (v_type = '' OR i.InvType = v_type) AND (v_cur = '' OR i.CurCode = v_cur)
-     GROUP BY i.InvType, i.CurCode, c.CurSign
-     ORDER BY i.InvType, i.CurCode;
-    SET totalRowCount = FOUND_ROWS();
-  ELSEIF `Option` = 2 THEN
-    SELECT i.InvType, i.InvNbr, i.InvDate, i.Account, IFNULL(a.FullName, i.AccountName) AS FullName,
-           i.CurCode, IFNULL(c.CurSign, '') AS CurSign, i.TotAmt, i.UserName
-      FROM invoices i LEFT JOIN accounts a ON a.AccNumber = i.Account
-      LEFT JOIN currencies c ON c.CurCode = i.CurCode
-     WHERE (fromDate IS NULL OR DATE(i.InvDate) >= fromDate)
-       AND (toDate IS NULL OR DATE(i.InvDate) <= toDate)
-       AND (v_type = '' OR i.InvType = v_type) AND (v_cur = '' OR i.CurCode = v_cur)
-       AND (v_acc = '' OR i.Account = v_acc)
-       AND (IFNULL(TransNumber, 0) <= 0 OR i.InvNbr = TransNumber)
-     ORDER BY i.InvDate DESC, i.InvNbr DESC;
-    SET totalRowCount = FOUND_ROWS();
-  ELSEIF `Option` = 3 THEN
-    SELECT a.AccNumber, a.FullName, a.GrpCode, j.CurCode, IFNULL(c.CurSign, '') AS CurSign,
-           f_dec(SUM(j.Debit - j.Credit)) AS Balance
-      FROM accounts a JOIN journal j ON j.AccCode = a.AccNumber
-      LEFT JOIN currencies c ON c.CurCode = j.CurCode
-     WHERE a.GrpCode IN ('CASH', 'FINANCIAL') AND (toDate IS NULL OR j.JvDate <= toDate)
-       AND (v_cur = '' OR j.CurCode = v_cur)
-     GROUP BY a.AccNumber, a.FullName, a.GrpCode, j.CurCode, c.CurSign
-     ORDER BY a.AccNumber, j.CurCode;
-    SET totalRowCount = FOUND_ROWS();
-  ELSEIF `Option` = 4 THEN
-    SELECT i.itemcode, i.itemname, i.min_level, f_dec(q.qty) AS TotalQty
-      FROM items i
-      LEFT JOIN (SELECT l.ItemCode, SUM(f_stkdir(l.InvType) * l.ItemQty) AS qty
-                   FROM invoice_lines l GROUP BY l.ItemCode) q ON q.ItemCode = i.itemcode
-     WHERE i.active = 1 AND IFNULL(q.qty, 0) <= i.min_level
-     ORDER BY i.itemcode;
-    SET totalRowCount = FOUND_ROWS();
-  END IF;
+  SELECT i.InvType, i.InvNbr, i.InvDate, i.Account, IFNULL(a.FullName, i.AccountName) AS FullName,
+         i.CurCode, IFNULL(c.CurSign, '') AS CurSign, i.TotAmt, i.UserName
+    FROM invoices i LEFT JOIN accounts a ON a.AccNumber = i.Account
+    LEFT JOIN currencies c ON c.CurCode = i.CurCode
+   WHERE (fromDate IS NULL OR DATE(i.InvDate) >= fromDate)
+     AND (toDate IS NULL OR DATE(i.InvDate) <= toDate)
+     AND (v_type = '' OR i.InvType = v_type) AND (v_cur = '' OR i.CurCode = v_cur)
+     AND (v_acc = '' OR i.Account = v_acc)
+     AND (IFNULL(TransNumber, 0) <= 0 OR i.InvNbr = TransNumber)
+   ORDER BY i.InvDate DESC, i.InvNbr DESC;
+  SET totalRowCount = FOUND_ROWS();
 END$$
 
 DELIMITER ;
