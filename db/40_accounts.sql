@@ -483,6 +483,9 @@ END$$
 --          JvType, JvNumber, Origin, CurCode, JvDesc, TotDebit, TotCredit, UserName
 -- Option 2 journal lines, in date order: JvDate, JvType, JvNumber, Origin, RowNumber, AccCode,
 --          AccName, CurCode, Debit, Credit, JvDesc, JvRef, UserName
+-- Option 3 two-line vouchers (cash receipts and payments), one row each, in date order: JvDate,
+--          JvType, JvNumber, CurCode, CurSign, FromAcc, FromName (credited), ToAcc, ToName
+--          (debited), Amount, JvDesc, JvRef, UserName
 CREATE OR REPLACE PROCEDURE _getJounalJv(IN `Option` INT, IN JvNumber INT, IN AccCode VARCHAR(20),
   IN JvType VARCHAR(10), IN fromDate DATE, IN toDate DATE, IN Start_Row INT, IN End_Row INT,
   OUT totalRowCount INT)
@@ -530,6 +533,26 @@ BEGIN
     SET totalRowCount = (SELECT COUNT(*) FROM tmp_jvpage);
     SELECT t.JvDate, t.JvType, t.JvNumber, t.Origin, t.RowNumber, t.AccCode, t.AccName, t.CurCode,
            t.Debit, t.Credit, t.JvDesc, t.JvRef, t.UserName
+      FROM tmp_jvpage t WHERE t.rn BETWEEN v_from AND v_to ORDER BY t.rn;
+  ELSEIF `Option` = 3 THEN
+    CREATE TEMPORARY TABLE tmp_jvpage AS
+      SELECT ROW_NUMBER() OVER (ORDER BY d.JvDate, d.JvNumber, d.JvId) AS rn, d.JvDate, d.JvType,
+             d.JvNumber, d.CurCode, IFNULL(cu.CurSign, '') AS CurSign, c.AccCode AS FromAcc,
+             IFNULL(ac.FullName, '') AS FromName, d.AccCode AS ToAcc,
+             IFNULL(ad.FullName, '') AS ToName, d.Debit AS Amount, d.JvDesc, d.JvRef, d.UserName
+        FROM journal d
+        JOIN journal c ON c.Origin = 'JV' AND c.JvType = d.JvType AND c.JvYear = d.JvYear
+                      AND c.JvMonth = d.JvMonth AND c.JvNumber = d.JvNumber AND c.Credit > 0
+        LEFT JOIN accounts ad ON ad.AccNumber = d.AccCode
+        LEFT JOIN accounts ac ON ac.AccNumber = c.AccCode
+        LEFT JOIN currencies cu ON cu.CurCode = d.CurCode
+       WHERE d.Origin = 'JV' AND d.Debit > 0 AND (v_type = '' OR d.JvType = v_type)
+         AND (v_nbr <= 0 OR d.JvNumber = v_nbr)
+         AND (fromDate IS NULL OR d.JvDate >= fromDate) AND (toDate IS NULL OR d.JvDate <= toDate)
+         AND (v_acc = '' OR v_acc IN (d.AccCode, c.AccCode));
+    SET totalRowCount = (SELECT COUNT(*) FROM tmp_jvpage);
+    SELECT t.JvDate, t.JvType, t.JvNumber, t.CurCode, t.CurSign, t.FromAcc, t.FromName, t.ToAcc,
+           t.ToName, t.Amount, t.JvDesc, t.JvRef, t.UserName
       FROM tmp_jvpage t WHERE t.rn BETWEEN v_from AND v_to ORDER BY t.rn;
   END IF;
   DROP TEMPORARY TABLE IF EXISTS tmp_jvpage;

@@ -10,11 +10,11 @@ static class Ui
 
     public static T Field<T>(object owner, string name)
     {
-        return (T)owner.GetType().GetField(name, Any).GetValue(owner);
+        return (T)(owner.GetType().GetField(name, Any) ?? owner.GetType().BaseType.GetField(name, Any)).GetValue(owner);
     }
 
     public static void Raise(object owner, string handler, EventArgs args = null)
     {
-        owner.GetType().GetMethod(handler, Any).Invoke(owner, new object[] { owner, args ?? EventArgs.Empty });
+        (owner.GetType().GetMethod(handler, Any) ?? owner.GetType().BaseType.GetMethod(handler, Any)).Invoke(owner, new object[] { owner, args ?? EventArgs.Empty });
     }
 }
