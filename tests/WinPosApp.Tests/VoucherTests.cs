@@ -68,16 +68,99 @@ public class VoucherTests
         }
     }
 
+    static void AddType(ucChargesPay screen, string code, string account, bool fixedType = false)
+    {
+        Ui.Field<BarItem>(screen, "AddButtonItem").PerformClick();
+        Ui.Field<TextEdit>(screen, "textEditCode").Text = code;
+        Ui.Field<TextEdit>(screen, "textEditName").Text = code + " type";
+        Ui.Field<LookUpEdit>(screen, "lookUpEditAcc").EditValue = account;
+        Ui.Field<CheckEdit>(screen, "checkEditFix").Checked = fixedType;
+        Ui.Field<BarItem>(screen, "SaveButtonItem").PerformClick();
+    }
+
+    static void Pay(ucChargesPay screen, string amount)
+    {
+        Ui.Field<TextEdit>(screen, "textEditAmount").EditValue = amount;
+        XtraMessageBox.NextAnswer = DialogResult.OK;
+        Ui.Field<SimpleButton>(screen, "simpleButtonPay").PerformClick();
+    }
+
+    [Fact]
+    public void AChargeTypeIsAddedAndAPaidChargeLeavesTheCashAccount()
+    {
+        decimal expense = Balance(Expense), cash = Balance(Cash);
+        using (var screen = new ucChargesPay())
+        {
+            Ui.Raise(screen, "ucChargesPay_Load");
+            AddType(screen, "RENT910", Expense);
+            var view = Ui.Field<GridView>(screen, "gridView1");
+            Assert.Equal(view.LocateByValue("ChargeCode", "RENT910"), view.FocusedRowHandle);
+
+            Pay(screen, "40");
+            Assert.Equal("Save Done", XtraMessageBox.LastCaption);
+            Assert.Equal(cash - 40, Balance(Cash));
+            Assert.Equal(expense + 40, Balance(Expense));
+        }
+    }
+
+    [Fact]
+    public void AnIncomeTypeIsAddedAndARecordedIncomeEntersTheCashAccount()
+    {
+        decimal income = Balance(Income), cash = Balance(Cash);
+        using (var screen = new ucIncomes())
+        {
+            Ui.Raise(screen, "ucChargesPay_Load");
+            AddType(screen, "COMM910", Income);
+            var view = Ui.Field<GridView>(screen, "gridView1");
+            Assert.Equal(view.LocateByValue("IncomeCode", "COMM910"), view.FocusedRowHandle);
+
+            Pay(screen, "60");
+            Assert.Equal("Save Done", XtraMessageBox.LastCaption);
+            Assert.Equal(cash + 60, Balance(Cash));
+            Assert.Equal(income - 60, Balance(Income));
+        }
+    }
+
     [Fact]
     public void AZeroAmountIsRefusedAndNothingIsPosted()
     {
-        decimal client = Balance(Client);
+        decimal client = Balance(Client), expense = Balance(Expense);
         using (var screen = new ucReceiptJournal())
         {
             XtraMessageBox.NextAnswer = DialogResult.OK;
             Write(screen, Client, "0");
             Assert.Equal("Operation Failed", XtraMessageBox.LastCaption);
-            Assert.Equal(client, Balance(Client));
+        }
+        using (var screen = new ucChargesPay())
+        {
+            Ui.Raise(screen, "ucChargesPay_Load");
+            AddType(screen, "ZERO910", Expense);
+            Pay(screen, "0");
+            Assert.Equal("Operation Failed", XtraMessageBox.LastCaption);
+        }
+        Assert.Equal(client, Balance(Client));
+        Assert.Equal(expense, Balance(Expense));
+    }
+
+    [Fact]
+    public void ATypeCodeIsNotAddedTwiceAndAFixedTypeIsNotDeleted()
+    {
+        using (var screen = new ucChargesPay())
+        {
+            Ui.Raise(screen, "ucChargesPay_Load");
+            AddType(screen, "FIX910", Expense, true);
+            XtraMessageBox.NextAnswer = DialogResult.OK;
+            AddType(screen, "FIX910", Expense);
+            Assert.Equal("Save failed", XtraMessageBox.LastCaption);
+            Ui.Field<BarItem>(screen, "UndoButtonItem").PerformClick();
+
+            var view = Ui.Field<GridView>(screen, "gridView1");
+            view.FocusedRowHandle = view.LocateByValue("ChargeCode", "FIX910");
+            XtraMessageBox.AnswerAll = DialogResult.Yes;
+            Ui.Field<BarItem>(screen, "DelButtonItem").PerformClick();
+            XtraMessageBox.AnswerAll = null;
+            Assert.Equal("Delete failed", XtraMessageBox.LastCaption);
+            Assert.True(view.LocateByValue("ChargeCode", "FIX910") >= 0);
         }
     }
 }
