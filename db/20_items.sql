@@ -239,6 +239,7 @@ proc: BEGIN
   DECLARE v_base VARCHAR(10);
   DECLARE v_n INT;
   DECLARE v_inv INT;
+  DECLARE v_order INT;
   DECLARE EXIT HANDLER FOR SQLEXCEPTION BEGIN ROLLBACK; RESIGNAL; END;
   SET state = 0;
   IF IFNULL(`option`, 0) NOT IN (1, 2) THEN LEAVE proc; END IF;
@@ -269,9 +270,10 @@ proc: BEGIN
   END IF;
 
   START TRANSACTION;
+  SET v_order = (SELECT IFNULL(MAX(i.itemorder), 0) FROM items i);
   INSERT INTO items (itemcode, itemname, menucode, submenucode, itemorder, itemunit,
                      s_price_ll, s_price_us, p_price_ll, p_price_us)
-  SELECT t.itemcode, t.itemname, t.menucode, t.submenucode, t.rn, t.itemunit,
+  SELECT t.itemcode, t.itemname, t.menucode, t.submenucode, v_order + t.rn, t.itemunit,
          IF(v_cur = v_base, t.s_price, 0), IF(v_cur = v_base, 0, t.s_price),
          IF(v_cur = v_base, t.p_price, 0), IF(v_cur = v_base, 0, t.p_price)
     FROM tmp_opn t ORDER BY t.rn;

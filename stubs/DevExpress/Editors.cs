@@ -582,6 +582,8 @@ namespace DevExpress.XtraEditors
             CustomHeaderButtons = new ButtonPanel.BaseButtonCollection(this);
             Controls.Add(header);
         }
+        // The header docks first, so a docked-fill content control takes the space below it.
+        protected override void OnControlAdded(ControlEventArgs e) { base.OnControlAdded(e); if (e.Control != header) header.SendToBack(); }
         public AppearanceBag Appearance { get; } = new AppearanceBag();
         public ButtonPanel.BaseButtonCollection CustomHeaderButtons { get; }
         public event DevExpress.XtraBars.Docking2010.BaseButtonEventHandler CustomButtonClick;
