@@ -314,7 +314,8 @@ END$$
 --   forward from before FromDate + the period's ins, OutQty = the period's outs (to ToDate),
 --   so TotalQty = InQty - OutQty = stock on hand at ToDate.  Cost_us = the item's cost
 --   (option 1) or sales price (option 2) in CurrCode (the base currency: the *_ll price, any
---   other or empty: the *_us price); totamtus = TotalQty * Cost_us; OrderCol = 0 (editable).
+--   other or empty: the *_us price); totamtus = TotalQty * Cost_us (option 1) or OutQty * Cost_us
+--   (option 2: the screen's "Sales Invoice" view shows OutQty and the price); OrderCol = 0 (editable).
 -- Option 3 one item: TotalQty (stock on hand at ToDate, decimal).
 -- Option 4 one item's movement in date order (FromDate..ToDate):
 --   InvDate, InvType, InvNbr, Account, FullName, QtyIn, QtyOut, UnitPrice, CurCode, WhsCode,
@@ -335,9 +336,9 @@ BEGIN
            f_dec(IFNULL(m.qin, 0) - IFNULL(m.qout, 0)) AS TotalQty,
            f_dec(CASE WHEN `Option` = 1 THEN IF(v_cur <> '' AND v_cur = v_base, i.p_price_ll, i.p_price_us)
                       ELSE IF(v_cur <> '' AND v_cur = v_base, i.s_price_ll, i.s_price_us) END) AS Cost_us,
-           f_dec((IFNULL(m.qin, 0) - IFNULL(m.qout, 0)) *
-                 CASE WHEN `Option` = 1 THEN IF(v_cur <> '' AND v_cur = v_base, i.p_price_ll, i.p_price_us)
-                      ELSE IF(v_cur <> '' AND v_cur = v_base, i.s_price_ll, i.s_price_us) END) AS totamtus,
+           f_dec(CASE WHEN `Option` = 1 THEN (IFNULL(m.qin, 0) - IFNULL(m.qout, 0)) *
+                                             IF(v_cur <> '' AND v_cur = v_base, i.p_price_ll, i.p_price_us)
+                      ELSE IFNULL(m.qout, 0) * IF(v_cur <> '' AND v_cur = v_base, i.s_price_ll, i.s_price_us) END) AS totamtus,
            f_dec(0) AS OrderCol
       FROM items i
       LEFT JOIN (

@@ -102,6 +102,7 @@ namespace WinPosApp.UI
             this.bar2.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.Width, this.barEditItemFrDate, "", false, true, true, 128),
             new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.Width, this.barEditItemToDate, "", false, true, true, 110),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItemRefresh),
             new DevExpress.XtraBars.LinkPersistInfo(this.barCheckItemPrice),
             new DevExpress.XtraBars.LinkPersistInfo(this.barLargeButtonItemAddCol),
             new DevExpress.XtraBars.LinkPersistInfo(this.barLargeButtonItemDefault)});
@@ -312,7 +313,7 @@ namespace WinPosApp.UI
             this.gridView1.GridControl = this.gridControl1;
             this.gridView1.Name = "gridView1";
             this.gridView1.OptionsBehavior.AutoExpandAllGroups = true;
-            this.gridView1.OptionsBehavior.ReadOnly = true;
+            this.gridView1.OptionsBehavior.ReadOnly = false;
             this.gridView1.OptionsFind.AlwaysVisible = true;
             this.gridView1.OptionsNavigation.EnterMoveNextColumn = true;
             this.gridView1.OptionsView.ShowAutoFilterRow = true;

@@ -360,7 +360,10 @@ namespace DevExpress.XtraGrid
                 if ((keyData & Keys.KeyCode) == Keys.Enter || (keyData & Keys.KeyCode) == Keys.Tab)
                 {
                     if (IsCurrentCellInEditMode) { if (!EndEdit()) return true; }
+                    int focused = view?.FocusedRowHandle ?? 0;
                     if (RouteKeyDown(keyData)) return true;
+                    // the KeyDown handler moved the row itself (DevExpress's Enter does not move rows)
+                    if (view != null && view.FocusedRowHandle != focused) return true;
                 }
                 return base.ProcessDialogKey(keyData);
             }
