@@ -22,7 +22,10 @@ namespace WinPosApp.Views
         /// <summary>
         /// Static, so this value is shared by every instance of the form.
         /// </summary>
-        public static bool GetAllItemsFilter = false;
+        public static bool GetAllItemsFilter = true;
+        /// <summary>
+        /// Receipt printing starts off by default.
+        /// </summary>
         public static bool With_Print = false;
 
         private void AddLeftMenuButtons()
@@ -540,7 +543,7 @@ namespace WinPosApp.Views
                     refreshTotal_Row();
                     calculateTotal();
                 }
-                else if (e.Column.FieldName == "UnitPrice")
+                else if (e.Column.FieldName == "UnitPrice" || e.Column.FieldName == "ItemDisc")
                 {
                     // Tax depends on the price, so it is recalculated before the line total that
                     // adds it.

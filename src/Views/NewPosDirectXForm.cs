@@ -166,7 +166,6 @@ namespace WinPosApp.Views
         bool Is_Disc_Sal = false;
         bool readyToReceipt = false;
         bool InvoiceAlreadyReceived = false;
-        public static bool GetAllItemsFilter;
         int InvoiceNo = 0;
 
         public NewPosDirectXForm()

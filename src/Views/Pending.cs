@@ -5,6 +5,4 @@ namespace WinPosApp.Views
     public class ItemForm : DevExpress.XtraEditors.XtraForm { }
 
     public class AutoOpeningItems : DevExpress.XtraEditors.DirectXForm { }
-
-    public class NewPosDirectXForm : DevExpress.XtraEditors.DirectXForm { }
 }
