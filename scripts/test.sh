@@ -8,6 +8,10 @@ dotnet build "$root/tests/WinPosApp.Tests" -nologo -v q
 packages=$(dotnet nuget locals global-packages --list | sed 's/^global-packages: *//')
 runner=$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
 cd "$root/.run/app"
+# The runner works in the test assembly's folder: there too C:\PosReports\<name> leads to reports/<name>.
+for report in "$root"/reports/*; do
+    [ -e "$report" ] && ln -sfn "$report" "$root/tests/WinPosApp.Tests/bin/Debug/net48/C:\\PosReports\\$(basename "$report")"
+done
 set +e
 xvfb-run -a -s "-screen 0 1600x1000x24" mono "$runner" "$root/tests/WinPosApp.Tests/bin/Debug/net48/WinPosApp.Tests.dll" \
     -parallel none -noshadow "$@" 2>&1 | tee "$root/.run/tests.log"

@@ -1,0 +1,161 @@
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraReports.UI;
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using WinPosApp;
+using WinPosApp.Models;
+using WinPosApp.Views;
+using Xunit;
+
+public class CashSaleTests
+{
+    const string Client = "411900001";
+    static readonly GetData Data = new GetData();
+
+    static CashSaleTests()
+    {
+        // A client account and two items with 10 of each in stock, priced 3 and 4 in $.
+        var update = new SetUpdate();
+        update.Update_Accounts(1, "", Client, "Cash sale client", "", "CLIENT", "", "", "", "4", "admin", "", 1, out _);
+        var items = new DataTable();
+        items.Columns.Add("rownumber", typeof(int));
+        foreach (var c in new[] { "itemcode", "menucode", "submenucode", "itemname", "itemunit" }) items.Columns.Add(c);
+        foreach (var c in new[] { "opnqty", "OtherPrice", "p_price", "s_price" }) items.Columns.Add(c, typeof(decimal));
+        items.Rows.Add(1, "CSA1", "", "", "Cash sale item 1", "PCS", 10m, 0m, 1m, 3m);
+        items.Rows.Add(2, "CSA2", "", "", "Cash sale item 2", "PCS", 10m, 0m, 1m, 4m);
+        update.CreateUpdateItemOpn(items, 0, "", DateTime.Now, "OPN", "", "", "02", 89500m, "*", 0, 0, 0, "", "admin", "TEST", 2, out _);
+    }
+
+    public CashSaleTests()
+    {
+        // What the sign-in and the main window set before the menu opens the form.
+        using (var main = new MainView()) main.Show();
+        PublicVariables.UserName = "admin";
+        PublicVariables.BiosSerial = "CASHSALE";
+    }
+
+    static decimal Balance() => Convert.ToDecimal(Data.getbalances(7, "02", Client, "", "", DateTime.Now).Rows[0]["balance"]);
+
+    static decimal Stock(string item) => Convert.ToDecimal(Data.getInventory(3, DateTime.Now, DateTime.Now, item, "02", "", 0).Rows[0]["TotalQty"]);
+
+    static NewPosDirectXForm OpenForClient()
+    {
+        var form = new NewPosDirectXForm();
+        form.Show();
+        Ui.Field<SearchLookUpEdit>(form, "searchLookUpEditAcc").EditValue = Client;
+        return form;
+    }
+
+    static void Add(NewPosDirectXForm form, string item)
+    {
+        var items = Ui.Field<GridView>(form, "gridView1");
+        items.PerformDoubleClick(items.LocateByValue("itemcode", item));
+    }
+
+    static void EditFocusedLine(NewPosDirectXForm form, string field, object value)
+    {
+        var lines = Ui.Field<GridView>(form, "gridView3");
+        lines.FocusedColumn = lines.Columns[field];
+        lines.ShowEditor();
+        lines.ActiveEditor.EditValue = value;
+        lines.CloseEditor();
+        Application.DoEvents();   // the on-screen grid raises CellValueChanged from the message loop
+    }
+
+    static void Close(NewPosDirectXForm form)
+    {
+        XtraMessageBox.NextAnswer = DialogResult.Yes;
+        form.Close();
+    }
+
+    [Fact]
+    public void ATwoItemSaleWithDiscountsIsSavedPrintedAndPosted()
+    {
+        decimal balance = Balance(), stock1 = Stock("CSA1"), stock2 = Stock("CSA2");
+        var form = OpenForClient();
+        Add(form, "CSA1");
+        Ui.Field<SimpleButton>(form, "simpleButtonPlus").PerformClick();
+        Add(form, "CSA2");
+        EditFocusedLine(form, "ItemDisc", "10");
+        Ui.Field<TextEdit>(form, "textEditDiscount").EditValue = "1";
+        Ui.Field<BarToggleSwitchItem>(form, "barToggleSwitchItemPrint").PerformClick();
+        ReportPrintTool.NextAnswer = DialogResult.OK;
+        Ui.Field<SimpleButton>(form, "simpleButtonSave").PerformClick();
+
+        int number = Ui.Field<int>(form, "InvoiceNo");
+        DataTable saved = Data.getInvoices(4, number, "SAL", "", "", "", DateTime.Now, DateTime.Now);
+        Assert.Equal(new[] { "CSA1:2", "CSA2:1" }, saved.Rows.Cast<DataRow>().Select(r => r["ItemCode"] + ":" + Convert.ToDecimal(r["ItemQty"]).ToString("0")));
+        Assert.Equal(8.6m, Convert.ToDecimal(saved.Rows[0]["TotAmt"]));   // 2 x 3 + 4 less 10 %, less 1
+        Assert.Equal(balance + 8.6m, Balance());
+        Assert.Equal(stock1 - 2, Stock("CSA1"));
+        Assert.Equal(stock2 - 1, Stock("CSA2"));
+        Assert.False(Ui.Field<SimpleButton>(form, "simpleButtonSave").Enabled);
+        var preview = ReportPrintTool.LastPreview;
+        Assert.Equal(new[] { "CSA1", "CSA2" }, preview.Rows.Select(r => r[preview.Captions.IndexOf("Code")]));
+        Assert.Equal(number.ToString(), preview.Rows[0][preview.Captions.IndexOf("Invoice")]);
+        Assert.Equal("My Company", preview.Parameters["companyName"]);
+        Close(form);
+    }
+
+    [Fact]
+    public void ALineWithNoPriceIsNotSaved()
+    {
+        int invoices = Data.getInvoices(1, 0, "SAL", Client, "", "", DateTime.Now, DateTime.Now).Rows.Count;
+        var form = OpenForClient();
+        Add(form, "CSA1");
+        EditFocusedLine(form, "UnitPrice", "0");
+        XtraMessageBox.NextAnswer = DialogResult.OK;
+        Ui.Field<SimpleButton>(form, "simpleButtonSave").PerformClick();
+
+        Assert.Equal("Some row has zero price ", XtraMessageBox.LastText);
+        Assert.Equal(invoices, Data.getInvoices(1, 0, "SAL", Client, "", "", DateTime.Now, DateTime.Now).Rows.Count);
+        Assert.True(Ui.Field<SimpleButton>(form, "simpleButtonSave").Enabled);
+        Close(form);
+    }
+
+    [Fact]
+    public void TheReceiptForTheSavedInvoiceLowersTheClientBalanceOnce()
+    {
+        var form = OpenForClient();
+        Add(form, "CSA2");
+        Ui.Field<SimpleButton>(form, "simpleButtonSave").PerformClick();
+        decimal balance = Balance();
+        // The receipt dialog is modal: it is saved as soon as it shows.
+        EventHandler takePayment = null;
+        takePayment = (s, e) =>
+        {
+            var receipt = Application.OpenForms.OfType<RecieptForm>().FirstOrDefault();
+            if (receipt == null) return;
+            Application.Idle -= takePayment;
+            Ui.Field<SimpleButton>(receipt, "simpleButtonSave").PerformClick();
+        };
+        Application.Idle += takePayment;
+        Ui.Field<SimpleButton>(form, "simpleButtonRecieptAmount").PerformClick();
+
+        Assert.Equal(balance - 4m, Balance());
+        XtraMessageBox.NextAnswer = DialogResult.OK;
+        Ui.Field<SimpleButton>(form, "simpleButtonRecieptAmount").PerformClick();
+        Assert.Equal("Invoice Already Received!", XtraMessageBox.LastText);
+        Close(form);
+    }
+
+    [Fact]
+    public void AReceiptOfNothingIsRefusedAndLeavesTheBalance()
+    {
+        decimal balance = Balance();
+        using (var receipt = new RecieptForm { FromAcc_code = Client, ToAcc_Code = "531000001", Cur_Code = "02", Rec_Amount = 0 })
+        {
+            receipt.Show();
+            XtraMessageBox.NextAnswer = DialogResult.OK;
+            Ui.Field<SimpleButton>(receipt, "simpleButtonSave").PerformClick();
+
+            Assert.Equal("The received amount must be greater than zero", XtraMessageBox.LastText);
+            Assert.False(receipt.Is_Rec_Saved);
+            Assert.Equal(balance, Balance());
+        }
+    }
+}
