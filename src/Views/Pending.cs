@@ -3,6 +3,4 @@
 namespace WinPosApp.Views
 {
     public class ItemForm : DevExpress.XtraEditors.XtraForm { }
-
-    public class NewPosDirectXForm : DevExpress.XtraEditors.DirectXForm { }
 }
