@@ -12,6 +12,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using WinPosApp.Models;
+using InvTypes = WinPosApp.Views.StockReturnInvoice.InvTypes;
 
 namespace WinPosApp.Views
 {
@@ -593,12 +594,12 @@ namespace WinPosApp.Views
             try
             {
 
-                InvType.Add(new InvTypes { InvType = "PUR", InvDescrib = "Purchase Invoice" });
-                InvType.Add(new InvTypes { InvType = "SAL", InvDescrib = "Sales Invoice" });
-                InvType.Add(new InvTypes { InvType = "OPN", InvDescrib = "Opening Qty" });
+                InvType.Add(new InvTypes { InvType = "PUR", InvDescribe = "Purchase Invoice" });
+                InvType.Add(new InvTypes { InvType = "SAL", InvDescribe = "Sales Invoice" });
+                InvType.Add(new InvTypes { InvType = "OPN", InvDescribe = "Opening Qty" });
                 lookUpEditType.Properties.DataSource = InvType;
                 lookUpEditType.Properties.ValueMember = "InvType";
-                lookUpEditType.Properties.DisplayMember = "InvDescrib";
+                lookUpEditType.Properties.DisplayMember = "InvDescribe";
                 // Inv_Type must be set by the caller before the form loads. Otherwise, the lookup
                 // and the title show no type.
                 lookUpEditType.EditValue = Inv_Type;
