@@ -1,14 +1,13 @@
-using DevExpress.XtraEditors;
-
 namespace WinPosApp.UI
 {
-    public partial class ucOpnInvoices : XtraUserControl
+    public partial class ucOpnInvoices : ucStockInvoices
     {
         public static string Inv_Type;
 
         public ucOpnInvoices()
         {
             InitializeComponent();
+            InvType = Inv_Type;
         }
     }
 }

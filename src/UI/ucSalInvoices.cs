@@ -1,14 +1,13 @@
-using DevExpress.XtraEditors;
-
 namespace WinPosApp.UI
 {
-    public partial class ucSalInvoices : XtraUserControl
+    public partial class ucSalInvoices : ucStockInvoices
     {
         public static string Inv_Type;
 
         public ucSalInvoices()
         {
             InitializeComponent();
+            InvType = Inv_Type;
         }
     }
 }
