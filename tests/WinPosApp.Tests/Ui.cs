@@ -10,7 +10,9 @@ static class Ui
 
     public static T Field<T>(object owner, string name)
     {
-        return (T)owner.GetType().GetField(name, Any).GetValue(owner);
+        var type = owner.GetType();
+        while (type.GetField(name, Any) == null) type = type.BaseType;   // a designer field of a base control
+        return (T)type.GetField(name, Any).GetValue(owner);
     }
 
     public static void Raise(object owner, string handler, EventArgs args = null)

@@ -1,0 +1,202 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using WinPosApp;
+using WinPosApp.Models;
+using WinPosApp.UI;
+using WinPosApp.Views;
+using Xunit;
+
+public class StockInvoiceTests
+{
+    const string Supplier = "401000001", Client = "411007001";
+
+    static StockInvoiceTests()
+    {
+        PublicVariables.UserName = "admin";
+        PublicVariables.BiosSerial = "stock-tests";
+        var set = new SetUpdate();
+        foreach (var item in new[] { "SIT-MOVE", "SIT-EDIT", "SIT-RET", "SIT-DISC", "SIT-DEL", "SIT-ZERO", "SIT-MENU" })
+            set.CreatUpdateItem(1, item, "Stock test " + item, "", "", "", 1, true, null, "PCS", "", "", "", 179000, 2, 0, "", out _);
+        set.Update_Accounts(1, "411", Client, "Stock Test Client", "", "CLIENT", "", "", "", "4", "admin", "", 1, out _);
+    }
+
+    static StockInvoiceForm Open(string type, string action = "Add", int nbr = 0)
+    {
+        var form = new StockInvoiceForm { Inv_Type = type, Action_Type = action, Inv_Nbr = nbr };
+        Ui.Raise(form, "StockInvoiceForm_Load");
+        return form;
+    }
+
+    static void SetCell(Form form, string field, object value)
+    {
+        var view = Ui.Field<GridView>(form, "gridView1");
+        view.FocusedColumn = view.Columns[field];
+        view.ShowEditor();
+        view.ActiveEditor.EditValue = value;
+        view.CloseEditor();
+    }
+
+    static void Click(object owner, string item)
+    {
+        XtraMessageBox.NextAnswer = DialogResult.OK;
+        Ui.Field<BarItem>(owner, item).PerformClick();
+    }
+
+    /// <summary>Enters one line on a new invoice and saves it; returns the invoice number.</summary>
+    static int Enter(string type, string account, string item, decimal qty, decimal price)
+    {
+        using (var form = Open(type))
+        {
+            Ui.Field<SearchLookUpEdit>(form, "searchLookUpEditAcc").EditValue = account;
+            SetCell(form, "ItemCode", item);
+            SetCell(form, "ItemQty", qty);
+            SetCell(form, "UnitPrice", price);
+            Click(form, "barButtonItemSave");
+            return form.Inv_Nbr;
+        }
+    }
+
+    static decimal Stock(string item) =>
+        Convert.ToDecimal(new GetData().getInventory(3, DateTime.Now, DateTime.Now, item, "", "", 0).Rows[0]["TotalQty"]);
+
+    static decimal Balance(string account) =>
+        Convert.ToDecimal(new GetData().getbalances(7, "02", account, "", "", DateTime.Now).Rows[0]["balance"]);
+
+    [Fact]
+    public void APurchaseBringsStockInAndASaleTakesItOutAndChargesTheClient()
+    {
+        decimal balance = Balance(Client);
+
+        Assert.True(Enter("PUR", Supplier, "SIT-MOVE", 10, 1.5m) > 0);
+        Assert.Equal(10m, Stock("SIT-MOVE"));
+
+        Assert.True(Enter("SAL", Client, "SIT-MOVE", 4, 2m) > 0);
+        Assert.Equal(6m, Stock("SIT-MOVE"));
+        Assert.Equal(balance + 8m, Balance(Client));
+    }
+
+    [Fact]
+    public void EditingAnInvoiceShowsItsLinesAndSavingReplacesThem()
+    {
+        int nbr = Enter("PUR", Supplier, "SIT-EDIT", 5, 1m);
+
+        using (var form = Open("PUR", "Edit", nbr))
+        {
+            var view = Ui.Field<GridView>(form, "gridView1");
+            Assert.Equal(1, view.RowCount);
+            Assert.Equal(5m, Convert.ToDecimal(view.GetRowCellValue(0, "ItemQty")));
+            SetCell(form, "ItemQty", 7m);
+            Click(form, "barButtonItemSave");
+            Assert.Equal(nbr, form.Inv_Nbr);
+        }
+
+        DataTable lines = new GetData().getInvoices(4, nbr, "PUR", "", "", "", DateTime.Now, DateTime.Now);
+        Assert.Equal(7m, Convert.ToDecimal(lines.Rows.Cast<DataRow>().Single()["ItemQty"]));
+        Assert.Equal(7m, Stock("SIT-EDIT"));
+    }
+
+    [Fact]
+    public void SavingWithoutAPricedLineIsRefused()
+    {
+        using (var form = Open("PUR"))
+        {
+            Assert.False(Ui.Field<BarItem>(form, "barButtonItemSave").Enabled);
+
+            SetCell(form, "ItemCode", "SIT-ZERO");
+            Click(form, "barButtonItemSave");
+            Assert.Equal("No items founded! Or Total amount is 0", XtraMessageBox.LastText);
+            Assert.Equal(0, form.Inv_Nbr);
+        }
+        Assert.Equal(0m, Stock("SIT-ZERO"));
+    }
+
+    [Fact]
+    public void ASalesReturnBringsStockBackAndCreditsTheClient()
+    {
+        decimal balance = Balance(Client);
+        using (var form = new StockReturnInvoice { Inv_Type = "SRT", Action_Type = "Add" })
+        {
+            Ui.Raise(form, "StockReturnInvoice_Load");
+            Ui.Field<SearchLookUpEdit>(form, "searchLookUpEditAcc").EditValue = Client;
+            SetCell(form, "ItemCode", "SIT-RET");
+            SetCell(form, "ItemQty", 3m);
+            Click(form, "barButtonItemSave");
+            Assert.Equal("Save Sales Return", XtraMessageBox.LastText);
+        }
+        Assert.Equal(3m, Stock("SIT-RET"));
+        Assert.Equal(balance - 6m, Balance(Client));
+    }
+
+    [Fact]
+    public void AClientDiscountLowersTheBalanceAndCannotExceedIt()
+    {
+        int nbr = Enter("SAL", Client, "SIT-DISC", 5, 2m);
+        decimal balance = Balance(Client);
+        using (var form = new DiscountForm { FromAcc_code = Client, Acc_Name = "Stock Test Client", Cur_Code = "02", Cur_Sing = "$", InvoiceNbr = nbr })
+        {
+            form.Show();
+            var amount = Ui.Field<TextEdit>(form, "textEditDiscAmount");
+            var post = Ui.Field<SimpleButton>(form, "RecButton");
+            amount.EditValue = balance + 1;
+            Assert.False(post.Enabled);
+
+            amount.EditValue = 3m;
+            XtraMessageBox.NextAnswer = DialogResult.OK;
+            post.PerformClick();
+            Assert.Equal("Discount Is Registered", XtraMessageBox.LastText);
+        }
+        Assert.Equal(balance - 3m, Balance(Client));
+    }
+
+    [Fact]
+    public void DeletingFromTheListTakesAReasonAndRemovesTheInvoice()
+    {
+        int nbr = Enter("PUR", Supplier, "SIT-DEL", 4, 1m);
+        ucPurInvoices.Inv_Type = "PUR";
+        using (var host = new Form())
+        {
+            var list = new ucPurInvoices();
+            host.Controls.Add(list);
+            host.Show();
+            var view = Ui.Field<GridView>(list, "gridView1");
+            Assert.All(Enumerable.Range(0, view.RowCount), h => Assert.Equal("PUR", view.GetRowCellValue(h, "InvType")));
+            view.FocusedRowHandle = view.LocateByValue("InvNbr", nbr);
+
+            XtraInputBox.NextAnswer = XtraInputBox.CancelAnswer;
+            Ui.Field<BarItem>(list, "barButtonItemDelete").PerformClick();
+            Assert.NotEqual(DevExpress.XtraGrid.GridControl.InvalidRowHandle, view.LocateByValue("InvNbr", nbr));
+
+            XtraInputBox.NextAnswer = "entered twice";
+            Click(list, "barButtonItemDelete");
+            Assert.Equal(DevExpress.XtraGrid.GridControl.InvalidRowHandle, view.LocateByValue("InvNbr", nbr));
+        }
+        Assert.Empty(new GetData().getInvoices(4, nbr, "PUR", "", "", "", DateTime.Now, DateTime.Now).Rows);
+        Assert.Equal(0m, Stock("SIT-DEL"));
+        Assert.Contains(new GetData().getAll(31).Rows.Cast<DataRow>(),
+            r => r["DocType"].ToString() == "PUR" && Convert.ToInt32(r["DocNbr"]) == nbr && r["Reason"].ToString() == "entered twice");
+    }
+
+    [Fact]
+    public void EachStockInvoiceMenuEntryListsItsOwnType()
+    {
+        int sale = Enter("SAL", Client, "SIT-MENU", 1, 2m);
+        using (var main = new MainView())
+        {
+            main.Show();
+            var menu = Ui.Field<DevExpress.XtraBars.Navigation.AccordionControl>(main, "accordionControl1");
+            foreach (var (entry, type) in new[] { ("ucOpnInvoices", "OPN"), ("ucPurInvoices", "PUR"), ("ucSalInvoices", "SAL") })
+            {
+                menu.FindElement(entry).PerformClick();
+                var list = Ui.Field<Control>(main, "navigationFrame1").Controls.Find(entry, true).OfType<ucStockInvoices>().Single();
+                var rows = ((DataTable)Ui.Field<DevExpress.XtraGrid.GridControl>(list, "gridControl1").DataSource).Rows.Cast<DataRow>();
+                Assert.All(rows, r => Assert.Equal(type, r["InvType"]));
+                if (type == "SAL") Assert.Contains(rows, r => Convert.ToInt32(r["InvNbr"]) == sale);
+            }
+        }
+    }
+}
