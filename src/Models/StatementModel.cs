@@ -21,7 +21,7 @@ namespace WinPosApp.Models
                     DataTable getDataTable = new DataTable();
                     // The table is used as returned; the balance loop below and the report rely on
                     // its columns JvDebit, JvCredit and Balance.
-                    getDataTable = getAll.getStatements(accnbr, codecur, DateTime.Now, DateTime.Now, option);
+                    getDataTable = getAll.getStatements(accnbr, codecur, fromdate, todate, option);
                     if (getDataTable.Rows.Count == 0)
                     {
                         XtraMessageBox.Show("No Record found", "Preview error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
