@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
@@ -169,11 +168,7 @@ public class AccountsTests
         update.WriteCashJournal(1, DateTime.Now, "411900002", "531000001", "TEST-PC", "02", "REC", "", invoice, "Receipt", 40m, "", "admin", out int receipt);
         Assert.True(account == 1 && item == 1 && invoice > 0 && receipt == 1);
 
-        // The runner starts in the test assembly's folder; the report paths lead to reports/ from
-        // .run/app (scripts/services.sh).
-        string folder = Environment.CurrentDirectory;
         DateTime from = DateTime.Today.AddMonths(-1).StartOfMonth();
-        Environment.CurrentDirectory = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../.run/app");
         using (var main = new MainView())
         {
             main.Show();
@@ -186,7 +181,6 @@ public class AccountsTests
                 Ui.Field<SimpleButton>(statement, "simpleButtonPreview").PerformClick();
             }
         }
-        Environment.CurrentDirectory = folder;
 
         var preview = ReportPrintTool.LastPreview;
         Assert.Equal(from, preview.Parameters["fromDate"]);
