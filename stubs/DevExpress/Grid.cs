@@ -243,6 +243,8 @@ namespace DevExpress.XtraGrid
             RowHeadersWidth = 30;
             BackgroundColor = SystemColors.Window;
             DataError += (s, e) => { e.ThrowException = false; e.Cancel = false; };
+            // Mono's combo cells neither show a value's text nor store the chosen item's value (see CellValueChanged).
+            CellFormatting += (s, e) => { if (ComboItem(e.ColumnIndex, p => Util.ValueEquals(p.Key, e.Value)) is KeyValuePair<object, string> p) { e.Value = p.Value; e.FormattingApplied = true; } };
             CurrentCellChanged += (s, e) =>
             {
                 // only the user's mouse/keyboard moves the view's focus; the grid's own reaction to data changes does not
@@ -264,6 +266,8 @@ namespace DevExpress.XtraGrid
             CellValueChanged += (s, e) =>
             {
                 if (syncing || view == null || e.RowIndex < 0 || e.ColumnIndex < 0) return;
+                var cell = this[e.ColumnIndex, e.RowIndex];
+                if (ComboItem(e.ColumnIndex, p => Util.ValueEquals(p.Key, cell.Value)) == null && ComboItem(e.ColumnIndex, p => Equals(p.Value, cell.Value)) is KeyValuePair<object, string> chosen) { cell.Value = chosen.Key; return; }
                 var col = Columns[e.ColumnIndex].Tag as GridColumn;
                 int row = e.RowIndex;
                 Action raise = () =>
@@ -282,6 +286,9 @@ namespace DevExpress.XtraGrid
                 else view.ShowMenuFromUI(GridMenuType.User, null, GridControl.InvalidRowHandle, this, e.Location);
             };
         }
+
+        KeyValuePair<object, string>? ComboItem(int column, Func<KeyValuePair<object, string>, bool> match)
+            => column >= 0 && Columns[column] is DataGridViewComboBoxColumn c && c.DataSource is List<KeyValuePair<object, string>> items && items.Any(match) ? items.First(match) : (KeyValuePair<object, string>?)null;
 
         internal void Build(GridView gv)
         {
