@@ -479,7 +479,7 @@ END$$
 -- vouchers that touch it), JvNumber (> 0 = that number), fromDate..toDate (NULL = open).
 -- Rows Start_Row..End_Row (1-based, inclusive) of the ordered result; Start_Row <= 0 or
 -- End_Row < Start_Row = every row.  totalRowCount = the row count before paging.
--- Option 1 documents (vouchers and invoices), in date order: JvDate, JvYear, JvMonth, JvDay,
+-- Option 1 vouchers (Origin 'JV'), in date order: JvDate, JvYear, JvMonth, JvDay,
 --          JvType, JvNumber, Origin, CurCode, JvDesc, TotDebit, TotCredit, UserName
 -- Option 2 journal lines, in date order: JvDate, JvType, JvNumber, Origin, RowNumber, AccCode,
 --          AccName, CurCode, Debit, Credit, JvDesc, JvRef, UserName
@@ -505,7 +505,8 @@ BEGIN
              f_dec(SUM(j.Debit)) AS TotDebit, f_dec(SUM(j.Credit)) AS TotCredit,
              MIN(j.UserName) AS UserName
         FROM journal j
-       WHERE (v_type = '' OR j.JvType = v_type) AND (v_nbr <= 0 OR j.JvNumber = v_nbr)
+       WHERE j.Origin = 'JV' AND (v_type = '' OR j.JvType = v_type)
+         AND (v_nbr <= 0 OR j.JvNumber = v_nbr)
          AND (fromDate IS NULL OR j.JvDate >= fromDate) AND (toDate IS NULL OR j.JvDate <= toDate)
          AND (v_acc = '' OR EXISTS (SELECT 1 FROM journal k
                                      WHERE k.Origin = j.Origin AND k.JvType = j.JvType
