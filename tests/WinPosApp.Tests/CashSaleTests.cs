@@ -13,7 +13,7 @@ using Xunit;
 
 public class CashSaleTests
 {
-    const string Client = "411900001";
+    const string Client = "411006001";
     static readonly GetData Data = new GetData();
 
     static CashSaleTests()
