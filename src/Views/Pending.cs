@@ -2,8 +2,6 @@
 // list in WinPosApp.csproj). The issue that brings a screen's real files in deletes its entry.
 namespace WinPosApp.Views
 {
-    public class ItemForm : DevExpress.XtraEditors.XtraForm { }
-
     public class AutoOpeningItems : DevExpress.XtraEditors.DirectXForm { }
 
     public class NewPosDirectXForm : DevExpress.XtraEditors.DirectXForm { }
