@@ -11,6 +11,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 using WinPosApp.Models;
 using WinPosApp.Properties;
+using WinPosApp.UI;
 using WinPosApp.Views;
 using Xunit;
 
@@ -49,6 +50,14 @@ public class ItemsTests
         var grid = Ui.Field<GridView>(form, "gridViewItems");
         if (focus != null) grid.PerformRowClick(grid.LocateByValue("itemcode", focus));
         return form;
+    }
+
+    static Form Host(Control screen)
+    {
+        var host = new Form();
+        host.Controls.Add(screen);
+        host.Show();
+        return host;
     }
 
     static void Click(object owner, string button) => Ui.Field<BarItem>(owner, button).PerformClick();
@@ -204,5 +213,143 @@ public class ItemsTests
         }
         Assert.StartsWith("Items Reports", PrintableComponentLink.LastPreview.TextLines.First());
         Assert.Contains(PrintableComponentLink.LastPreview.Rows, r => r.Contains("IT4P") && r.Contains("Printed item"));
+    }
+
+    [Fact]
+    public void AMenuAddedAndEditedOnItsScreenReachesTheItemsFileLookup()
+    {
+        Set.CreatUpdateCat(1, "IT4C", "Items test category", 1, null, out _);
+        using (var host = Host(new ucMainMenuItems()))
+        {
+            var screen = host.Controls[0];
+            Click(screen, "AddButtonItem");
+            Get<TextEdit>(screen, "textEditCode").Text = "IT4N";
+            Get<TextEdit>(screen, "textEditName").Text = "New menu";
+            Get<LookUpEdit>(screen, "lookUpEditCat").EditValue = "IT4C";
+            Click(screen, "SaveButtonItem");
+            Click(screen, "EditButtonItem");
+            Get<TextEdit>(screen, "textEditName").Text = "Renamed menu";
+            Click(screen, "SaveButtonItem");
+        }
+        using (var form = OpenItems())
+        {
+            var menus = (DataTable)Get<LookUpEdit>(form, "lookUpEditMenu").Properties.DataSource;
+            DataRow row = menus.Select("menucode = 'IT4N'").Single();
+            Assert.Equal("Renamed menu IT4C", row["describe"] + " " + row["catcode"]);
+        }
+    }
+
+    [Fact]
+    public void AMenuCodeIsNotTakenTwiceAndAMenuWithSubMenusIsNotDeleted()
+    {
+        Set.CreatUpdateMenuItem(1, "IT4K", "", "Kept menu", 50, null, out _);
+        Set.CreatUpdateSubMenuItem(1, "S1", "IT4K", "Sub", 1, null, out _);
+        using (var host = Host(new ucMainMenuItems()))
+        {
+            var screen = host.Controls[0];
+            var grid = Get<GridView>(screen, "gridView1");
+            XtraMessageBox.AnswerAll = DialogResult.Yes;
+            try
+            {
+                Click(screen, "AddButtonItem");
+                Get<TextEdit>(screen, "textEditCode").Text = "IT4K";
+                Get<TextEdit>(screen, "textEditName").Text = "Second menu";
+                Click(screen, "SaveButtonItem");
+                Assert.Equal("Cannot Insert Menu Code Exist", XtraMessageBox.LastText);
+                Click(screen, "UndoButtonItem");
+
+                grid.FocusedRowHandle = grid.LocateByValue("menucode", "IT4K");
+                Click(screen, "DelButtonItem");
+                Assert.Equal("Cannot delete Menu it has sub menus or items", XtraMessageBox.LastText);
+                Assert.Equal("Kept menu", Data.getAll(20).Select("menucode = 'IT4K'").Single()["describe"]);
+
+                Set.CreatUpdateSubMenuItem(3, "S1", "IT4K", "", 0, null, out _);
+                Click(screen, "DelButtonItem");
+            }
+            finally { XtraMessageBox.AnswerAll = null; }
+            Assert.Equal(DevExpress.XtraGrid.GridControl.InvalidRowHandle, grid.LocateByValue("menucode", "IT4K"));
+        }
+        Assert.Empty(Data.getAll(20).Select("menucode = 'IT4K'"));
+    }
+
+    [Fact]
+    public void ASubMenuAddedAndEditedUnderTheChosenMenuReachesTheItemsFileLookup()
+    {
+        Set.CreatUpdateMenuItem(1, "IT4S", "", "Sub menu test", 51, null, out _);
+        using (var host = Host(new ucSubMenuItems()))
+        {
+            var screen = host.Controls[0];
+            Get<LookUpEdit>(screen, "lookUpEditMenu").EditValue = "IT4S";
+            Click(screen, "AddButtonItem");
+            Get<TextEdit>(screen, "textEditCode").Text = "HOT";
+            Get<TextEdit>(screen, "textEditName").Text = "Hot";
+            Click(screen, "SaveButtonItem");
+            Click(screen, "EditButtonItem");
+            Get<TextEdit>(screen, "textEditName").Text = "Hot drinks";
+            Click(screen, "SaveButtonItem");
+        }
+        using (var form = OpenItems())
+        {
+            Get<LookUpEdit>(form, "lookUpEditMenu").EditValue = "IT4S";
+            var subs = (DataTable)Get<LookUpEdit>(form, "lookUpEditSubMenu").Properties.DataSource;
+            Assert.Equal("Hot drinks", subs.Select("submenucode = 'HOT'").Single()["describe"]);
+        }
+    }
+
+    [Fact]
+    public void ASubMenuWithItemsIsNotDeletedAndIsDeletedOnceEmpty()
+    {
+        Set.CreatUpdateMenuItem(1, "IT4W", "", "Sub delete test", 53, null, out _);
+        Set.CreatUpdateSubMenuItem(1, "SB", "IT4W", "Busy", 1, null, out _);
+        Set.CreatUpdateSubMenuItem(1, "SE", "IT4W", "Empty", 2, null, out _);
+        Set.CreatUpdateItem(1, "IT4B", "Item of a sub-menu", "", "IT4W", "SB", 1, true, Png(7), "PCS", "", "", "", 0, 0, 0, "", out _);
+        using (var host = Host(new ucSubMenuItems()))
+        {
+            var screen = host.Controls[0];
+            var grid = Get<GridView>(screen, "gridView1");
+            Get<LookUpEdit>(screen, "lookUpEditMenu").EditValue = "IT4W";
+            grid.FocusedRowHandle = grid.LocateByValue("submenucode", "SB");
+            XtraMessageBox.AnswerAll = DialogResult.Yes;
+            try
+            {
+                Click(screen, "DelButtonItem");
+                Assert.Equal("Cannot delete Sub Menu it has items", XtraMessageBox.LastText);
+                Assert.NotEqual(DevExpress.XtraGrid.GridControl.InvalidRowHandle, grid.LocateByValue("submenucode", "SB"));
+
+                grid.FocusedRowHandle = grid.LocateByValue("submenucode", "SE");
+                Click(screen, "DelButtonItem");
+            }
+            finally { XtraMessageBox.AnswerAll = null; }
+        }
+        Assert.Empty(Data.getAllFunction(3, 0, "IT4W").Select("submenucode = 'SE'"));
+    }
+
+    [Fact]
+    public void ATemplateAppliedToAMenuBecomesItsSubMenuOnceAndOutlivesTheTemplate()
+    {
+        Set.CreatUpdateMenuItem(1, "IT4T", "", "Template test", 52, null, out _);
+        using (var host = Host(new ucSubTemplate()))
+        {
+            var screen = host.Controls[0];
+            Click(screen, "AddButtonItem");
+            Get<TextEdit>(screen, "textEditCode").Text = "IT4TPL";
+            Get<TextEdit>(screen, "textEditName").Text = "Template sub";
+            Click(screen, "SaveButtonItem");
+            Assert.Single(Data.getAll(27).Select("submenucode = 'IT4TPL'"));
+
+            Get<LookUpEdit>(screen, "lookUpEditMenu").EditValue = "IT4T";
+            XtraMessageBox.AnswerAll = DialogResult.Yes;
+            try
+            {
+                Get<SimpleButton>(screen, "simpleButtonApply").PerformClick();
+                Assert.Equal("Template added to the menu", XtraMessageBox.LastText);
+                Get<SimpleButton>(screen, "simpleButtonApply").PerformClick();
+                Assert.Equal("The menu already has this sub menu", XtraMessageBox.LastText);
+                Click(screen, "DelButtonItem");
+            }
+            finally { XtraMessageBox.AnswerAll = null; }
+        }
+        Assert.Empty(Data.getAll(27).Select("submenucode = 'IT4TPL'"));
+        Assert.Equal("Template sub", Data.getAllFunction(3, 0, "IT4T").Select("submenucode = 'IT4TPL'").Single()["describe"]);
     }
 }
