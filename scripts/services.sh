@@ -2,8 +2,8 @@
 # Starts MariaDB (data kept in .run/ of this checkout) and the SQL Server stand-in
 # (stubs/SqlServer) on the port that src/App.config names, unless they already run, and makes
 # .run/app, the program's working folder, where the report paths C:\PosReports\<name> lead to
-# reports/<name>. The databases PosDb and PosCloud are created from db/ on first run, or anew
-# with --fresh.
+# reports/<name> and the report folder C:\PosReports\ to reports/. The databases PosDb and PosCloud
+# are created from db/ on first run, or anew with --fresh.
 set -e
 root=$(cd "$(dirname "$0")/.." && pwd)
 run=$root/.run
@@ -45,4 +45,5 @@ fi
 for report in "$root"/reports/*; do
     [ -e "$report" ] && ln -sfn "$report" "$run/app/C:\\PosReports\\$(basename "$report")"
 done
+[ -d "$root/reports" ] && ln -sfn "$root/reports" "$run/app/C:\\PosReports\\"
 true

@@ -782,9 +782,10 @@ namespace DevExpress.XtraGrid.Views.Base
         internal override void SetDataSourceInternal(object ds)
         {
             bool newSource = !ReferenceEquals(ds, source);
+            int prev = focused;
             source = ds;
             Bind();
-            if (newSource) { int prev = focused; focused = RowCount > 0 ? 0 : GridControl.InvalidRowHandle; if (prev != focused) OnFocusedRowChanged(prev); }
+            if (newSource) { focused = RowCount > 0 ? 0 : GridControl.InvalidRowHandle; if (prev != focused) OnFocusedRowChanged(prev); }
             AfterDataChanged(true);
         }
 
