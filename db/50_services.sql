@@ -67,7 +67,6 @@ END$$
 -- Option 1 add: state = the new service number.  Option 2 edit ServiceNbr: state = ServiceNbr.
 -- Option 3 delete ServiceNbr: state = 1.   state 0 refused: empty subject or "service to", an
 -- unknown type or status, a delivered date before the service date, a missing service.
--- The caller names the account parameter "@ClientAcc " (with a trailing space): it is ClientAcc.
 CREATE OR REPLACE PROCEDURE _CreateUpdateService(IN `Option` INT, IN ServiceNbr INT,
   IN ServiceType VARCHAR(20), IN ServiceStatus INT, IN ServiceSubject VARCHAR(100),
   IN ServiceTo VARCHAR(100), IN ClientAcc VARCHAR(20), IN ContactPhone VARCHAR(20),

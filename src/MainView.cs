@@ -375,6 +375,11 @@ namespace WinPosApp
             
         }
 
+        private void accordionControlElementService_Click(object sender, EventArgs e)
+        {
+            new NewServiceForm { ActionType = "Add" }.ShowDialog();
+        }
+
         private void accordionControlElementCur_Click(object sender, EventArgs e)
         {
             IsOpen = false;

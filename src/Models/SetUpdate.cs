@@ -1040,7 +1040,7 @@ namespace WinPosApp.Models
             Services[5].Value = srvto;
             // The parameter name is sent exactly as written, so it must match the procedure's
             // declaration character for character.
-            Services[6] = new System.Data.SqlClient.SqlParameter("@ClientAcc ", SqlDbType.NVarChar, 9);
+            Services[6] = new System.Data.SqlClient.SqlParameter("@ClientAcc", SqlDbType.NVarChar, 9);
             Services[6].Value = account;
             Services[7] = new System.Data.SqlClient.SqlParameter("@ContactPhone", SqlDbType.NVarChar, 14);
             Services[7].Value = srvphone;

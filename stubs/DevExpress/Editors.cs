@@ -395,10 +395,16 @@ namespace DevExpress.XtraEditors
         protected override void SetText(string text) { }
     }
 
+    /// <summary>Colour editor: EditValue is a Color; a typed colour name or #RRGGBB value becomes that Color.</summary>
     public class ColorEdit : PopupBaseEdit
     {
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemColorEdit();
         public Color Color { get => EditValue is Color c ? c : Color.Empty; set => EditValue = value; }
+        protected override object ParseUserText(string text)
+        {
+            try { return ColorTranslator.FromHtml(text.Trim()); }
+            catch (Exception) { return text; }
+        }
     }
 
     /// <summary>A set of radio buttons (Properties.Items); EditValue is the chosen item's Value.</summary>
