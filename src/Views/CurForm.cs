@@ -114,9 +114,7 @@ namespace Alpha_pos.Views
                 if (state > 0)
                 {
                     enabledControl(0);
-                    getDataToGrid();
-                    gridViewCur.FocusedRowHandle = gridViewCur.LocateByValue("CurCode", code);
-                    SetPublicVariables();
+                    Reload(code);
                 }
                 else
                 {
@@ -148,9 +146,7 @@ namespace Alpha_pos.Views
                 new CurInfoClass().ChangeRate(code, Convert.ToDecimal(rate), 1, out state);
                 if (state > 0)
                 {
-                    getDataToGrid();
-                    gridViewCur.FocusedRowHandle = gridViewCur.LocateByValue("CurCode", code);
-                    SetPublicVariables();
+                    Reload(code);
                 }
                 else
                 {
@@ -161,6 +157,17 @@ namespace Alpha_pos.Views
             {
                 XtraMessageBox.Show(ex.Message, "Change Rate Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+        }
+
+        /// <summary>
+        /// After a saved change: the list read again with the currency focused, and the open
+        /// program's copies of the rates.
+        /// </summary>
+        void Reload(string code)
+        {
+            getDataToGrid();
+            gridViewCur.FocusedRowHandle = gridViewCur.LocateByValue("CurCode", code);
+            SetPublicVariables();
         }
 
         /// <summary>
