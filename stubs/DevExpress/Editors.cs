@@ -404,7 +404,7 @@ namespace DevExpress.XtraEditors
     /// <summary>A set of radio buttons (Properties.Items); EditValue is the chosen item's Value.</summary>
     public class RadioGroup : BaseEdit
     {
-        public RadioGroup() { Properties.Items.CollectionChanged += (s, e) => BuildButtons(); }
+        public RadioGroup() { Properties.Items.CollectionChanged += (s, e) => BuildButtons(); BuildButtons(); }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemRadioGroup();
         public new RepositoryItemRadioGroup Properties => (RepositoryItemRadioGroup)base.Properties;
         protected override Control CreateInner() => new FlowLayoutPanel { AutoSize = false };
