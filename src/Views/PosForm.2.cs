@@ -1,5 +1,4 @@
 using DevExpress.Export;
-using DevExpress.Tutorials.Common;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
@@ -15,9 +14,6 @@ using System.Drawing;
 using System.Linq;
 using System.Management;
 using System.Windows.Forms;
-using WinPosApp.Repositories;
-using WinPosApp.Reports;
-using WinPosApp.UI.Main;
 
 
 namespace WinPosApp.Views

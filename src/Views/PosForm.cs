@@ -213,6 +213,24 @@ namespace WinPosApp.Views
 
 
         }
+
+        /// <summary>
+        /// A new, empty invoice: the line table (RowNumber first, as delete reads column 0) bound
+        /// to the grid, and the totals and discount at zero.
+        /// </summary>
+        public void reloading()
+        {
+            DataColumn rowNumber = dtnew.Columns.Add("RowNumber", typeof(int));
+            rowNumber.AutoIncrement = true;
+            rowNumber.AutoIncrementSeed = 1;
+            foreach (string name in new[] { "ItemCode", "ItemName", "ItemUnit" }) dtnew.Columns.Add(name);
+            foreach (string name in new[] { "ItemQty", "UnitPrice", "ItemDisc", "VatPerc", "VatAmount", "Sumtot" }) dtnew.Columns.Add(name, typeof(decimal)).DefaultValue = 0m;
+            dtnew.Columns.Add("WhsCode");
+            dtnew.Columns.Add("CatCode");
+            gridControl3.DataSource = dtnew;
+            txtamount.EditValue = txttva.EditValue = txtnetamount.EditValue = 0;
+            txtdiscount.EditValue = 0;
+        }
         public void LoadData()
         {
 
