@@ -38,14 +38,6 @@ BEGIN
   SET state = IF(ROW_COUNT() > 0, 1, 0);
 END$$
 
--- GetData.getUser: the same check as _getSpecificUser without the state output (row or none).
-CREATE OR REPLACE PROCEDURE _getLoginUser(IN `option` INT, IN userName VARCHAR(50),
-                                          IN password VARCHAR(50), IN biosnbr VARCHAR(200))
-BEGIN
-  DECLARE v_state INT;
-  CALL _getSpecificUser(userName, password, biosnbr, v_state);
-END$$
-
 -- ------------------------------------------------------------------ _GetAll
 -- option  1 units: unitcode, describe, unitqty
 --         2 items: itemcode, itemname, iteminfo, menucode, submenucode, itemorder(int),
@@ -70,12 +62,7 @@ END$$
 --        23 account groups: GrpCode, GrpName, ChartCode, LedgerCode
 --        24 charge types: ChargeCode, JvType, ChargeAcc, AccName, ChargeName, FixType, ChargeNote
 --        25 income types: IncomeCode, JvType, IncomeAcc, AccName, IncomeName, FixType, IncomeNote
---        26 all sub-menus: submenucode, describe, subimage, menucode, suborder
 --        27 template sub-menus: submenucode, describe, subimage, suborder
---        28 service types: ServiceType, ServiceName, ServiceColor(int), ServiceOrder(int)
---        29 service statuses: StatusId, StatusName, StatusColor(int), FixType(bool), StatusOrder
---        30 users: UserId, UserName, NameOfUser, UserRole, LangID, Active(bool),
---           UserBiosSerial, IsSuccessLogin(bool)
 --        31 deleted documents log: DocOrigin, DocType, DocNbr, DocDate, Account, CurCode,
 --           Amount, Reason, UserName, DeletedAt
 CREATE OR REPLACE PROCEDURE _GetAll(IN `option` INT)
@@ -147,22 +134,9 @@ BEGIN
            t.FixType, t.IncomeNote
       FROM income_types t LEFT JOIN accounts a ON a.AccNumber = t.IncomeAcc
      ORDER BY t.IncomeCode;
-  ELSEIF `option` = 26 THEN
-    SELECT s.submenucode, s.`describe`, s.subimage, s.menucode, s.suborder FROM submenus s
-     ORDER BY s.menucode, s.suborder, s.submenucode;
   ELSEIF `option` = 27 THEN
     SELECT t.submenucode, t.`describe`, t.subimage, t.suborder FROM template_submenus t
      ORDER BY t.suborder, t.submenucode;
-  ELSEIF `option` = 28 THEN
-    SELECT t.ServiceType, t.ServiceName, t.ServiceColor, t.ServiceOrder FROM service_types t
-     ORDER BY t.ServiceOrder, t.ServiceType;
-  ELSEIF `option` = 29 THEN
-    SELECT s.StatusId, s.StatusName, s.StatusColor, s.FixType, s.StatusOrder
-      FROM service_statuses s ORDER BY s.StatusOrder, s.StatusId;
-  ELSEIF `option` = 30 THEN
-    SELECT u.UserId, u.UserName, u.NameOfUser, u.UserRole, u.LangID, u.Active, u.UserBiosSerial,
-           u.IsSuccessLogin
-      FROM users u ORDER BY u.UserId;
   ELSEIF `option` = 31 THEN
     SELECT d.DocOrigin, d.DocType, d.DocNbr, d.DocDate, d.Account, d.CurCode, d.Amount, d.Reason,
            d.UserName, d.DeletedAt
@@ -185,11 +159,6 @@ END$$
 --           prices, any other the *_us prices): itemcode, itemname, itemunit, Uprice,
 --           CostPrice, discount, vatperc, menucode, submenucode, itemsize, itemref,
 --           s_price_us, s_price_ll, itemorder, TotalQty (stock on hand; decimals)
---   new: 19 active accounts of ledger CodeString: AccNumber, FullName, GrpCode, SmsMobile,
---           LedgerCode
---        20 one account (AccNumber = CodeString): the option-21 columns of _GetAll
---        21 template sub-menus not yet under menu CodeString: submenucode, describe,
---           subimage, suborder
 CREATE OR REPLACE PROCEDURE _GetAllwithCode(IN `Option` INT, IN CodeInt INT,
                                             IN CodeString VARCHAR(50))
 BEGIN
@@ -233,20 +202,6 @@ BEGIN
                    FROM invoice_lines l GROUP BY l.ItemCode) q ON q.ItemCode = i.itemcode
      WHERE i.active = 1
      ORDER BY i.menucode, i.submenucode, i.itemorder, i.itemcode;
-  ELSEIF `Option` = 19 THEN
-    SELECT a.AccNumber, a.FullName, a.GrpCode, a.SmsMobile, a.LedgerCode FROM accounts a
-     WHERE a.AccStatus <> 0 AND a.LedgerCode = v_code ORDER BY a.AccNumber;
-  ELSEIF `Option` = 20 THEN
-    SELECT a.AccNumber, a.FullName, a.NickName, a.GrpCode, a.LedgerCode,
-           IFNULL(l.LedgerName, '') AS LedgerName, a.AccAddress, a.AccEmail, a.SmsMobile,
-           a.ChartCode, a.Notes, a.AccStatus, a.UserName
-      FROM accounts a LEFT JOIN ledgers l ON l.LedgerCode = a.LedgerCode
-     WHERE a.AccNumber = v_code;
-  ELSEIF `Option` = 21 THEN
-    SELECT t.submenucode, t.`describe`, t.subimage, t.suborder FROM template_submenus t
-     WHERE NOT EXISTS (SELECT 1 FROM submenus s
-                        WHERE s.menucode = v_code AND s.submenucode = t.submenucode)
-     ORDER BY t.suborder, t.submenucode;
   END IF;
 END$$
 

@@ -52,7 +52,7 @@ proc: BEGIN
   END IF;
 END$$
 
--- ------------------------------------------------------------------ categories, units
+-- ------------------------------------------------------------------ categories
 -- Refused: empty code, duplicate on add, missing on edit/delete, delete of a used category.
 CREATE OR REPLACE PROCEDURE _CreateUpdateCategory(IN `Option` INT, IN CatCode VARCHAR(50),
   IN `Describe` VARCHAR(100), IN CatOrder INT, IN catimage LONGBLOB, OUT state INT)
@@ -73,30 +73,6 @@ proc: BEGIN
          AND NOT EXISTS (SELECT 1 FROM menus m WHERE m.catcode = v_code)
          AND NOT EXISTS (SELECT 1 FROM items i WHERE i.itemcategory = v_code) THEN
     DELETE FROM categories WHERE categories.catcode = v_code;
-    SET state = 1;
-  END IF;
-END$$
-
-CREATE OR REPLACE PROCEDURE _CreateUpdateUnit(IN `Option` INT, IN UnitCode VARCHAR(20),
-  IN UnitName VARCHAR(50), IN UnitQty INT, OUT state INT)
-proc: BEGIN
-  DECLARE v_code VARCHAR(20) DEFAULT TRIM(IFNULL(UnitCode, ''));
-  DECLARE v_exists INT DEFAULT (SELECT COUNT(*) FROM units u WHERE u.unitcode = v_code);
-  SET state = 0;
-  IF v_code = '' THEN LEAVE proc; END IF;
-  IF `Option` = 1 AND v_exists = 0 THEN
-    INSERT INTO units (unitcode, `describe`, unitqty)
-    VALUES (v_code, IFNULL(UnitName, ''), IF(IFNULL(UnitQty, 0) <= 0, 1, UnitQty));
-    SET state = 1;
-  ELSEIF `Option` = 2 AND v_exists > 0 THEN
-    UPDATE units u SET u.`describe` = IFNULL(UnitName, ''),
-           u.unitqty = IF(IFNULL(UnitQty, 0) <= 0, 1, UnitQty) WHERE u.unitcode = v_code;
-    SET state = 1;
-  ELSEIF `Option` = 3 AND v_exists > 0
-         AND NOT EXISTS (SELECT 1 FROM items i WHERE i.itemunit = v_code)
-         AND NOT EXISTS (SELECT 1 FROM invoice_lines l WHERE l.ItemUnit = v_code)
-         AND NOT EXISTS (SELECT 1 FROM pos_settings s WHERE s.DefaultUnit = v_code) THEN
-    DELETE FROM units WHERE units.unitcode = v_code;
     SET state = 1;
   END IF;
 END$$
@@ -181,22 +157,15 @@ proc: BEGIN
   END IF;
 END$$
 
--- Option 1 check: state = 1 when menu MenuCode already has a sub-menu SubCode, else 0
---          (MenuCode empty: state = how many menus have a sub-menu SubCode).
 -- Option 2 apply: copies template SubCode under menu MenuCode (name, order, image);
 --          state 1 done, 0 refused (unknown template or menu, or already there).
--- Option 3 apply to all: copies template SubCode under every menu lacking it;
---          state = number of menus it was added to.
 CREATE OR REPLACE PROCEDURE _CheckingSubTemplate(IN `Option` INT, IN SubCode VARCHAR(50),
                                                  IN MenuCode VARCHAR(50), OUT state INT)
 proc: BEGIN
   DECLARE v_sub VARCHAR(50) DEFAULT TRIM(IFNULL(SubCode, ''));
   DECLARE v_menu VARCHAR(50) DEFAULT TRIM(IFNULL(MenuCode, ''));
   SET state = 0;
-  IF `Option` = 1 THEN
-    SET state = (SELECT COUNT(*) FROM submenus s
-                  WHERE s.submenucode = v_sub AND (v_menu = '' OR s.menucode = v_menu));
-  ELSEIF `Option` = 2 THEN
+  IF `Option` = 2 THEN
     IF NOT EXISTS (SELECT 1 FROM template_submenus t WHERE t.submenucode = v_sub)
        OR NOT EXISTS (SELECT 1 FROM menus m WHERE m.menucode = v_menu)
        OR EXISTS (SELECT 1 FROM submenus s WHERE s.menucode = v_menu AND s.submenucode = v_sub) THEN
@@ -206,14 +175,6 @@ proc: BEGIN
     SELECT v_menu, t.submenucode, t.`describe`, t.suborder, t.subimage
       FROM template_submenus t WHERE t.submenucode = v_sub;
     SET state = 1;
-  ELSEIF `Option` = 3 THEN
-    INSERT INTO submenus (menucode, submenucode, `describe`, suborder, subimage)
-    SELECT m.menucode, t.submenucode, t.`describe`, t.suborder, t.subimage
-      FROM template_submenus t JOIN menus m
-     WHERE t.submenucode = v_sub
-       AND NOT EXISTS (SELECT 1 FROM submenus s
-                        WHERE s.menucode = m.menucode AND s.submenucode = v_sub);
-    SET state = ROW_COUNT();
   END IF;
 END$$
 

@@ -236,16 +236,11 @@ END$$
 -- (base-currency units per second-currency unit, B_Rate * S_Rate of the second currency).
 -- option 7: one row: Rate, balance, CurCode, AccNumber — postings dated up to BalDate.
 -- option 3: the same, postings dated before BalDate (the balance before the day's documents).
--- option 1: active accounts of group GroupAcc1 or GroupAcc2 (both empty = every active
---           account) up to BalDate: AccNumber, FullName, GrpCode, SmsMobile, CurCode, balance,
---           Rate.
 CREATE OR REPLACE PROCEDURE _getBalances(IN `option` INT, IN transType VARCHAR(10),
   IN CodeAcc VARCHAR(20), IN GroupAcc1 VARCHAR(20), IN GroupAcc2 VARCHAR(20), IN BalDate DATE)
 BEGIN
   DECLARE v_cur VARCHAR(10) DEFAULT TRIM(IFNULL(transType, ''));
   DECLARE v_acc VARCHAR(20) DEFAULT TRIM(IFNULL(CodeAcc, ''));
-  DECLARE v_g1 VARCHAR(20) DEFAULT TRIM(IFNULL(GroupAcc1, ''));
-  DECLARE v_g2 VARCHAR(20) DEFAULT TRIM(IFNULL(GroupAcc2, ''));
   IF v_cur = '' THEN SET v_cur = f_defcur(); END IF;
   IF `option` IN (3, 7) THEN
     SELECT f_dec(f_exrate()) AS Rate, f_dec(SUM(j.Debit - j.Credit)) AS balance,
@@ -254,16 +249,6 @@ BEGIN
      WHERE j.AccCode = v_acc AND j.CurCode = v_cur
        AND (BalDate IS NULL OR (`option` = 7 AND j.JvDate <= BalDate)
                             OR (`option` = 3 AND j.JvDate < BalDate));
-  ELSEIF `option` = 1 THEN
-    SELECT a.AccNumber, a.FullName, a.GrpCode, a.SmsMobile, v_cur AS CurCode,
-           f_dec((SELECT SUM(j.Debit - j.Credit) FROM journal j
-                   WHERE j.AccCode = a.AccNumber AND j.CurCode = v_cur
-                     AND (BalDate IS NULL OR j.JvDate <= BalDate))) AS balance,
-           f_dec(f_exrate()) AS Rate
-      FROM accounts a
-     WHERE a.AccStatus <> 0
-       AND ((v_g1 = '' AND v_g2 = '') OR a.GrpCode IN (v_g1, v_g2))
-     ORDER BY a.AccNumber;
   END IF;
 END$$
 
@@ -272,44 +257,35 @@ END$$
 --   Balance (0 here; StatementModel writes the running balance into it).
 -- option 1: postings from fromDate to toDate, after an opening row (JvType 'BAL', JvNumber 0,
 --           dated fromDate) carrying the balance before fromDate as JvDebit or JvCredit.
--- option 2: the account's whole history (dates ignored), no opening row.
 CREATE OR REPLACE PROCEDURE _getStatement(IN CodeAcc VARCHAR(20), IN CodeCur VARCHAR(10),
   IN fromDate DATE, IN toDate DATE, IN `option` INT)
 BEGIN
   DECLARE v_acc VARCHAR(20) DEFAULT TRIM(IFNULL(CodeAcc, ''));
   DECLARE v_cur VARCHAR(10) DEFAULT TRIM(IFNULL(CodeCur, ''));
-  IF IFNULL(`option`, 1) = 2 THEN
-    SELECT j.AccCode, j.CurCode, j.JvDate, j.JvType, j.JvNumber, j.JvRef, j.JvDesc,
-           j.Debit AS JvDebit, j.Credit AS JvCredit, f_dec(0) AS Balance
-      FROM journal j
-     WHERE j.AccCode = v_acc AND (v_cur = '' OR j.CurCode = v_cur)
-     ORDER BY j.CurCode, j.JvDate, j.JvId;
-  ELSE
-    SELECT x.AccCode, x.CurCode, x.JvDate, x.JvType, x.JvNumber, x.JvRef, x.JvDesc, x.JvDebit,
-           x.JvCredit, x.Balance
-      FROM (
-        SELECT 0 AS ord, 0 AS id, v_acc AS AccCode, b.CurCode, fromDate AS JvDate, 'BAL' AS JvType,
-               f_int(0) AS JvNumber, '' AS JvRef, 'Opening balance' AS JvDesc,
-               f_dec(GREATEST(b.bal, 0)) AS JvDebit, f_dec(GREATEST(-b.bal, 0)) AS JvCredit,
-               f_dec(0) AS Balance
-          FROM (SELECT c.CurCode,
-                       IFNULL((SELECT SUM(j.Debit - j.Credit) FROM journal j
-                                WHERE j.AccCode = v_acc AND j.CurCode = c.CurCode
-                                  AND fromDate IS NOT NULL AND j.JvDate < fromDate), 0) AS bal
-                  FROM currencies c
-                 WHERE (v_cur = '' AND EXISTS (SELECT 1 FROM journal j
-                                                WHERE j.AccCode = v_acc AND j.CurCode = c.CurCode))
-                    OR c.CurCode = v_cur) b
-        UNION ALL
-        SELECT 1, j.JvId, j.AccCode, j.CurCode, j.JvDate, j.JvType, j.JvNumber, j.JvRef, j.JvDesc,
-               j.Debit, j.Credit, f_dec(0)
-          FROM journal j
-         WHERE j.AccCode = v_acc AND (v_cur = '' OR j.CurCode = v_cur)
-           AND (fromDate IS NULL OR j.JvDate >= fromDate)
-           AND (toDate IS NULL OR j.JvDate <= toDate)
-      ) x
-     ORDER BY x.CurCode, x.ord, x.JvDate, x.id;
-  END IF;
+  SELECT x.AccCode, x.CurCode, x.JvDate, x.JvType, x.JvNumber, x.JvRef, x.JvDesc, x.JvDebit,
+         x.JvCredit, x.Balance
+    FROM (
+      SELECT 0 AS ord, 0 AS id, v_acc AS AccCode, b.CurCode, fromDate AS JvDate, 'BAL' AS JvType,
+             f_int(0) AS JvNumber, '' AS JvRef, 'Opening balance' AS JvDesc,
+             f_dec(GREATEST(b.bal, 0)) AS JvDebit, f_dec(GREATEST(-b.bal, 0)) AS JvCredit,
+             f_dec(0) AS Balance
+        FROM (SELECT c.CurCode,
+                     IFNULL((SELECT SUM(j.Debit - j.Credit) FROM journal j
+                              WHERE j.AccCode = v_acc AND j.CurCode = c.CurCode
+                                AND fromDate IS NOT NULL AND j.JvDate < fromDate), 0) AS bal
+                FROM currencies c
+               WHERE (v_cur = '' AND EXISTS (SELECT 1 FROM journal j
+                                              WHERE j.AccCode = v_acc AND j.CurCode = c.CurCode))
+                  OR c.CurCode = v_cur) b
+      UNION ALL
+      SELECT 1, j.JvId, j.AccCode, j.CurCode, j.JvDate, j.JvType, j.JvNumber, j.JvRef, j.JvDesc,
+             j.Debit, j.Credit, f_dec(0)
+        FROM journal j
+       WHERE j.AccCode = v_acc AND (v_cur = '' OR j.CurCode = v_cur)
+         AND (fromDate IS NULL OR j.JvDate >= fromDate)
+         AND (toDate IS NULL OR j.JvDate <= toDate)
+    ) x
+   ORDER BY x.CurCode, x.ord, x.JvDate, x.id;
 END$$
 
 -- ------------------------------------------------------------------ cash vouchers
@@ -481,8 +457,6 @@ END$$
 -- End_Row < Start_Row = every row.  totalRowCount = the row count before paging.
 -- Option 1 vouchers (Origin 'JV'), in date order: JvDate, JvYear, JvMonth, JvDay,
 --          JvType, JvNumber, Origin, CurCode, JvDesc, TotDebit, TotCredit, UserName
--- Option 2 journal lines, in date order: JvDate, JvType, JvNumber, Origin, RowNumber, AccCode,
---          AccName, CurCode, Debit, Credit, JvDesc, JvRef, UserName
 -- Option 3 two-line vouchers (cash receipts and payments), one row each, in date order: JvDate,
 --          JvType, JvNumber, CurCode, CurSign, FromAcc, FromName (credited), ToAcc, ToName
 --          (debited), Amount, JvDesc, JvRef, UserName
@@ -520,21 +494,6 @@ BEGIN
     SELECT t.JvDate, t.JvYear, t.JvMonth, t.JvDay, t.JvType, t.JvNumber, t.Origin, t.CurCode,
            t.JvDesc, t.TotDebit, t.TotCredit, t.UserName
       FROM tmp_jvpage t WHERE t.rn BETWEEN v_from AND v_to ORDER BY t.rn;
-  ELSEIF `Option` = 2 THEN
-    CREATE TEMPORARY TABLE tmp_jvpage AS
-      SELECT ROW_NUMBER() OVER (ORDER BY j.JvDate, j.Origin, j.JvType, j.JvNumber, j.RowNumber,
-                                         j.JvId) AS rn,
-             j.JvDate, j.JvType, j.JvNumber, j.Origin, j.RowNumber, j.AccCode,
-             IFNULL(a.FullName, '') AS AccName, j.CurCode, j.Debit, j.Credit, j.JvDesc, j.JvRef,
-             j.UserName
-        FROM journal j LEFT JOIN accounts a ON a.AccNumber = j.AccCode
-       WHERE (v_type = '' OR j.JvType = v_type) AND (v_nbr <= 0 OR j.JvNumber = v_nbr)
-         AND (fromDate IS NULL OR j.JvDate >= fromDate) AND (toDate IS NULL OR j.JvDate <= toDate)
-         AND (v_acc = '' OR j.AccCode = v_acc);
-    SET totalRowCount = (SELECT COUNT(*) FROM tmp_jvpage);
-    SELECT t.JvDate, t.JvType, t.JvNumber, t.Origin, t.RowNumber, t.AccCode, t.AccName, t.CurCode,
-           t.Debit, t.Credit, t.JvDesc, t.JvRef, t.UserName
-      FROM tmp_jvpage t WHERE t.rn BETWEEN v_from AND v_to ORDER BY t.rn;
   ELSEIF `Option` = 3 THEN
     CREATE TEMPORARY TABLE tmp_jvpage AS
       SELECT ROW_NUMBER() OVER (ORDER BY d.JvDate, d.JvNumber, d.JvId) AS rn, d.JvDate, d.JvType,
@@ -561,18 +520,15 @@ END$$
 
 -- One voucher's lines (for the JournalForm to edit): RowNumber, AccCode, AccName, Debit, Credit,
 -- JvDesc, CurCode (the @DetailJvTable columns), then JvDate, JvType, JvNumber, JvRef, UserName.
--- option 1: GJV voucher JvNbr of JvYear/JvMonth.   option 2: every voucher (any type) numbered
--- JvNbr in JvYear/JvMonth.   option 3: all postings of account CodeAcc on JvYear/JvMonth/JvDay.
+-- option 2: every voucher (any type) numbered JvNbr in JvYear/JvMonth.
 CREATE OR REPLACE PROCEDURE _getJournalRecord(IN `option` INT, IN CodeAcc VARCHAR(20),
   IN JvNbr INT, IN JvDay INT, IN JvMonth INT, IN JvYear INT)
 BEGIN
   SELECT j.RowNumber, j.AccCode, IFNULL(a.FullName, '') AS AccName, j.Debit, j.Credit, j.JvDesc,
          j.CurCode, j.JvDate, j.JvType, j.JvNumber, j.JvRef, j.UserName
     FROM journal j LEFT JOIN accounts a ON a.AccNumber = j.AccCode
-   WHERE j.JvYear = JvYear AND j.JvMonth = JvMonth
-     AND ((`option` = 1 AND j.Origin = 'JV' AND j.JvType = 'GJV' AND j.JvNumber = JvNbr)
-       OR (`option` = 2 AND j.Origin = 'JV' AND j.JvNumber = JvNbr)
-       OR (`option` = 3 AND j.AccCode = TRIM(IFNULL(CodeAcc, '')) AND j.JvDay = JvDay))
+   WHERE j.JvYear = JvYear AND j.JvMonth = JvMonth AND `option` = 2 AND j.Origin = 'JV'
+     AND j.JvNumber = JvNbr
    ORDER BY j.JvType, j.JvNumber, j.RowNumber;
 END$$
 
@@ -592,46 +548,22 @@ BEGIN
   END IF;
 END$$
 
--- The same by month and year (DeleteMjvRecord); codeid is kept as the logged reason.
-CREATE OR REPLACE PROCEDURE _DeleteMjvRecord(IN `Option` INT, IN monthnbr INT, IN yearnbr INT,
-  IN jvnumber INT, IN jvtype VARCHAR(10), IN codeid VARCHAR(20), OUT state INT)
-BEGIN
-  DECLARE EXIT HANDLER FOR SQLEXCEPTION BEGIN ROLLBACK; RESIGNAL; END;
-  SET state = 0;
-  START TRANSACTION;
-  CALL jv_delete(TRIM(IFNULL(jvtype, '')), yearnbr, monthnbr, jvnumber, 0, codeid, '', state);
-  COMMIT;
-END$$
-
 -- ------------------------------------------------------------------ trial balance
 -- Postings of years frYear..toYear (NULL/0 = open), per currency.  Debit/Credit = totals,
 -- BalDebit/BalCredit = the net balance on its side (decimals).
 -- option 1 per account: AccNumber, FullName, LedgerCode, GrpCode, CurCode, Debit, Credit,
---          BalDebit, BalCredit.    option 2 per ledger: LedgerCode, LedgerName, CurCode, Debit,
---          Credit, BalDebit, BalCredit.
+--          BalDebit, BalCredit.
 CREATE OR REPLACE PROCEDURE _getTrialBalance(IN `option` INT, IN frYear INT, IN toYear INT)
 BEGIN
-  IF IFNULL(`option`, 1) = 2 THEN
-    SELECT a.LedgerCode, IFNULL(l.LedgerName, '') AS LedgerName, j.CurCode,
-           f_dec(SUM(j.Debit)) AS Debit, f_dec(SUM(j.Credit)) AS Credit,
-           f_dec(GREATEST(SUM(j.Debit - j.Credit), 0)) AS BalDebit,
-           f_dec(GREATEST(SUM(j.Credit - j.Debit), 0)) AS BalCredit
-      FROM journal j JOIN accounts a ON a.AccNumber = j.AccCode
-      LEFT JOIN ledgers l ON l.LedgerCode = a.LedgerCode
-     WHERE (IFNULL(frYear, 0) = 0 OR j.JvYear >= frYear) AND (IFNULL(toYear, 0) = 0 OR j.JvYear <= toYear)
-     GROUP BY a.LedgerCode, l.LedgerName, j.CurCode
-     ORDER BY j.CurCode, a.LedgerCode;
-  ELSE
-    SELECT j.AccCode AS AccNumber, IFNULL(a.FullName, '') AS FullName,
-           IFNULL(a.LedgerCode, '') AS LedgerCode, IFNULL(a.GrpCode, '') AS GrpCode, j.CurCode,
-           f_dec(SUM(j.Debit)) AS Debit, f_dec(SUM(j.Credit)) AS Credit,
-           f_dec(GREATEST(SUM(j.Debit - j.Credit), 0)) AS BalDebit,
-           f_dec(GREATEST(SUM(j.Credit - j.Debit), 0)) AS BalCredit
-      FROM journal j LEFT JOIN accounts a ON a.AccNumber = j.AccCode
-     WHERE (IFNULL(frYear, 0) = 0 OR j.JvYear >= frYear) AND (IFNULL(toYear, 0) = 0 OR j.JvYear <= toYear)
-     GROUP BY j.AccCode, a.FullName, a.LedgerCode, a.GrpCode, j.CurCode
-     ORDER BY j.CurCode, j.AccCode;
-  END IF;
+  SELECT j.AccCode AS AccNumber, IFNULL(a.FullName, '') AS FullName,
+         IFNULL(a.LedgerCode, '') AS LedgerCode, IFNULL(a.GrpCode, '') AS GrpCode, j.CurCode,
+         f_dec(SUM(j.Debit)) AS Debit, f_dec(SUM(j.Credit)) AS Credit,
+         f_dec(GREATEST(SUM(j.Debit - j.Credit), 0)) AS BalDebit,
+         f_dec(GREATEST(SUM(j.Credit - j.Debit), 0)) AS BalCredit
+    FROM journal j LEFT JOIN accounts a ON a.AccNumber = j.AccCode
+   WHERE (IFNULL(frYear, 0) = 0 OR j.JvYear >= frYear) AND (IFNULL(toYear, 0) = 0 OR j.JvYear <= toYear)
+   GROUP BY j.AccCode, a.FullName, a.LedgerCode, a.GrpCode, j.CurCode
+   ORDER BY j.CurCode, j.AccCode;
 END$$
 
 -- Trial balance by account-code prefix of `length` characters (<= 0 or >= 9 = whole account),
