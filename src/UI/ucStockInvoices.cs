@@ -30,7 +30,7 @@ namespace WinPosApp.UI
         {
             barButtonItemReturn.Visibility = InvType == "OPN" ? BarItemVisibility.Never : BarItemVisibility.Always;
             barButtonItemDiscount.Visibility = InvType == "SAL" ? BarItemVisibility.Always : BarItemVisibility.Never;
-            barEditItemFrDate.EditValue = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
+            barEditItemFrDate.EditValue = DateTime.Now.StartOfMonth();
             barEditItemToDate.EditValue = DateTime.Today;
             GetInvoices();
         }
