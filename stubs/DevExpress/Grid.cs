@@ -270,12 +270,12 @@ namespace DevExpress.XtraGrid
                 if (ComboItem(e.ColumnIndex, p => Util.ValueEquals(p.Key, cell.Value)) == null && ComboItem(e.ColumnIndex, p => Equals(p.Value, cell.Value)) is KeyValuePair<object, string> chosen) { cell.Value = chosen.Key; return; }
                 var col = Columns[e.ColumnIndex].Tag as GridColumn;
                 int row = e.RowIndex;
-                Action raise = () =>
+                pendingChange = () =>
                 {
                     try { if (BindingContext != null && DataSource != null) BindingContext[DataSource].EndCurrentEdit(); } catch (Exception) { }
                     view.RaiseCellValueChanged(row, col, view.GetRowCellValue(row, col));
                 };
-                if (IsHandleCreated) BeginInvoke(raise); else raise();
+                if (IsHandleCreated) BeginInvoke((Action)RaisePendingChange); else RaisePendingChange();
             };
             MouseUp += (s, e) =>
             {
@@ -286,6 +286,10 @@ namespace DevExpress.XtraGrid
                 else view.ShowMenuFromUI(GridMenuType.User, null, GridControl.InvalidRowHandle, this, e.Location);
             };
         }
+
+        // a cell's change, raised from the message loop once the row holds the value, or at once when Enter ends the edit
+        Action pendingChange;
+        void RaisePendingChange() { var raise = pendingChange; pendingChange = null; raise?.Invoke(); }
 
         KeyValuePair<object, string>? ComboItem(int column, Func<KeyValuePair<object, string>, bool> match)
             => column >= 0 && Columns[column] is DataGridViewComboBoxColumn c && c.DataSource is List<KeyValuePair<object, string>> items && items.Any(match) ? items.First(match) : (KeyValuePair<object, string>?)null;
@@ -366,7 +370,7 @@ namespace DevExpress.XtraGrid
             {
                 if ((keyData & Keys.KeyCode) == Keys.Enter || (keyData & Keys.KeyCode) == Keys.Tab)
                 {
-                    if (IsCurrentCellInEditMode) { if (!EndEdit()) return true; }
+                    if (IsCurrentCellInEditMode) { if (!EndEdit()) return true; RaisePendingChange(); }
                     int focused = view?.FocusedRowHandle ?? 0;
                     if (RouteKeyDown(keyData)) return true;
                     // the KeyDown handler moved the row itself (DevExpress's Enter does not move rows)
@@ -380,12 +384,12 @@ namespace DevExpress.XtraGrid
         protected override void OnMouseDown(MouseEventArgs e) { userInput++; try { base.OnMouseDown(e); } finally { userInput--; } }
         protected override void OnKeyDown(KeyEventArgs e)
         {
-            if (view != null && (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Tab)) { base.OnKeyDown(e); return; }
             if (view != null)
             {
+                int focused = view.FocusedRowHandle;
                 if (grid.RaiseProcessGridKey(e)) return;
                 view.RaiseKeyDown(e);
-                if (e.Handled) return;
+                if (e.Handled || (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Tab) && view.FocusedRowHandle != focused) return;
             }
             base.OnKeyDown(e);
         }

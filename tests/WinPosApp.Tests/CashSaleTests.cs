@@ -1,5 +1,6 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
 using System;
@@ -66,6 +67,8 @@ public class CashSaleTests
         Application.DoEvents();   // the on-screen grid raises CellValueChanged from the message loop
     }
 
+    static DataGridView OnScreen(NewPosDirectXForm form, string grid) => Ui.Field<GridControl>(form, grid).Controls.OfType<DataGridView>().First();
+
     static void Close(NewPosDirectXForm form)
     {
         XtraMessageBox.NextAnswer = DialogResult.Yes;
@@ -98,6 +101,38 @@ public class CashSaleTests
         Assert.Equal(new[] { "CSA1", "CSA2" }, preview.Rows.Select(r => r[preview.Captions.IndexOf("Code")]));
         Assert.Equal(number.ToString(), preview.Rows[0][preview.Captions.IndexOf("Invoice")]);
         Assert.Equal("My Company", preview.Parameters["companyName"]);
+        Close(form);
+    }
+
+    [Fact]
+    public void EnterOnTheItemListAddsTheFocusedItem()
+    {
+        var form = OpenForClient();
+        var items = Ui.Field<GridView>(form, "gridView1");
+        items.FocusedRowHandle = items.LocateByValue("itemcode", "CSA2");
+        Ui.Press(OnScreen(form, "gridControl1"), Keys.Enter);
+
+        var lines = Ui.Field<GridView>(form, "gridView3");
+        Assert.Equal(1, lines.RowCount);
+        Assert.Equal("CSA2", lines.GetRowCellValue(0, "ItemCode"));
+        Close(form);
+    }
+
+    [Fact]
+    public void EnterThatEndsACellEditRecalculatesTheEditedLine()
+    {
+        var form = OpenForClient();
+        Add(form, "CSA1");
+        Add(form, "CSA2");
+        var lines = Ui.Field<GridView>(form, "gridView3");
+        lines.FocusedRowHandle = 0;
+        lines.FocusedColumn = lines.Columns["ItemDisc"];
+        lines.ShowEditor();
+        lines.ActiveEditor.EditValue = "10";
+        Ui.Press(OnScreen(form, "gridControl3").EditingControl, Keys.Enter);
+
+        Assert.Equal(2.7m, Convert.ToDecimal(lines.GetRowCellValue(0, "Sumtot")));   // 3 less 10 %
+        Assert.Equal(4m, Convert.ToDecimal(lines.GetRowCellValue(1, "Sumtot")));
         Close(form);
     }
 

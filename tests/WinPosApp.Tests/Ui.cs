@@ -1,5 +1,6 @@
 using System;
 using System.Reflection;
+using System.Windows.Forms;
 
 /// <summary>
 /// Reaches a form's designer fields and raises its handlers the way the designer wires them.
@@ -13,6 +14,19 @@ static class Ui
         var type = owner.GetType();
         while (type.GetField(name, Any) == null) type = type.BaseType;   // a designer field of a base control
         return (T)type.GetField(name, Any).GetValue(owner);
+    }
+
+    /// <summary>Presses a key on the control as the message loop delivers it: key down, then key up.</summary>
+    public static void Press(Control control, Keys key)
+    {
+        foreach (int msg in new[] { 0x100, 0x101 })   // WM_KEYDOWN, WM_KEYUP
+        {
+            if (control.IsDisposed) break;   // an in-grid editor is gone once the key closed it
+            var m = Message.Create(control.Handle, msg, (IntPtr)key, IntPtr.Zero);
+            if (control.PreProcessControlMessage(ref m) != PreProcessControlState.MessageProcessed)
+                typeof(Control).GetMethod("WndProc", Any).Invoke(control, new object[] { m });
+        }
+        Application.DoEvents();
     }
 
     public static void Raise(object owner, string handler, EventArgs args = null)
