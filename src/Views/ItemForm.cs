@@ -343,12 +343,14 @@ namespace WinPosApp.Views
                         // matches no row shows the same message.
                         if (rowaffect > 0)
                         {
-                            // Reloading replaces ItemsTable and the grid source, so the saved row
-                            // is located again by code to restore focus.
+                            // Reloading replaces ItemsTable and the grid source and resets the menu
+                            // lookups, so the saved row is located again by code to restore focus
+                            // and the editors.
                             getDataToGrid();
                             int rowHandle = gridViewItems.LocateByValue("itemcode", this.textEditCode.Text.ToString());
                             if (rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
                                 gridViewItems.FocusedRowHandle = rowHandle;
+                            rowclick();
 
                             enabledControl("Save");
 

@@ -799,7 +799,8 @@ namespace DevExpress.XtraGrid.Views.Base
             int prev = focused;
             source = ds;
             Bind();
-            if (newSource) { focused = RowCount > 0 ? 0 : GridControl.InvalidRowHandle; if (prev != focused) OnFocusedRowChanged(prev); }
+            // a new source resets the focus to its first row: FocusedRowChanged is raised even when row 0 stays row 0
+            if (newSource) { focused = RowCount > 0 ? 0 : GridControl.InvalidRowHandle; if (prev != focused || focused == 0) OnFocusedRowChanged(prev); }
             AfterDataChanged(true);
         }
 

@@ -113,6 +113,28 @@ public class ItemsTests
     }
 
     [Fact]
+    public void AnItemSavedAndThenEditedAgainKeepsItsMenuAndSubMenu()
+    {
+        Menus();
+        Set.CreatUpdateMenuItem(1, "IT4L", "", "Items test last menu", 999, null, out _);
+        Set.CreatUpdateSubMenuItem(1, "L1", "IT4L", "First", 1, null, out _);
+        Set.CreatUpdateSubMenuItem(1, "L2", "IT4L", "Second", 2, null, out _);
+        using (var form = OpenItems())
+        {
+            Click(form, "AddButtonItem");
+            Get<TextEdit>(form, "textEditCode").Text = "IT4K";
+            Get<LookUpEdit>(form, "lookUpEditMenu").EditValue = "IT4L";
+            Get<LookUpEdit>(form, "lookUpEditSubMenu").EditValue = "L2";
+            Click(form, "SaveButtonItem");
+            Click(form, "EditButtonItem");
+            Get<TextEdit>(form, "textEditSize").Text = "XL";
+            Click(form, "SaveButtonItem");
+        }
+        DataRow row = Item("IT4K");
+        Assert.Equal("XL IT4L L2", row["itemsize"] + " " + row["menucode"] + " " + row["submenucode"]);
+    }
+
+    [Fact]
     public void UndoPutsBackTheFocusedItem()
     {
         NewItem("IT4U", "Undone item");

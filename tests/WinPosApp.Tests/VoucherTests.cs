@@ -9,7 +9,7 @@ using Xunit;
 
 public class VoucherTests
 {
-    const string Client = "411000910", Expense = "601000910", Income = "709000910", Cash = "531000001";
+    const string Client = "411000910", Expense = "601000910", Income = "709000910", OtherIncome = "706000910", Cash = "531000001";
 
     public VoucherTests()
     {
@@ -17,6 +17,7 @@ public class VoucherTests
         set.Update_Accounts(1, "411", Client, "Voucher Client", "", "CLIENT", "", "", "", "4", "admin", "", 1, out int s1);
         set.Update_Accounts(1, "", Expense, "Voucher Rent", "", "EXPENSE", "", "", "", "6", "admin", "", 1, out int s2);
         set.Update_Accounts(1, "", Income, "Voucher Commission", "", "INCOME", "", "", "", "7", "admin", "", 1, out int s3);
+        set.Update_Accounts(1, "", OtherIncome, "Voucher Other Income", "", "INCOME", "", "", "", "7", "admin", "", 1, out int s4);
     }
 
     // The balance in the default currency, read as the Cash Sale reads it.
@@ -118,6 +119,26 @@ public class VoucherTests
             Assert.Equal("Save Done", XtraMessageBox.LastCaption);
             Assert.Equal(cash + 60, Balance(Cash));
             Assert.Equal(income - 60, Balance(Income));
+        }
+    }
+
+    [Fact]
+    public void AfterATypeIsDeletedAnIncomeGoesToTheAccountOfTheTypeNowFocused()
+    {
+        decimal income = Balance(Income), other = Balance(OtherIncome);
+        using (var screen = new ucIncomes())
+        {
+            Ui.Raise(screen, "ucChargesPay_Load");
+            AddType(screen, "BON910", Income);
+            AddType(screen, "ADV910", OtherIncome);
+            XtraMessageBox.AnswerAll = DialogResult.Yes;
+            Ui.Field<BarItem>(screen, "DelButtonItem").PerformClick();
+            XtraMessageBox.AnswerAll = null;
+            Assert.Equal("BON910", Ui.Field<GridView>(screen, "gridView1").GetFocusedRowCellValue("IncomeCode"));
+
+            Pay(screen, "25");
+            Assert.Equal(income - 25, Balance(Income));
+            Assert.Equal(other, Balance(OtherIncome));
         }
     }
 
