@@ -32,6 +32,7 @@ namespace WinPosApp.UI
             this.barButtonItemDiscount = new DevExpress.XtraBars.BarLargeButtonItem();
             this.gridControl1 = new DevExpress.XtraGrid.GridControl();
             this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumnInvType = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridColumnInvNbr = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridColumnInvDate = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridColumnAccount = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -113,6 +114,7 @@ namespace WinPosApp.UI
             this.gridControl1.MainView = this.gridView1;
             this.gridControl1.Name = "gridControl1";
             this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.gridColumnInvType,
             this.gridColumnInvNbr,
             this.gridColumnInvDate,
             this.gridColumnAccount,
@@ -128,50 +130,54 @@ namespace WinPosApp.UI
             this.gridView1.Name = "gridView1";
             this.gridView1.OptionsBehavior.ReadOnly = true;
             this.gridView1.OptionsView.ShowGroupPanel = false;
+            this.gridColumnInvType.Caption = "Type";
+            this.gridColumnInvType.FieldName = "InvType";
+            this.gridColumnInvType.Visible = true;
+            this.gridColumnInvType.VisibleIndex = 0;
             this.gridColumnInvNbr.Caption = "Number";
             this.gridColumnInvNbr.FieldName = "InvNbr";
             this.gridColumnInvNbr.Visible = true;
-            this.gridColumnInvNbr.VisibleIndex = 0;
+            this.gridColumnInvNbr.VisibleIndex = 1;
             this.gridColumnInvDate.Caption = "Date";
             this.gridColumnInvDate.FieldName = "InvDate";
             this.gridColumnInvDate.Visible = true;
-            this.gridColumnInvDate.VisibleIndex = 1;
+            this.gridColumnInvDate.VisibleIndex = 2;
             this.gridColumnAccount.Caption = "Account";
             this.gridColumnAccount.FieldName = "Account";
             this.gridColumnAccount.Visible = true;
-            this.gridColumnAccount.VisibleIndex = 2;
+            this.gridColumnAccount.VisibleIndex = 3;
             this.gridColumnFullName.Caption = "Name";
             this.gridColumnFullName.FieldName = "FullName";
             this.gridColumnFullName.Visible = true;
-            this.gridColumnFullName.VisibleIndex = 3;
+            this.gridColumnFullName.VisibleIndex = 4;
             this.gridColumnCurSign.Caption = "Currency";
             this.gridColumnCurSign.FieldName = "CurSign";
             this.gridColumnCurSign.Visible = true;
-            this.gridColumnCurSign.VisibleIndex = 4;
+            this.gridColumnCurSign.VisibleIndex = 5;
             this.gridColumnAmount.Caption = "Amount";
             this.gridColumnAmount.FieldName = "Amount";
             this.gridColumnAmount.Visible = true;
-            this.gridColumnAmount.VisibleIndex = 5;
+            this.gridColumnAmount.VisibleIndex = 6;
             this.gridColumnDiscAmt.Caption = "Discount";
             this.gridColumnDiscAmt.FieldName = "DiscAmt";
             this.gridColumnDiscAmt.Visible = true;
-            this.gridColumnDiscAmt.VisibleIndex = 6;
+            this.gridColumnDiscAmt.VisibleIndex = 7;
             this.gridColumnVatAmt.Caption = "VAT";
             this.gridColumnVatAmt.FieldName = "VatAmt";
             this.gridColumnVatAmt.Visible = true;
-            this.gridColumnVatAmt.VisibleIndex = 7;
+            this.gridColumnVatAmt.VisibleIndex = 8;
             this.gridColumnTotAmt.Caption = "Total";
             this.gridColumnTotAmt.FieldName = "TotAmt";
             this.gridColumnTotAmt.Visible = true;
-            this.gridColumnTotAmt.VisibleIndex = 8;
+            this.gridColumnTotAmt.VisibleIndex = 9;
             this.gridColumnNote.Caption = "Note";
             this.gridColumnNote.FieldName = "Note";
             this.gridColumnNote.Visible = true;
-            this.gridColumnNote.VisibleIndex = 9;
+            this.gridColumnNote.VisibleIndex = 10;
             this.gridColumnUserName.Caption = "User";
             this.gridColumnUserName.FieldName = "UserName";
             this.gridColumnUserName.Visible = true;
-            this.gridColumnUserName.VisibleIndex = 10;
+            this.gridColumnUserName.VisibleIndex = 11;
             // 
             // ucStockInvoices
             // 
@@ -202,6 +208,7 @@ namespace WinPosApp.UI
         private DevExpress.XtraBars.BarLargeButtonItem barButtonItemDiscount;
         private DevExpress.XtraGrid.GridControl gridControl1;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnInvType;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumnInvNbr;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumnInvDate;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumnAccount;

@@ -11,7 +11,8 @@ namespace WinPosApp.UI
     /// <summary>
     /// The invoices of one type (OPN, PUR or SAL, set by ucOpnInvoices, ucPurInvoices and
     /// ucSalInvoices) for a date range; opens StockInvoiceForm to add or edit one and deletes one.
-    /// The purchase and sales lists also open their return and the sales list a client discount.
+    /// The purchase and sales lists also list their returns (PRT, SRT), which open in
+    /// StockReturnInvoice, and the sales list opens a client discount.
     /// </summary>
     public partial class ucStockInvoices : XtraUserControl
     {
@@ -20,6 +21,7 @@ namespace WinPosApp.UI
         WinPosApp.Models.GetData GetRecords = new WinPosApp.Models.GetData();
         WinPosApp.Models.SetUpdate SetRecords = new WinPosApp.Models.SetUpdate();
         DataTable dt_Invoices = new DataTable();
+        string ReturnType => InvType == "SAL" ? "SRT" : "PRT";
 
         public ucStockInvoices()
         {
@@ -40,6 +42,8 @@ namespace WinPosApp.UI
             try
             {
                 dt_Invoices = GetRecords.getInvoices(1, 0, InvType, "", "", "", Convert.ToDateTime(barEditItemFrDate.EditValue), Convert.ToDateTime(barEditItemToDate.EditValue));
+                if (InvType != "OPN")
+                    dt_Invoices.Merge(GetRecords.getInvoices(1, 0, ReturnType, "", "", "", Convert.ToDateTime(barEditItemFrDate.EditValue), Convert.ToDateTime(barEditItemToDate.EditValue)));
                 gridControl1.DataSource = dt_Invoices;
             }
             catch (Exception ex)
@@ -68,6 +72,15 @@ namespace WinPosApp.UI
             GetInvoices();
         }
 
+        void OpenReturn(string action, int invNbr)
+        {
+            using (var form = new StockReturnInvoice { Inv_Type = ReturnType, Action_Type = action, Inv_Nbr = invNbr })
+            {
+                form.ShowDialog();
+            }
+            GetInvoices();
+        }
+
         private void barButtonItemRefresh_ItemClick(object sender, ItemClickEventArgs e)
         {
             GetInvoices();
@@ -81,14 +94,17 @@ namespace WinPosApp.UI
         private void barButtonItemEdit_ItemClick(object sender, ItemClickEventArgs e)
         {
             DataRow row = ChosenInvoice();
-            if (row != null) OpenInvoice("Edit", Convert.ToInt32(row["InvNbr"]));
+            if (row == null) return;
+            if (row["InvType"].ToString() == InvType) OpenInvoice("Edit", Convert.ToInt32(row["InvNbr"]));
+            else OpenReturn("Edit", Convert.ToInt32(row["InvNbr"]));
         }
 
         private void barButtonItemDelete_ItemClick(object sender, ItemClickEventArgs e)
         {
             DataRow row = ChosenInvoice();
             if (row == null) return;
-            if (!new DeleteCaseAproved().IsStkCaseAproved(InvType))
+            string type = row["InvType"].ToString();
+            if (!new DeleteCaseAproved().IsStkCaseAproved(type))
             {
                 XtraMessageBox.Show("This invoice type can not be deleted", "Delete denied", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
@@ -97,7 +113,7 @@ namespace WinPosApp.UI
             if (string.IsNullOrWhiteSpace(reason)) return;
             try
             {
-                SetRecords.Delete_Invoice(1, Convert.ToInt32(row["InvNbr"]), InvType, Convert.ToDateTime(row["InvDate"]).Month, reason.Trim(), PublicVariables.UserName, out int state);
+                SetRecords.Delete_Invoice(1, Convert.ToInt32(row["InvNbr"]), type, Convert.ToDateTime(row["InvDate"]).Month, reason.Trim(), PublicVariables.UserName, out int state);
                 if (state == 1)
                 {
                     XtraMessageBox.Show("Invoice deleted", "Delete done", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -116,10 +132,7 @@ namespace WinPosApp.UI
 
         private void barButtonItemReturn_ItemClick(object sender, ItemClickEventArgs e)
         {
-            using (var form = new StockReturnInvoice { Inv_Type = InvType == "SAL" ? "SRT" : "PRT", Action_Type = "Add" })
-            {
-                form.ShowDialog();
-            }
+            OpenReturn("Add", 0);
         }
 
         private void barButtonItemDiscount_ItemClick(object sender, ItemClickEventArgs e)

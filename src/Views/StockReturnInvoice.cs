@@ -512,6 +512,7 @@ namespace WinPosApp.Views
                     case "Edit":
                         Option = 2;
                         FillEditMode();
+                        enabledControl("OnEdit");
                         break;
                 }
             }

@@ -20,7 +20,7 @@ public class StockInvoiceTests
         PublicVariables.UserName = "admin";
         PublicVariables.BiosSerial = "stock-tests";
         var set = new SetUpdate();
-        foreach (var item in new[] { "SIT-MOVE", "SIT-EDIT", "SIT-RET", "SIT-DISC", "SIT-DEL", "SIT-ZERO", "SIT-MENU" })
+        foreach (var item in new[] { "SIT-MOVE", "SIT-EDIT", "SIT-RET", "SIT-DISC", "SIT-DEL", "SIT-ZERO", "SIT-MENU", "SIT-RLST" })
             set.CreatUpdateItem(1, item, "Stock test " + item, "", "", "", 1, true, null, "PCS", "", "", "", 179000, 2, 0, "", out _);
         set.Update_Accounts(1, "411", Client, "Stock Test Client", "", "CLIENT", "", "", "", "4", "admin", "", 1, out _);
     }
@@ -133,6 +133,54 @@ public class StockInvoiceTests
     }
 
     [Fact]
+    public void ASavedSalesReturnIsListedReopenedChangedAndDeletedFromTheSalesList()
+    {
+        using (var form = new StockReturnInvoice { Inv_Type = "SRT", Action_Type = "Add" })
+        {
+            Ui.Raise(form, "StockReturnInvoice_Load");
+            Ui.Field<SearchLookUpEdit>(form, "searchLookUpEditAcc").EditValue = Client;
+            SetCell(form, "ItemCode", "SIT-RLST");
+            SetCell(form, "ItemQty", 2m);
+            Click(form, "barButtonItemSave");
+        }
+        int nbr = Convert.ToInt32(new GetData().getInvoices(5, 0, "SRT", "", "SIT-RLST", "", DateTime.Now, DateTime.Now).Rows[0]["InvNbr"]);
+        ucSalInvoices.Inv_Type = "SAL";
+        using (var host = new Form())
+        {
+            var list = new ucSalInvoices();
+            host.Controls.Add(list);
+            host.Show();
+            var view = Ui.Field<GridView>(list, "gridView1");
+            bool IsReturn(int h) => view.GetRowCellValue(h, "InvType").Equals("SRT") && Convert.ToInt32(view.GetRowCellValue(h, "InvNbr")) == nbr;
+            view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(IsReturn);
+
+            decimal shownQty = 0;
+            EventHandler correct = null;
+            correct = (s, e) =>
+            {
+                var form = Application.OpenForms.OfType<StockReturnInvoice>().FirstOrDefault();
+                if (form == null) return;
+                Application.Idle -= correct;
+                shownQty = Convert.ToDecimal(Ui.Field<GridView>(form, "gridView1").GetRowCellValue(0, "ItemQty"));
+                SetCell(form, "ItemQty", 5m);
+                Click(form, "barButtonItemSave");
+                form.Close();
+            };
+            Application.Idle += correct;
+            Ui.Field<BarItem>(list, "barButtonItemEdit").PerformClick();
+            Assert.Equal(2m, shownQty);
+            Assert.Equal(5m, Stock("SIT-RLST"));
+
+            view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(IsReturn);
+            XtraInputBox.NextAnswer = "wrong client";
+            Click(list, "barButtonItemDelete");
+            Assert.DoesNotContain(Enumerable.Range(0, view.RowCount), IsReturn);
+        }
+        Assert.Empty(new GetData().getInvoices(4, nbr, "SRT", "", "", "", DateTime.Now, DateTime.Now).Rows);
+        Assert.Equal(0m, Stock("SIT-RLST"));
+    }
+
+    [Fact]
     public void AClientDiscountLowersTheBalanceAndCannotExceedIt()
     {
         int nbr = Enter("SAL", Client, "SIT-DISC", 5, 2m);
@@ -164,7 +212,7 @@ public class StockInvoiceTests
             host.Controls.Add(list);
             host.Show();
             var view = Ui.Field<GridView>(list, "gridView1");
-            Assert.All(Enumerable.Range(0, view.RowCount), h => Assert.Equal("PUR", view.GetRowCellValue(h, "InvType")));
+            Assert.All(Enumerable.Range(0, view.RowCount), h => Assert.Contains(view.GetRowCellValue(h, "InvType"), new[] { "PUR", "PRT" }));
             view.FocusedRowHandle = view.LocateByValue("InvNbr", nbr);
 
             XtraInputBox.NextAnswer = XtraInputBox.CancelAnswer;
@@ -189,12 +237,12 @@ public class StockInvoiceTests
         {
             main.Show();
             var menu = Ui.Field<DevExpress.XtraBars.Navigation.AccordionControl>(main, "accordionControl1");
-            foreach (var (entry, type) in new[] { ("ucOpnInvoices", "OPN"), ("ucPurInvoices", "PUR"), ("ucSalInvoices", "SAL") })
+            foreach (var (entry, type, returns) in new[] { ("ucOpnInvoices", "OPN", "OPN"), ("ucPurInvoices", "PUR", "PRT"), ("ucSalInvoices", "SAL", "SRT") })
             {
                 menu.FindElement(entry).PerformClick();
                 var list = Ui.Field<Control>(main, "navigationFrame1").Controls.Find(entry, true).OfType<ucStockInvoices>().Single();
                 var rows = ((DataTable)Ui.Field<DevExpress.XtraGrid.GridControl>(list, "gridControl1").DataSource).Rows.Cast<DataRow>();
-                Assert.All(rows, r => Assert.Equal(type, r["InvType"]));
+                Assert.All(rows, r => Assert.Contains(r["InvType"], new[] { type, returns }));
                 if (type == "SAL") Assert.Contains(rows, r => Convert.ToInt32(r["InvNbr"]) == sale);
             }
         }
