@@ -44,6 +44,8 @@ namespace DevExpress.XtraGrid
         internal readonly GridDgv Dgv;
         internal readonly Panel Footer;
         internal readonly FlowLayoutPanel ItemsPanel;
+        /// <summary>The find panel's search box, above the rows or item buttons while the view's OptionsFind.AlwaysVisible is set.</summary>
+        internal readonly TextBox FindBox = new TextBox { Dock = DockStyle.Top, Visible = false };
         readonly Label footerText = new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleLeft };
 
         public GridControl()
@@ -54,6 +56,8 @@ namespace DevExpress.XtraGrid
             Controls.Add(Dgv);
             Controls.Add(ItemsPanel);
             Controls.Add(Footer);
+            Controls.Add(FindBox);
+            FindBox.TextChanged += (s, e) => { if (mainView is ColumnView cv) cv.FindFilterText = FindBox.Text; };
             Footer.Controls.Add(footerText);
             footerText.MouseUp += (s, e) => { if (e.Button == MouseButtons.Right && mainView is GridView gv) gv.ShowMenuFromUI(GridMenuType.Summary, null, InvalidRowHandle, footerText, e.Location); };
         }
@@ -141,6 +145,7 @@ namespace DevExpress.XtraGrid
             Rebuilding = true;
             try
             {
+                FindBox.Visible = mainView != null && mainView.OptionsFind.AlwaysVisible;
                 if (mainView is GridView gv)
                 {
                     ItemsPanel.Visible = false;
@@ -673,7 +678,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool AllowQuickHideColumns { get; set; } = true;
         public bool AllowSort { get; set; } = true;
         // find panel
-        public bool AlwaysVisible { get; set; }
+        public bool AlwaysVisible { get => alwaysVisible; set { alwaysVisible = value; owner?.OnOptionsChanged(); } }
+        bool alwaysVisible;
         public bool AllowFindPanel { get; set; } = true;
         public bool ShowClearButton { get; set; } = true;
         public bool ShowFindButton { get; set; } = true;
@@ -838,9 +844,9 @@ namespace DevExpress.XtraGrid.Views.Base
         void ApplyFilter()
         {
             if (view == null) return;
-            var crit = filter?.ToRowFilter();
-            string combined = string.IsNullOrEmpty(sourceFilter) ? crit : string.IsNullOrEmpty(crit) ? sourceFilter : "(" + sourceFilter + ") AND (" + crit + ")";
-            try { view.RowFilter = combined ?? ""; }
+            var parts = new[] { sourceFilter, filter?.ToRowFilter(), FindRowFilter() }.Where(f => !string.IsNullOrEmpty(f)).ToList();
+            string combined = parts.Count == 1 ? parts[0] : string.Join(" AND ", parts.Select(f => "(" + f + ")"));
+            try { view.RowFilter = combined; }
             catch (Exception ex) when (ex is EvaluateException || ex is SyntaxErrorException || ex is InvalidCastException) { view.RowFilter = sourceFilter; }
         }
 
@@ -1071,19 +1077,40 @@ namespace DevExpress.XtraGrid.Views.Base
         public CriteriaOperator ActiveFilterCriteria
         {
             get => filter;
-            set
-            {
-                filter = value;
-                ApplyFilter();
-                int prev = focused;
-                ClampFocus(false);
-                if (prev != focused) OnFocusedRowChanged(prev);
-                AfterDataChanged();
-            }
+            set { filter = value; Refilter(); }
+        }
+        void Refilter()
+        {
+            ApplyFilter();
+            int prev = focused;
+            ClampFocus(false);
+            if (prev != focused) OnFocusedRowChanged(prev);
+            AfterDataChanged();
         }
         public string ActiveFilterString { get => filter?.ToString() ?? ""; }
-        public string FindFilterText { get; set; } = "";
+
+        string findText = "";
+        /// <summary>The find panel's text: only the rows in which a visible column's text contains
+        /// it (case-insensitive) are shown; empty shows all.</summary>
+        public string FindFilterText
+        {
+            get => findText;
+            set
+            {
+                findText = value ?? "";
+                Refilter();
+                if (GridControl?.MainView == this && GridControl.FindBox.Text != findText) GridControl.FindBox.Text = findText;
+            }
+        }
         public void ClearFindFilter() { FindFilterText = ""; }
+        string FindRowFilter()
+        {
+            if (findText.Length == 0) return null;
+            string like = "'%" + string.Concat(findText.Select(ch => "*%[]".IndexOf(ch) >= 0 ? "[" + ch + "]" : ch == '\'' ? "''" : ch.ToString())) + "%'";
+            var cols = (VisibleColumns.Count > 0 ? VisibleColumns.ToList() : Columns.ToList())
+                .Where(c => view.Table.Columns.Contains(c.FieldName) && view.Table.Columns[c.FieldName].DataType != typeof(byte[]));
+            return string.Join(" OR ", cols.Select(c => "CONVERT(" + CriteriaOperator.Column(c.FieldName) + ", 'System.String') LIKE " + like).DefaultIfEmpty("FALSE"));
+        }
         public void ClearInHeaderSearchText() { }
 
         // ---- editing ----------------------------------------------------------------------

@@ -93,9 +93,9 @@ public class InventoryTests
             Application.DoEvents();
             Assert.Equal(6m, Convert.ToDecimal(Cell(view, "OrderCol")));
 
-            int row = view.FocusedRowHandle;
+            int next = view.IsLastVisibleRow ? 0 : view.FocusedRowHandle + 1;
             Ui.Raise(report, "gridView1_KeyDown", new KeyEventArgs(Keys.Enter));
-            Assert.Equal(view.IsLastVisibleRow ? 0 : row + 1, view.FocusedRowHandle);
+            Assert.Equal(next, view.FocusedRowHandle);
 
             Ui.Field<BarItem>(report, "barLargeButtonItemDefault").PerformClick();
             Assert.False(view.Columns["OrderCol"].Visible);

@@ -135,6 +135,26 @@ public class ItemsTests
     }
 
     [Fact]
+    public void TheSearchBoxAboveTheItemsLeavesTheMatchingItemOnly()
+    {
+        NewItem("IT4F1", "Findable Cola");
+        NewItem("IT4F2", "Findable Water");
+        using (var form = OpenItems())
+        {
+            var grid = Get<GridView>(form, "gridViewItems");
+            var search = Get<DevExpress.XtraGrid.GridControl>(form, "gridControlItems").Controls.OfType<TextBox>().Single(box => box.Visible);
+            search.Text = "e col";
+            Assert.Equal(new object[] { "IT4F1" }, Enumerable.Range(0, grid.RowCount).Select(h => grid.GetRowCellValue(h, "itemcode")));
+
+            grid.PerformRowClick(0);
+            Click(form, "EditButtonItem");
+            Assert.Equal("Findable Cola", Get<TextEdit>(form, "textEditName").Text);
+            search.Text = "";
+            Assert.True(grid.LocateByValue("itemcode", "IT4F2") >= 0);
+        }
+    }
+
+    [Fact]
     public void UndoPutsBackTheFocusedItem()
     {
         NewItem("IT4U", "Undone item");
