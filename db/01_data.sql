@@ -21,6 +21,9 @@ VALUES ('01', 'Lebanese Pound', 'L.L', 0, '*', 1,     '/', 89500, 89500, 89500, 
 
 INSERT INTO warehouses (WhsCode, WarehouseName) VALUES ('MAIN', 'Main Warehouse');
 INSERT INTO units (unitcode, `describe`, unitqty) VALUES ('PCS', 'Pieces', 1);
+-- New Service opens on the first type and status (colours ARGB, -1 white).
+INSERT INTO service_types (ServiceType, ServiceName, ServiceColor, ServiceOrder) VALUES ('GEN', 'General', -1, 0);
+INSERT INTO service_statuses (StatusId, StatusName, FixType, StatusOrder, StatusColor) VALUES (1, 'Open', 1, 0, -1);
 
 INSERT INTO ledgers (LedgerCode, LedgerName, LedgerType, FixType, LedgerNote, ChartCode) VALUES
  ('101', 'Capital and opening balances', 'CAPITAL',   1, '', '1'),

@@ -29,7 +29,7 @@ namespace WinPosApp
             this.ucSalInvoices = new DevExpress.XtraBars.Navigation.AccordionControlElement();
             this.ucInventory = new DevExpress.XtraBars.Navigation.AccordionControlElement();
             this.accordionControlElementMovement = new DevExpress.XtraBars.Navigation.AccordionControlElement();
-            this.accordionControlElementService = new DevExpress.XtraBars.Navigation.AccordionControlElement();
+            this.ucServices = new DevExpress.XtraBars.Navigation.AccordionControlElement();
             this.accordionControlElementGroupSetStk = new DevExpress.XtraBars.Navigation.AccordionControlElement();
             this.accordionControlElementItem = new DevExpress.XtraBars.Navigation.AccordionControlElement();
             this.ucMainMenuItems = new DevExpress.XtraBars.Navigation.AccordionControlElement();
@@ -178,14 +178,13 @@ namespace WinPosApp
             this.accordionControlElementMovement.Text = "Items Movment";
             this.accordionControlElementMovement.Click += new System.EventHandler(this.accordionControlElementMovement_Click);
             // 
-            // accordionControlElementService
+            // ucServices
             // 
-            this.accordionControlElementService.Name = "accordionControlElementService";
-            this.accordionControlElementService.Style = DevExpress.XtraBars.Navigation.ElementStyle.Item;
-            this.accordionControlElementService.Tag = "None";
-            this.accordionControlElementService.Text = "New Service";
-            this.accordionControlElementService.Click += new System.EventHandler(this.accordionControlElementService_Click);
-            this.accordionControlElementStk.Elements.Add(this.accordionControlElementService);
+            this.ucServices.Name = "ucServices";
+            this.ucServices.Style = DevExpress.XtraBars.Navigation.ElementStyle.Item;
+            this.ucServices.Tag = "ucServices";
+            this.ucServices.Text = "Services";
+            this.accordionControlElementStk.Elements.Add(this.ucServices);
             // 
             // accordionControlElementGroupSetStk
             // 
@@ -506,7 +505,7 @@ namespace WinPosApp
         private DevExpress.XtraBars.Navigation.AccordionControlElement ucLedgerAcc;
         private DevExpress.XtraBars.Navigation.AccordionControlElement accordionControlElementTrial;
         private DevExpress.XtraBars.Navigation.AccordionControlElement accordionControlElementMovement;
-        private DevExpress.XtraBars.Navigation.AccordionControlElement accordionControlElementService;
+        private DevExpress.XtraBars.Navigation.AccordionControlElement ucServices;
         private DevExpress.XtraBars.Navigation.AccordionControlElement accordionControlElementCur;
         private DevExpress.XtraBars.Navigation.AccordionControlElement accordionControlElementStatement;
         private DevExpress.XtraBars.Navigation.AccordionControlElement ucSubTemplate;

@@ -375,11 +375,6 @@ namespace WinPosApp
             
         }
 
-        private void accordionControlElementService_Click(object sender, EventArgs e)
-        {
-            new NewServiceForm { ActionType = "Add" }.ShowDialog();
-        }
-
         private void accordionControlElementCur_Click(object sender, EventArgs e)
         {
             IsOpen = false;

@@ -258,8 +258,9 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemDateEdit Properties => (RepositoryItemDateEdit)base.Properties;
         protected override Control CreateInner()
         {
-            var p = new DateTimePicker { Format = DateTimePickerFormat.Short };
-            p.ValueChanged += (s, e) => { if (!Syncing) UserInput(p.Value); };
+            // a null value shows an empty box (the blank custom format) until a date is set or picked
+            var p = new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = " " };
+            p.ValueChanged += (s, e) => { if (!Syncing) { p.Format = DateTimePickerFormat.Short; UserInput(p.Value); } };
             return p;
         }
         DateTimePicker Picker => (DateTimePicker)Inner;
@@ -281,6 +282,7 @@ namespace DevExpress.XtraEditors
         protected override void UpdateInner()
         {
             var d = ToDateTime(EditValue);
+            Picker.Format = d.HasValue ? DateTimePickerFormat.Short : DateTimePickerFormat.Custom;
             if (d.HasValue && d.Value >= Picker.MinDate && d.Value <= Picker.MaxDate) Picker.Value = d.Value;
             Picker.Enabled = !Properties.ReadOnly;
         }

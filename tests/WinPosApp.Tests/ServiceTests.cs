@@ -86,6 +86,55 @@ public class ServiceTests
     }
 
     [Fact]
+    public void OnAFreshInstallNewServiceSavesAJobDatedToday()
+    {
+        using (var form = new NewServiceForm { ActionType = "Add" })
+        {
+            Ui.Raise(form, "NewServiceForm_Load");
+            Ui.Field<TextEdit>(form, "textEditSubject").Text = "Service test: first job";
+            Ui.Field<TextEdit>(form, "textEditServiceTo").Text = "Service Test Client";
+            XtraMessageBox.NextAnswer = DialogResult.OK;
+            Ui.Field<BarItem>(form, "barButtonItemSave").PerformClick();
+            Assert.Equal("Data Saved Successfully", XtraMessageBox.LastText);
+        }
+        var saved = new GetData().getServices(1, 0, "", DateTime.Today, DateTime.Today, 0, 0, out int total).Select("ServiceSubject = 'Service test: first job'");
+        Assert.Single(saved);
+    }
+
+    [Fact]
+    public void AJobListedUnderServicesIsReopenedAndItsNewStatusListed()
+    {
+        int open = CreateTypeAndStatus("Svc Test Listed"), done = CreateTypeAndStatus("Svc Test Done");
+        NewService("Service test: listed job", open).Dispose();
+        using (var main = new WinPosApp.MainView())
+        {
+            main.Show();
+            Ui.Field<DevExpress.XtraBars.Navigation.AccordionControl>(main, "accordionControl1").FindElement("ucServices").PerformClick();
+            var list = Ui.Field<Control>(main, "navigationFrame1").Controls.Find("ucServices", true).OfType<ucServices>().Single();
+            var view = Ui.Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView1");
+            view.FocusedRowHandle = view.LocateByValue("ServiceSubject", "Service test: listed job");
+
+            string shownTo = null;
+            EventHandler changeStatus = null;
+            changeStatus = (s, e) =>
+            {
+                var form = Application.OpenForms.OfType<NewServiceForm>().FirstOrDefault();
+                if (form == null) return;
+                Application.Idle -= changeStatus;
+                shownTo = Ui.Field<TextEdit>(form, "textEditServiceTo").Text;
+                Ui.Field<BarEditItem>(form, "barEditItemStatus").EditValue = done;
+                XtraMessageBox.NextAnswer = DialogResult.OK;
+                Ui.Field<BarItem>(form, "barButtonItemSave").PerformClick();
+            };
+            Application.Idle += changeStatus;
+            Ui.Field<BarItem>(list, "barButtonItemEdit").PerformClick();
+
+            Assert.Equal("Service Test Client", shownTo);
+            Assert.Equal("Svc Test Done", view.GetRowCellValue(view.LocateByValue("ServiceSubject", "Service test: listed job"), "StatusName"));
+        }
+    }
+
+    [Fact]
     public void AServiceWithoutSubjectIsRefused()
     {
         int status = CreateTypeAndStatus("Svc Test Refused");
