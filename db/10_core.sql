@@ -7,8 +7,8 @@ DELIMITER $$
 -- ------------------------------------------------------------------ sign in / out
 -- state 1 + the user's row when user name and password (case-sensitive) match an active user;
 -- the device serial is recorded on the user (UserBiosSerial, IsSuccessLogin = 1).
--- state 0 and an empty result otherwise.  A user is not locked to one device (nothing in the
--- program logs out, so a lock would shut the user out after any crash).
+-- state 0 and an empty result otherwise.  A user is not locked to one device (the program
+-- logs out only when the main window is closed, so a lock would shut the user out after any crash).
 CREATE OR REPLACE PROCEDURE _getSpecificUser(IN userName VARCHAR(50), IN password VARCHAR(50),
                                              IN BiosSerial VARCHAR(200), OUT state INT)
 BEGIN

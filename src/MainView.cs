@@ -216,8 +216,8 @@ namespace WinPosApp
                 System.Windows.Forms.MessageBoxButtons.YesNo,
                 System.Windows.Forms.MessageBoxIcon.Asterisk);
 
-            // Answering No cancels the close; Yes lets it go on, and FormClosed then ends the
-            // whole application.
+            // Answering No cancels the close; Yes signs the user's device out and lets it go on,
+            // and FormClosed then ends the whole application.
             if (result == System.Windows.Forms.DialogResult.No)
             {
                 e.Cancel = true;
@@ -225,6 +225,7 @@ namespace WinPosApp
             else
             {
                 e.Cancel = false;
+                new SignIn().LogoutDevice(PublicVariables.UserName, PublicVariables.PassWord, PublicVariables.BiosSerial, out int state);
             }
         }
 

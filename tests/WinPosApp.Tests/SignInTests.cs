@@ -1,4 +1,6 @@
 using DevExpress.XtraEditors;
+using System;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using WinPosApp;
@@ -30,6 +32,22 @@ public class SignInTests
             Assert.False(login.Visible);
             Assert.False(string.IsNullOrEmpty(PublicVariables.BiosSerial));
         }
+    }
+
+    [Fact]
+    public void ClosingTheMainWindowWithYesSignsTheDeviceOut()
+    {
+        using (var login = SignIn("admin", "admin"))
+        using (MainView main = Application.OpenForms.OfType<MainView>().Single())
+        {
+            XtraMessageBox.NextAnswer = DialogResult.Yes;
+            Ui.Raise(main, "MainView_FormClosing", new FormClosingEventArgs(CloseReason.UserClosing, false));
+        }
+        var db = new _DataAccess();
+        DataRow user = db.ExecuteTextCommandRt("SELECT IsSuccessLogin, LastLogout FROM users WHERE UserName = 'admin'").Rows[0];
+        db.Close();
+        Assert.False(Convert.ToBoolean(user["IsSuccessLogin"]));
+        Assert.NotEqual(DBNull.Value, user["LastLogout"]);
     }
 
     [Fact]
