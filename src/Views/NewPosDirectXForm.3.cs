@@ -163,9 +163,8 @@ namespace WinPosApp.Views
                 dtnew.AcceptChanges();
             }
             textEditVat.EditValue = Math.Round(_Vat, 2);
-            // Net total is the discounted total plus the recalculated VAT, using the same 2-place
-            // rounding as the VAT box.
-            nettotal = (sumtot - disc) + Math.Round(_Vat, 2);
+            // Net total is the total, whose line totals already hold their VAT, less the discount.
+            nettotal = sumtot - disc;
             textEditNetTotal.EditValue = nettotal;
         }
 

@@ -515,21 +515,21 @@ namespace WinPosApp.Views
                         // totals to 2 places. Cur_Rate converts between them by dividing or
                         // multiplying. For example, a total of 150000 at rate 1500 shows 100.00 in
                         // the second currency.
-                        barEditItemB_Total.EditValue = Math.Round((nettotal + TotalVat - Discount), 0);
+                        barEditItemB_Total.EditValue = Math.Round((nettotal - Discount), 0);
                         // A Cur_Rate of zero makes this division throw, and the catch then reports
                         // it. The total fields may be left partly filled when that happens.
-                        barEditItemS_Total.EditValue = Math.Round((nettotal + TotalVat - Discount) / Cur_Rate, 2);
+                        barEditItemS_Total.EditValue = Math.Round((nettotal - Discount) / Cur_Rate, 2);
                     }
                     else if (Cur_Code == "02")
                     {
                         // When Cur_Code is "02" the invoice amounts are in the second currency, so
                         // the base total is obtained by multiplying by Cur_Rate.
-                        barEditItemS_Total.EditValue = Math.Round((nettotal + TotalVat - Discount), 2);
-                        barEditItemB_Total.EditValue = Math.Round((nettotal + TotalVat - Discount) * Cur_Rate ,0);
+                        barEditItemS_Total.EditValue = Math.Round((nettotal - Discount), 2);
+                        barEditItemB_Total.EditValue = Math.Round((nettotal - Discount) * Cur_Rate ,0);
                     }
 
-                    // The grand total is TotalVat added to nettotal, less the discount.
-                    textEditNetTotal.EditValue =  Math.Round((nettotal + TotalVat - Discount), 2); 
+                    // The grand total is nettotal, which already holds the VAT, less the discount.
+                    textEditNetTotal.EditValue =  Math.Round((nettotal - Discount), 2); 
                 }
                 else { enabledControl("Start");}
                 

@@ -40,9 +40,9 @@ namespace WinPosApp.Views
                 dtnew.AcceptChanges();
             }
             textEditVat.EditValue = Math.Round(sumVatTot, 2);
-            // Net total is the total minus the invoice discount plus the VAT rounded to 2 places.
-            // Example: 200 - 20 + 8.91 = 188.91.
-            nettotal = sumtot - disc + Math.Round(sumVatTot, 2);
+            // Net total is the total, whose row totals already hold their VAT, minus the invoice
+            // discount. Example: 200 - 20 = 180.
+            nettotal = sumtot - disc;
             textEditNetTotal.EditValue = nettotal;
         }
         void RemoveEmptyRows()
@@ -469,9 +469,9 @@ namespace WinPosApp.Views
                     dis_ = Convert.ToDecimal(textEditDiscount.EditValue);
                     textEditSumTot.EditValue = Math.Round(nettotal, 2);
                     textEditVat.EditValue = Math.Round(sumvatRow, 2); 
-                    // Net is the summed Sumtot plus the summed row VAT, minus the discount,
-                    // rounded to 2 places.
-                    textEditNetTotal.EditValue = Math.Round(((nettotal + sumvatRow) - dis_), 2);
+                    // Net is the summed Sumtot, which already holds the row VAT, minus the
+                    // discount, rounded to 2 places.
+                    textEditNetTotal.EditValue = Math.Round(nettotal - dis_, 2);
 
                 }
             }

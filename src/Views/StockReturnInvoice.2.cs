@@ -541,14 +541,14 @@ namespace WinPosApp.Views
                 }
                 else if (e.Column.FieldName == "UnitPrice")
                 {
-                    refreshTotal_Row();
                     refreshVAT_Row();
+                    refreshTotal_Row();
                     CalculateTotal();
                 }
                 else if (e.Column.FieldName == "ItemDisc")
                 {
-                    refreshTotal_Row();
                     refreshVAT_Row();
+                    refreshTotal_Row();
                     CalculateTotal();
                 }
             }

@@ -28,7 +28,10 @@ public class CashSaleTests
         foreach (var c in new[] { "opnqty", "OtherPrice", "p_price", "s_price" }) items.Columns.Add(c, typeof(decimal));
         items.Rows.Add(1, "CSA1", "", "", "Cash sale item 1", "PCS", 10m, 0m, 1m, 3m);
         items.Rows.Add(2, "CSA2", "", "", "Cash sale item 2", "PCS", 10m, 0m, 1m, 4m);
+        items.Rows.Add(3, "CSV1", "", "", "Cash sale VAT item 1", "PCS", 10m, 0m, 1m, 100m);
+        items.Rows.Add(4, "CSV2", "", "", "Cash sale VAT item 2", "PCS", 10m, 0m, 1m, 50m);
         update.CreateUpdateItemOpn(items, 0, "", DateTime.Now, "OPN", "", "", "02", 89500m, "*", 0, 0, 0, "", "admin", "TEST", 2, out _);
+        Db.Execute("UPDATE items SET vatperc = 11 WHERE itemcode IN ('CSV1', 'CSV2')");
     }
 
     public CashSaleTests()
@@ -134,6 +137,28 @@ public class CashSaleTests
         Assert.Equal(2.7m, Convert.ToDecimal(lines.GetRowCellValue(0, "Sumtot")));   // 3 less 10 %
         Assert.Equal(4m, Convert.ToDecimal(lines.GetRowCellValue(1, "Sumtot")));
         Close(form);
+    }
+
+    [Fact]
+    public void WithVatOnTheNetTotalShownIsTheSavedTotal()
+    {
+        Db.Execute("UPDATE pos_settings SET WithVat = 1");
+        try
+        {
+            var form = OpenForClient();
+            Add(form, "CSV1");
+            Add(form, "CSV2");
+            Ui.Field<TextEdit>(form, "textEditDiscount").EditValue = "10";
+            decimal shown = Convert.ToDecimal(Ui.Field<TextEdit>(form, "textEditNetTotal").EditValue);
+            ReportPrintTool.NextAnswer = DialogResult.OK;   // the print switch is remembered from the last sale
+            Ui.Field<SimpleButton>(form, "simpleButtonSave").PerformClick();
+
+            DataTable saved = Data.getInvoices(4, Ui.Field<int>(form, "InvoiceNo"), "SAL", "", "", "", DateTime.Now, DateTime.Now);
+            Assert.Equal(156.5m, shown);   // 100 + 11 % and 50 + 11 %, less 10
+            Assert.Equal(shown, Convert.ToDecimal(saved.Rows[0]["TotAmt"]));
+            Close(form);
+        }
+        finally { Db.Execute("UPDATE pos_settings SET WithVat = 0"); }
     }
 
     [Fact]

@@ -43,9 +43,7 @@ public class SignInTests
             XtraMessageBox.NextAnswer = DialogResult.Yes;
             Ui.Raise(main, "MainView_FormClosing", new FormClosingEventArgs(CloseReason.UserClosing, false));
         }
-        var db = new _DataAccess();
-        DataRow user = db.ExecuteTextCommandRt("SELECT IsSuccessLogin, LastLogout FROM users WHERE UserName = 'admin'").Rows[0];
-        db.Close();
+        DataRow user = Db.Query("SELECT IsSuccessLogin, LastLogout FROM users WHERE UserName = 'admin'").Rows[0];
         Assert.False(Convert.ToBoolean(user["IsSuccessLogin"]));
         Assert.NotEqual(DBNull.Value, user["LastLogout"]);
     }

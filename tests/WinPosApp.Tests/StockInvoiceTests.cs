@@ -20,8 +20,9 @@ public class StockInvoiceTests
         PublicVariables.UserName = "admin";
         PublicVariables.BiosSerial = "stock-tests";
         var set = new SetUpdate();
-        foreach (var item in new[] { "SIT-MOVE", "SIT-EDIT", "SIT-RET", "SIT-DISC", "SIT-DEL", "SIT-ZERO", "SIT-MENU", "SIT-RLST" })
+        foreach (var item in new[] { "SIT-MOVE", "SIT-EDIT", "SIT-RET", "SIT-DISC", "SIT-DEL", "SIT-ZERO", "SIT-MENU", "SIT-RLST", "SIT-VAT1", "SIT-VAT2" })
             set.CreatUpdateItem(1, item, "Stock test " + item, "", "", "", 1, true, null, "PCS", "", "", "", 179000, 2, 0, "", out _);
+        Db.Execute("UPDATE items SET vatperc = 11 WHERE itemcode IN ('SIT-VAT1', 'SIT-VAT2')");
         set.Update_Accounts(1, "411", Client, "Stock Test Client", "", "CLIENT", "", "", "", "4", "admin", "", 1, out _);
     }
 
@@ -178,6 +179,48 @@ public class StockInvoiceTests
         }
         Assert.Empty(new GetData().getInvoices(4, nbr, "SRT", "", "", "", DateTime.Now, DateTime.Now).Rows);
         Assert.Equal(0m, Stock("SIT-RLST"));
+    }
+
+    [Fact]
+    public void WithVatOnTheNetTotalIsTheSavedTotalAndTheReceiptIsForIt()
+    {
+        Db.Execute("UPDATE pos_settings SET WithVat = 1");
+        try
+        {
+            using (var form = Open("SAL"))
+            {
+                Ui.Field<BarToggleSwitchItem>(form, "barToggleSwitchItemVat").PerformClick();
+                Ui.Field<SearchLookUpEdit>(form, "searchLookUpEditAcc").EditValue = Client;
+                SetCell(form, "ItemCode", "SIT-VAT1");
+                SetCell(form, "UnitPrice", 100m);
+                Ui.Field<BarItem>(form, "barButtonItemInsert").PerformClick();
+                SetCell(form, "ItemCode", "SIT-VAT2");
+                SetCell(form, "ItemQty", 2m);
+                SetCell(form, "UnitPrice", 50m);
+                Ui.Field<TextEdit>(form, "textEditDiscount").EditValue = 10m;
+                decimal shown = Convert.ToDecimal(Ui.Field<TextEdit>(form, "textEditNetTotal").EditValue);
+                Click(form, "barButtonItemSave");
+
+                decimal received = 0;
+                EventHandler takeReceipt = null;
+                takeReceipt = (s, e) =>
+                {
+                    var receipt = Application.OpenForms.OfType<RecieptForm>().FirstOrDefault();
+                    if (receipt == null) return;
+                    Application.Idle -= takeReceipt;
+                    received = receipt.Rec_Amount;
+                    receipt.Close();
+                };
+                Application.Idle += takeReceipt;
+                Ui.Field<SimpleButton>(form, "simpleButtonRecieptAmount").PerformClick();
+
+                DataTable saved = new GetData().getInvoices(4, form.Inv_Nbr, "SAL", "", "", "", DateTime.Now, DateTime.Now);
+                Assert.Equal(212m, shown);   // 100 + 11 % and 2 x (50 + 11 %), less 10
+                Assert.Equal(shown, Convert.ToDecimal(saved.Rows[0]["TotAmt"]));
+                Assert.Equal(shown, received);
+            }
+        }
+        finally { Db.Execute("UPDATE pos_settings SET WithVat = 0"); }
     }
 
     [Fact]
