@@ -185,15 +185,7 @@ public class CashSaleTests
         Ui.Field<SimpleButton>(form, "simpleButtonSave").PerformClick();
         decimal balance = Balance();
         // The receipt dialog is modal: it is saved as soon as it shows.
-        EventHandler takePayment = null;
-        takePayment = (s, e) =>
-        {
-            var receipt = Application.OpenForms.OfType<RecieptForm>().FirstOrDefault();
-            if (receipt == null) return;
-            Application.Idle -= takePayment;
-            Ui.Field<SimpleButton>(receipt, "simpleButtonSave").PerformClick();
-        };
-        Application.Idle += takePayment;
+        Ui.WhenShown<RecieptForm>(receipt => Ui.Field<SimpleButton>(receipt, "simpleButtonSave").PerformClick());
         Ui.Field<SimpleButton>(form, "simpleButtonRecieptAmount").PerformClick();
 
         Assert.Equal(balance - 4m, Balance());

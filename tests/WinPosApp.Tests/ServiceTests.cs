@@ -115,18 +115,13 @@ public class ServiceTests
             view.FocusedRowHandle = view.LocateByValue("ServiceSubject", "Service test: listed job");
 
             string shownTo = null;
-            EventHandler changeStatus = null;
-            changeStatus = (s, e) =>
+            Ui.WhenShown<NewServiceForm>(form =>
             {
-                var form = Application.OpenForms.OfType<NewServiceForm>().FirstOrDefault();
-                if (form == null) return;
-                Application.Idle -= changeStatus;
                 shownTo = Ui.Field<TextEdit>(form, "textEditServiceTo").Text;
                 Ui.Field<BarEditItem>(form, "barEditItemStatus").EditValue = done;
                 XtraMessageBox.NextAnswer = DialogResult.OK;
                 Ui.Field<BarItem>(form, "barButtonItemSave").PerformClick();
-            };
-            Application.Idle += changeStatus;
+            });
             Ui.Field<BarItem>(list, "barButtonItemEdit").PerformClick();
 
             Assert.Equal("Service Test Client", shownTo);

@@ -156,18 +156,13 @@ public class StockInvoiceTests
             view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(IsReturn);
 
             decimal shownQty = 0;
-            EventHandler correct = null;
-            correct = (s, e) =>
+            Ui.WhenShown<StockReturnInvoice>(form =>
             {
-                var form = Application.OpenForms.OfType<StockReturnInvoice>().FirstOrDefault();
-                if (form == null) return;
-                Application.Idle -= correct;
                 shownQty = Convert.ToDecimal(Ui.Field<GridView>(form, "gridView1").GetRowCellValue(0, "ItemQty"));
                 SetCell(form, "ItemQty", 5m);
                 Click(form, "barButtonItemSave");
                 form.Close();
-            };
-            Application.Idle += correct;
+            });
             Ui.Field<BarItem>(list, "barButtonItemEdit").PerformClick();
             Assert.Equal(2m, shownQty);
             Assert.Equal(5m, Stock("SIT-RLST"));
@@ -202,16 +197,11 @@ public class StockInvoiceTests
                 Click(form, "barButtonItemSave");
 
                 decimal received = 0;
-                EventHandler takeReceipt = null;
-                takeReceipt = (s, e) =>
+                Ui.WhenShown<RecieptForm>(receipt =>
                 {
-                    var receipt = Application.OpenForms.OfType<RecieptForm>().FirstOrDefault();
-                    if (receipt == null) return;
-                    Application.Idle -= takeReceipt;
                     received = receipt.Rec_Amount;
                     receipt.Close();
-                };
-                Application.Idle += takeReceipt;
+                });
                 Ui.Field<SimpleButton>(form, "simpleButtonRecieptAmount").PerformClick();
 
                 DataTable saved = new GetData().getInvoices(4, form.Inv_Nbr, "SAL", "", "", "", DateTime.Now, DateTime.Now);

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -27,6 +28,21 @@ static class Ui
                 typeof(Control).GetMethod("WndProc", Any).Invoke(control, new object[] { m });
         }
         Application.DoEvents();
+    }
+
+    /// <summary>Runs <paramref name="act"/> once on the first open form of type T, from the
+    /// message loop of the modal dialog that shows it.</summary>
+    public static void WhenShown<T>(Action<T> act) where T : Form
+    {
+        EventHandler idle = null;
+        idle = (s, e) =>
+        {
+            var form = Application.OpenForms.OfType<T>().FirstOrDefault();
+            if (form == null) return;
+            Application.Idle -= idle;
+            act(form);
+        };
+        Application.Idle += idle;
     }
 
     public static void Raise(object owner, string handler, EventArgs args = null)
