@@ -254,6 +254,7 @@ namespace DevExpress.XtraGrid
             {
                 // only the user's mouse/keyboard moves the view's focus; the grid's own reaction to data changes does not
                 if (userInput == 0 || syncing || PendingSync || view == null || grid.Rebuilding || CurrentCell == null) return;
+                RaisePendingChange();   // the edited row's change first, as DevExpress closes the editor before the focus moves
                 view.FocusFromUI(CurrentCell.RowIndex, Columns[CurrentCell.ColumnIndex].Tag as GridColumn);
             };
             CellMouseClick += (s, e) => { if (view != null && e.RowIndex >= 0) view.RaiseClicks(e.RowIndex, e.ColumnIndex >= 0 ? Columns[e.ColumnIndex].Tag as GridColumn : null, e); };
@@ -292,7 +293,7 @@ namespace DevExpress.XtraGrid
             };
         }
 
-        // a cell's change, raised from the message loop once the row holds the value, or at once when Enter ends the edit
+        // a cell's change, raised from the message loop once the row holds the value, or at once when Enter ends the edit or the user moves the focus
         Action pendingChange;
         void RaisePendingChange() { var raise = pendingChange; pendingChange = null; raise?.Invoke(); }
 
@@ -386,11 +387,13 @@ namespace DevExpress.XtraGrid
             finally { userInput--; }
         }
         protected override bool ProcessDataGridViewKey(KeyEventArgs e) { userInput++; try { return base.ProcessDataGridViewKey(e); } finally { userInput--; } }
-        protected override void OnMouseDown(MouseEventArgs e) { userInput++; try { base.OnMouseDown(e); } finally { userInput--; } }
+        // a click focuses the grid, also where Mono would not (its form holds no focus, e.g. after the focused button disabled itself)
+        protected override void OnMouseDown(MouseEventArgs e) { if (!ContainsFocus) Focus(); userInput++; try { base.OnMouseDown(e); } finally { userInput--; } }
         protected override void OnKeyDown(KeyEventArgs e)
         {
             if (view != null)
             {
+                if ((e.KeyCode == Keys.Enter || e.KeyCode == Keys.Tab) && IsCurrentCellInEditMode) { if (!EndEdit()) return; RaisePendingChange(); }
                 int focused = view.FocusedRowHandle;
                 if (grid.RaiseProcessGridKey(e)) return;
                 view.RaiseKeyDown(e);

@@ -122,6 +122,19 @@ public class CashSaleTests
     }
 
     [Fact]
+    public void AClickOnTheItemListGivesItTheKeyboardAfterADialogHadIt()
+    {
+        var form = OpenForClient();
+        using (var dialog = new Form()) { dialog.Show(); dialog.Focus(); }   // as the invoice preview closes: the form holds no focus
+        Application.DoEvents();
+        var items = OnScreen(form, "gridControl1");
+        var row = items.GetRowDisplayRectangle(1, false);
+        Ui.Click(items, new System.Drawing.Point(row.X + row.Width / 2, row.Y + row.Height / 2));
+        Assert.True(items.Focused);
+        Close(form);
+    }
+
+    [Fact]
     public void EnterThatEndsACellEditRecalculatesTheEditedLine()
     {
         var form = OpenForClient();

@@ -101,6 +101,40 @@ public class StockInvoiceTests
         Assert.Equal(7m, Stock("SIT-EDIT"));
     }
 
+    /// <summary>Clicks a line's cell on screen and, in the Item cell, chooses the item from the list the click opens.</summary>
+    static void ClickCell(DataGridView grid, int row, string field, string item = null)
+    {
+        var cell = grid[grid.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == field).Index, row];
+        var box = grid.GetCellDisplayRectangle(cell.ColumnIndex, row, false);
+        Ui.Click(grid, new System.Drawing.Point(box.X + box.Width / 2, box.Y + box.Height / 2));
+        if (item == null) return;
+        if (!grid.IsCurrentCellInEditMode) Ui.Click(grid, new System.Drawing.Point(box.X + box.Width / 2, box.Y + box.Height / 2));
+        ((ComboBox)grid.EditingControl).SelectedValue = item;
+        Application.DoEvents();
+    }
+
+    [Fact]
+    public void AnItemChosenInTheItemListFillsItsOwnLineOnEnterOrAClickOnAnotherLine()
+    {
+        using (var form = new StockInvoiceForm { Inv_Type = "OPN", Action_Type = "Add" })
+        {
+            form.Show();
+            var view = Ui.Field<GridView>(form, "gridView1");
+            var grid = Ui.Field<DevExpress.XtraGrid.GridControl>(form, "gridControl1").Controls.OfType<DataGridView>().First();
+            ClickCell(grid, 0, "ItemCode", "SIT-MOVE");
+            Ui.Press(grid, Keys.Enter);
+            Assert.Equal("Stock test SIT-MOVE", view.GetRowCellValue(0, "ItemName"));
+            Assert.True(Ui.Field<BarItem>(form, "barButtonItemSave").Enabled);
+
+            Ui.Field<BarItem>(form, "barButtonItemInsert").PerformClick();
+            ClickCell(grid, 1, "ItemCode", "SIT-EDIT");
+            ClickCell(grid, 0, "ItemQty");
+            Assert.Equal("Stock test SIT-EDIT", view.GetRowCellValue(1, "ItemName"));
+            Assert.Equal("SIT-MOVE", view.GetRowCellValue(0, "ItemCode"));
+            Assert.Equal("Stock test SIT-MOVE", view.GetRowCellValue(0, "ItemName"));
+        }
+    }
+
     [Fact]
     public void SavingWithoutAPricedLineIsRefused()
     {

@@ -30,6 +30,14 @@ static class Ui
         Application.DoEvents();
     }
 
+    /// <summary>Clicks the control at the point as the message loop delivers it: button down, then up.</summary>
+    public static void Click(Control control, System.Drawing.Point at)
+    {
+        foreach (int msg in new[] { 0x201, 0x202 })   // WM_LBUTTONDOWN, WM_LBUTTONUP
+            typeof(Control).GetMethod("WndProc", Any).Invoke(control, new object[] { Message.Create(control.Handle, msg, (IntPtr)(msg == 0x201 ? 1 : 0), (IntPtr)(at.Y << 16 | at.X)) });
+        Application.DoEvents();
+    }
+
     /// <summary>Runs <paramref name="act"/> once on the first open form of type T, from the
     /// message loop of the modal dialog that shows it.</summary>
     public static void WhenShown<T>(Action<T> act) where T : Form
