@@ -334,7 +334,8 @@ namespace WinPosApp.Views
         }
         /// <summary>
         /// Each state sets which toolbar buttons are enabled and the receipt flags. "Add" resets
-        /// Inv_Nbr but leaves the account lookup and the receipt flags as they are. "Clear" leaves
+        /// Inv_Nbr of a new invoice (an invoice being edited keeps its number) but leaves the
+        /// account lookup and the receipt flags as they are. "Clear" leaves
         /// InvoiceAlreadyReceived unchanged.
         /// </summary>
         private void enabledControl(string stateOfProcess)
@@ -367,7 +368,7 @@ namespace WinPosApp.Views
                     barButtonItemDelRow.Enabled = true;
                     barButtonItemClear.Enabled = true;
                     barButtonItemSave.Enabled = true;
-                    Inv_Nbr = 0;
+                    if (Option != 2) Inv_Nbr = 0;
                     break;
                 case "Save":
                     barButtonItemInsert.Enabled = false;

@@ -348,9 +348,9 @@ namespace WinPosApp.Views
                     barButtonItemDelRow.Enabled = true;
                     barButtonItemClear.Enabled = true;
                     barButtonItemSave.Enabled = true;
-                    // Adding a row resets the invoice number to 0. The account lookup's enabled
-                    // state is left as it was.
-                    Inv_Nbr = 0;
+                    // Adding a row to a new return resets the invoice number to 0; a return being
+                    // edited keeps its number. The account lookup's enabled state is left as it was.
+                    if (Option != 2) Inv_Nbr = 0;
                     break;
                 // After a save, only Clear stays active, and the account can no longer be changed.
                 case "Save":

@@ -254,7 +254,6 @@ namespace DevExpress.XtraGrid
             {
                 // only the user's mouse/keyboard moves the view's focus; the grid's own reaction to data changes does not
                 if (userInput == 0 || syncing || PendingSync || view == null || grid.Rebuilding || CurrentCell == null) return;
-                RaisePendingChange();   // the edited row's change first, as DevExpress closes the editor before the focus moves
                 view.FocusFromUI(CurrentCell.RowIndex, Columns[CurrentCell.ColumnIndex].Tag as GridColumn);
             };
             CellMouseClick += (s, e) => { if (view != null && e.RowIndex >= 0) view.RaiseClicks(e.RowIndex, e.ColumnIndex >= 0 ? Columns[e.ColumnIndex].Tag as GridColumn : null, e); };
@@ -293,9 +292,12 @@ namespace DevExpress.XtraGrid
             };
         }
 
-        // a cell's change, raised from the message loop once the row holds the value, or at once when Enter ends the edit or the user moves the focus
+        // a cell's change, raised from the message loop once the row holds the value, or at once when Enter ends the edit
         Action pendingChange;
         void RaisePendingChange() { var raise = pendingChange; pendingChange = null; raise?.Invoke(); }
+        // DevExpress closes the editor and reports the edited row's change before the focus moves; the
+        // handler's own changes to the data are no user input (see CurrentCellChanged)
+        bool EndEditAndRaise() { if (IsCurrentCellInEditMode && !EndEdit()) return false; RaisePendingChange(); return true; }
 
         KeyValuePair<object, string>? ComboItem(int column, Func<KeyValuePair<object, string>, bool> match)
             => column >= 0 && Columns[column] is DataGridViewComboBoxColumn c && c.DataSource is List<KeyValuePair<object, string>> items && items.Any(match) ? items.First(match) : (KeyValuePair<object, string>?)null;
@@ -371,29 +373,35 @@ namespace DevExpress.XtraGrid
         }
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            userInput++;
-            try
+            if ((keyData & Keys.KeyCode) == Keys.Enter || (keyData & Keys.KeyCode) == Keys.Tab)
             {
-                if ((keyData & Keys.KeyCode) == Keys.Enter || (keyData & Keys.KeyCode) == Keys.Tab)
-                {
-                    if (IsCurrentCellInEditMode) { if (!EndEdit()) return true; RaisePendingChange(); }
-                    int focused = view?.FocusedRowHandle ?? 0;
-                    if (RouteKeyDown(keyData)) return true;
-                    // the KeyDown handler moved the row itself (DevExpress's Enter does not move rows)
-                    if (view != null && view.FocusedRowHandle != focused) return true;
-                }
-                return base.ProcessDialogKey(keyData);
+                if (!EndEditAndRaise()) return true;
+                int focused = view?.FocusedRowHandle ?? 0;
+                if (RouteKeyDown(keyData)) return true;
+                // the KeyDown handler moved the row itself (DevExpress's Enter does not move rows)
+                if (view != null && view.FocusedRowHandle != focused) return true;
             }
+            userInput++;
+            try { return base.ProcessDialogKey(keyData); }
             finally { userInput--; }
         }
         protected override bool ProcessDataGridViewKey(KeyEventArgs e) { userInput++; try { return base.ProcessDataGridViewKey(e); } finally { userInput--; } }
-        // a click focuses the grid, also where Mono would not (its form holds no focus, e.g. after the focused button disabled itself)
-        protected override void OnMouseDown(MouseEventArgs e) { if (!ContainsFocus) Focus(); userInput++; try { base.OnMouseDown(e); } finally { userInput--; } }
+        // a click focuses the grid, also where Mono would not (its form holds no focus, e.g. after the focused
+        // button disabled itself), and a click on another cell ends the edit first
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            if (!ContainsFocus) Focus();
+            var hit = HitTest(e.X, e.Y);
+            if (hit.Type == DataGridViewHitTestType.Cell && CurrentCell != null && (hit.RowIndex != CurrentCell.RowIndex || hit.ColumnIndex != CurrentCell.ColumnIndex) && !EndEditAndRaise()) return;
+            userInput++;
+            try { base.OnMouseDown(e); }
+            finally { userInput--; }
+        }
         protected override void OnKeyDown(KeyEventArgs e)
         {
             if (view != null)
             {
-                if ((e.KeyCode == Keys.Enter || e.KeyCode == Keys.Tab) && IsCurrentCellInEditMode) { if (!EndEdit()) return; RaisePendingChange(); }
+                if ((e.KeyCode == Keys.Enter || e.KeyCode == Keys.Tab) && !EndEditAndRaise()) return;
                 int focused = view.FocusedRowHandle;
                 if (grid.RaiseProcessGridKey(e)) return;
                 view.RaiseKeyDown(e);

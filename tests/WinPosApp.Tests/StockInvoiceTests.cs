@@ -20,7 +20,7 @@ public class StockInvoiceTests
         PublicVariables.UserName = "admin";
         PublicVariables.BiosSerial = "stock-tests";
         var set = new SetUpdate();
-        foreach (var item in new[] { "SIT-MOVE", "SIT-EDIT", "SIT-RET", "SIT-DISC", "SIT-DEL", "SIT-ZERO", "SIT-MENU", "SIT-RLST", "SIT-VAT1", "SIT-VAT2" })
+        foreach (var item in new[] { "SIT-MOVE", "SIT-EDIT", "SIT-RET", "SIT-DISC", "SIT-DEL", "SIT-ZERO", "SIT-MENU", "SIT-RLST", "SIT-VAT1", "SIT-VAT2", "SIT-ADD", "SIT-RADD" })
             set.CreatUpdateItem(1, item, "Stock test " + item, "", "", "", 1, true, null, "PCS", "", "", "", 179000, 2, 0, "", out _);
         Db.Execute("UPDATE items SET vatperc = 11 WHERE itemcode IN ('SIT-VAT1', 'SIT-VAT2')");
         set.Update_Accounts(1, "411", Client, "Stock Test Client", "", "CLIENT", "", "", "", "4", "admin", "", 1, out _);
@@ -82,9 +82,10 @@ public class StockInvoiceTests
     }
 
     [Fact]
-    public void EditingAnInvoiceShowsItsLinesAndSavingReplacesThem()
+    public void EditingAnInvoiceShowsItsLinesAndSavingReplacesThemWithALineAdded()
     {
         int nbr = Enter("PUR", Supplier, "SIT-EDIT", 5, 1m);
+        decimal balance = Balance(Supplier);
 
         using (var form = Open("PUR", "Edit", nbr))
         {
@@ -92,14 +93,22 @@ public class StockInvoiceTests
             Assert.Equal(1, view.RowCount);
             Assert.Equal(5m, Convert.ToDecimal(view.GetRowCellValue(0, "ItemQty")));
             SetCell(form, "ItemQty", 7m);
+            Ui.Field<BarItem>(form, "barButtonItemInsert").PerformClick();
+            SetCell(form, "ItemCode", "SIT-ADD");
+            SetCell(form, "ItemQty", 2m);
+            SetCell(form, "UnitPrice", 1.5m);
             Click(form, "barButtonItemSave");
             Assert.Equal(nbr, form.Inv_Nbr);
         }
 
         DataTable lines = new GetData().getInvoices(4, nbr, "PUR", "", "", "", DateTime.Now, DateTime.Now);
-        Assert.Equal(7m, Convert.ToDecimal(lines.Rows.Cast<DataRow>().Single()["ItemQty"]));
+        Assert.Equal(new[] { 7m, 2m }, lines.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["ItemQty"])));
         Assert.Equal(7m, Stock("SIT-EDIT"));
+        Assert.Equal(2m, Stock("SIT-ADD"));
+        Assert.Equal(balance - 5m, Balance(Supplier));   // 2 more at 1 and 2 at 1.5
     }
+
+    static DataGridView OnScreen(Form form) => Ui.Field<DevExpress.XtraGrid.GridControl>(form, "gridControl1").Controls.OfType<DataGridView>().First();
 
     /// <summary>Clicks a line's cell on screen and, in the Item cell, chooses the item from the list the click opens.</summary>
     static void ClickCell(DataGridView grid, int row, string field, string item = null)
@@ -120,7 +129,7 @@ public class StockInvoiceTests
         {
             form.Show();
             var view = Ui.Field<GridView>(form, "gridView1");
-            var grid = Ui.Field<DevExpress.XtraGrid.GridControl>(form, "gridControl1").Controls.OfType<DataGridView>().First();
+            var grid = OnScreen(form);
             ClickCell(grid, 0, "ItemCode", "SIT-MOVE");
             Ui.Press(grid, Keys.Enter);
             Assert.Equal("Stock test SIT-MOVE", view.GetRowCellValue(0, "ItemName"));
@@ -132,6 +141,12 @@ public class StockInvoiceTests
             Assert.Equal("Stock test SIT-EDIT", view.GetRowCellValue(1, "ItemName"));
             Assert.Equal("SIT-MOVE", view.GetRowCellValue(0, "ItemCode"));
             Assert.Equal("Stock test SIT-MOVE", view.GetRowCellValue(0, "ItemName"));
+
+            grid.BeginEdit(true);   // typing a quantity in the clicked cell, then Enter: on to the price
+            grid.EditingControl.Text = "3";
+            Ui.Press(grid.EditingControl, Keys.Enter);
+            Assert.Equal(3m, Convert.ToDecimal(view.GetRowCellValue(0, "ItemQty")));
+            Assert.Equal((0, "UnitPrice"), (view.FocusedRowHandle, view.FocusedColumn.FieldName));
         }
     }
 
@@ -194,12 +209,16 @@ public class StockInvoiceTests
             {
                 shownQty = Convert.ToDecimal(Ui.Field<GridView>(form, "gridView1").GetRowCellValue(0, "ItemQty"));
                 SetCell(form, "ItemQty", 5m);
+                Ui.Field<BarItem>(form, "barButtonItemInsert").PerformClick();
+                ClickCell(OnScreen(form), 1, "ItemCode", "SIT-RADD");
+                Ui.Press(OnScreen(form), Keys.Enter);
                 Click(form, "barButtonItemSave");
                 form.Close();
             });
             Ui.Field<BarItem>(list, "barButtonItemEdit").PerformClick();
             Assert.Equal(2m, shownQty);
             Assert.Equal(5m, Stock("SIT-RLST"));
+            Assert.Equal(1m, Stock("SIT-RADD"));
 
             view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(IsReturn);
             XtraInputBox.NextAnswer = "wrong client";
@@ -208,6 +227,7 @@ public class StockInvoiceTests
         }
         Assert.Empty(new GetData().getInvoices(4, nbr, "SRT", "", "", "", DateTime.Now, DateTime.Now).Rows);
         Assert.Equal(0m, Stock("SIT-RLST"));
+        Assert.Equal(0m, Stock("SIT-RADD"));
     }
 
     [Fact]
