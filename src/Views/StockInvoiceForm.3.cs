@@ -408,9 +408,9 @@ namespace WinPosApp.Views
                     var discPerc = Math.Abs(Convert.ToDecimal(dtnew.Rows[gridView1.GetFocusedDataSourceRowIndex()]["ItemDisc"].ToString()));
                     var unitPrice = Math.Abs(Convert.ToDecimal(dtnew.Rows[gridView1.GetFocusedDataSourceRowIndex()]["UnitPrice"].ToString()));
                     var Qty_Var = Math.Abs(Convert.ToDecimal(dtnew.Rows[gridView1.GetFocusedDataSourceRowIndex()]["ItemQty"].ToString()));
-                    // VatPerc is read before line 369 writes the item's rate, so this VAT
-                    // calculation uses the value the row held before.
-                    var vatPerc = Convert.ToDecimal(dtnew.Rows[gridView1.GetFocusedDataSourceRowIndex()]["VatPerc"].ToString());
+                    // The line's VAT is worked out from the chosen item's rate, which the row
+                    // stores below.
+                    var vatPerc = Math.Round(Convert.ToDecimal(row["vatperc"]), 2);
                     if (barToggleSwitchItemVat.Checked)
                     {
                         dtnew.Rows[gridView1.GetFocusedDataSourceRowIndex()]["VatAmount"] = Math.Round(vatPerc * ((unitPrice - (discPerc * unitPrice / 100)) / 100), 2);
@@ -424,8 +424,7 @@ namespace WinPosApp.Views
                     dtnew.Rows[gridView1.GetFocusedDataSourceRowIndex()]["DiscAmount"] = Math.Round(discPerc * unitPrice / 100, 2);
                     dtnew.Rows[gridView1.GetFocusedDataSourceRowIndex()]["Sumtot"] = Math.Round(((unitPrice - discPerc * unitPrice / 100 + vatAmount) * Qty_Var), 2);
 
-                    // The item's VAT rate is stored only after the VAT amount and Sumtot have been
-                    // worked out.
+                    // The item's VAT rate is stored with the line.
                     dtnew.Rows[gridView1.GetFocusedDataSourceRowIndex()]["VatPerc"] = Math.Round(Convert.ToDecimal(row["vatperc"]), 2);
                     dtnew.Rows[gridView1.GetFocusedDataSourceRowIndex()]["CostPrice"] = itemCost;
 

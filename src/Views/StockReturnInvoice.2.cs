@@ -94,9 +94,9 @@ namespace WinPosApp.Views
 
                     textEditSumTot.EditValue = Math.Round(nettotal, 2);
                     textEditVat.EditValue = Math.Round(Vat, 2);
-                    // This net total adds the full row VAT and subtracts the invoice discount; the
-                    // discount-adjusted VAT is applied only by CalcAfetrDiscount.
-                    textEditNetTotal.EditValue = Math.Round((nettotal + Vat) - discount, 2);
+                    // The net total is the summed Sumtot, which already holds the row VAT, minus
+                    // the invoice discount; the discount-adjusted VAT is applied only by CalcAfetrDiscount.
+                    textEditNetTotal.EditValue = Math.Round(nettotal - discount, 2);
                 }
             }
             catch (Exception ex)
@@ -351,9 +351,9 @@ namespace WinPosApp.Views
             }
             textEditVat.EditValue = Math.Round(recalcvat, 2);
 
-            // Unlike CalculateTotal, the discount is taken off the pre-VAT sum and the reduced VAT
-            // added afterwards, so the net total here uses the discounted VAT.
-            nettotal = (sumtot - disc) + Math.Round(recalcvat, 2);
+            // The net total is the sum, whose row totals already hold their VAT, minus the
+            // discount.
+            nettotal = sumtot - disc;
             this.textEditNetTotal.EditValue = nettotal;
         }
 

@@ -26,7 +26,7 @@ namespace WinPosApp.Views {
                     var disc = Math.Abs(Convert.ToDecimal(dtnew.Rows[gridView1.GetFocusedDataSourceRowIndex()]["ItemDisc"].ToString()));
                     var up = Math.Abs(Convert.ToDecimal(dtnew.Rows[gridView1.GetFocusedDataSourceRowIndex()]["UnitPrice"].ToString()));
                     var q = Math.Abs(Convert.ToDecimal(dtnew.Rows[gridView1.GetFocusedDataSourceRowIndex()]["ItemQty"].ToString()));
-                    var vp = Convert.ToDecimal(dtnew.Rows[gridView1.GetFocusedDataSourceRowIndex()]["VatPerc"].ToString());
+                    var vp = Math.Round(Convert.ToDecimal(Itemrow["vatperc"]), 2);
                     if (Is_With_Vat) {
                         dtnew.Rows[gridView1.GetFocusedDataSourceRowIndex()]["VatAmount"] = Math.Round((vp) * (up - (disc * up / 100)) / 100, 2);
                     } else {

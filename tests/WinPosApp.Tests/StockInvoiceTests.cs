@@ -268,6 +268,40 @@ public class StockInvoiceTests
     }
 
     [Fact]
+    public void WithVatOnAnItemChosenAtItsOfferedPriceGetsItsVatInASaleAndAReturnShowsTheSavedTotal()
+    {
+        Db.Execute("UPDATE pos_settings SET WithVat = 1");
+        try
+        {
+            using (var form = Open("SAL"))
+            {
+                Ui.Field<BarToggleSwitchItem>(form, "barToggleSwitchItemVat").PerformClick();
+                Ui.Field<SearchLookUpEdit>(form, "searchLookUpEditAcc").EditValue = Client;
+                SetCell(form, "ItemCode", "SIT-VAT1");   // offered at 2, VAT 11 %
+                Assert.Equal(0.22m, Convert.ToDecimal(Ui.Field<GridView>(form, "gridView1").GetRowCellValue(0, "VatAmount")));
+                Assert.Equal(2.22m, Convert.ToDecimal(Ui.Field<TextEdit>(form, "textEditNetTotal").EditValue));
+                Click(form, "barButtonItemSave");
+                DataRow saved = new GetData().getInvoices(4, form.Inv_Nbr, "SAL", "", "", "", DateTime.Now, DateTime.Now).Rows[0];
+                Assert.Equal((0.22m, 0.22m, 2.22m), (Convert.ToDecimal(saved["VatAmount"]), Convert.ToDecimal(saved["VatAmt"]), Convert.ToDecimal(saved["TotAmt"])));
+            }
+
+            decimal shown;
+            using (var form = new StockReturnInvoice { Inv_Type = "SRT", Action_Type = "Add" })
+            {
+                Ui.Raise(form, "StockReturnInvoice_Load");
+                Ui.Field<SearchLookUpEdit>(form, "searchLookUpEditAcc").EditValue = Client;
+                SetCell(form, "ItemCode", "SIT-VAT2");
+                shown = Convert.ToDecimal(Ui.Field<TextEdit>(form, "textEditNetTotal").EditValue);
+                Click(form, "barButtonItemSave");
+            }
+            int nbr = Convert.ToInt32(new GetData().getInvoices(5, 0, "SRT", "", "SIT-VAT2", "", DateTime.Now, DateTime.Now).Rows[0]["InvNbr"]);
+            Assert.Equal(2.22m, shown);
+            Assert.Equal(shown, Convert.ToDecimal(new GetData().getInvoices(4, nbr, "SRT", "", "", "", DateTime.Now, DateTime.Now).Rows[0]["TotAmt"]));
+        }
+        finally { Db.Execute("UPDATE pos_settings SET WithVat = 0"); }
+    }
+
+    [Fact]
     public void AClientDiscountLowersTheBalanceAndCannotExceedIt()
     {
         int nbr = Enter("SAL", Client, "SIT-DISC", 5, 2m);
