@@ -113,11 +113,11 @@ public class StockInvoiceTests
     /// <summary>Clicks a line's cell on screen and, in the Item cell, chooses the item from the list the click opens.</summary>
     static void ClickCell(DataGridView grid, int row, string field, string item = null)
     {
-        var cell = grid[grid.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == field).Index, row];
-        var box = grid.GetCellDisplayRectangle(cell.ColumnIndex, row, false);
-        Ui.Click(grid, new System.Drawing.Point(box.X + box.Width / 2, box.Y + box.Height / 2));
+        var box = grid.GetCellDisplayRectangle(grid.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == field).Index, row, false);
+        var middle = new System.Drawing.Point(box.X + box.Width / 2, box.Y + box.Height / 2);
+        Ui.Click(grid, middle);
         if (item == null) return;
-        if (!grid.IsCurrentCellInEditMode) Ui.Click(grid, new System.Drawing.Point(box.X + box.Width / 2, box.Y + box.Height / 2));
+        if (!grid.IsCurrentCellInEditMode) Ui.Click(grid, middle);   // a click on the current cell opens its list
         ((ComboBox)grid.EditingControl).SelectedValue = item;
         Application.DoEvents();
     }
