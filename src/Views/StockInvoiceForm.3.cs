@@ -425,7 +425,7 @@ namespace WinPosApp.Views
                     dtnew.Rows[gridView1.GetFocusedDataSourceRowIndex()]["Sumtot"] = Math.Round(((unitPrice - discPerc * unitPrice / 100 + vatAmount) * Qty_Var), 2);
 
                     // The item's VAT rate is stored with the line.
-                    dtnew.Rows[gridView1.GetFocusedDataSourceRowIndex()]["VatPerc"] = Math.Round(Convert.ToDecimal(row["vatperc"]), 2);
+                    dtnew.Rows[gridView1.GetFocusedDataSourceRowIndex()]["VatPerc"] = vatPerc;
                     dtnew.Rows[gridView1.GetFocusedDataSourceRowIndex()]["CostPrice"] = itemCost;
 
                     dtnew.Rows[gridView1.GetFocusedDataSourceRowIndex()]["MenuCode"] = row["menucode"].ToString();

@@ -35,7 +35,7 @@ namespace WinPosApp.Views {
                     var va = Convert.ToDecimal(dtnew.Rows[gridView1.GetFocusedDataSourceRowIndex()]["VatAmount"].ToString());
                     dtnew.Rows[gridView1.GetFocusedDataSourceRowIndex()]["DiscAmount"] = Math.Round(disc * up / 100, 2);
                     dtnew.Rows[gridView1.GetFocusedDataSourceRowIndex()]["Sumtot"] = Math.Round(((up - (disc * up / 100) + va) * q), 2);
-                    dtnew.Rows[gridView1.GetFocusedDataSourceRowIndex()]["VatPerc"] = Math.Round(Convert.ToDecimal(Itemrow["vatperc"]), 2);
+                    dtnew.Rows[gridView1.GetFocusedDataSourceRowIndex()]["VatPerc"] = vp;
 
                     dtnew.Rows[gridView1.GetFocusedDataSourceRowIndex()]["CostPrice"] = Cost;
                     dtnew.Rows[gridView1.GetFocusedDataSourceRowIndex()]["MenuCode"] = Itemrow["menucode"].ToString();

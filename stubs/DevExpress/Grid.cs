@@ -292,7 +292,7 @@ namespace DevExpress.XtraGrid
             };
         }
 
-        // a cell's change, raised from the message loop once the row holds the value, or at once when Enter ends the edit
+        // a cell's change, raised from the message loop once the row holds the value, or at once when the user ends the edit
         Action pendingChange;
         void RaisePendingChange() { var raise = pendingChange; pendingChange = null; raise?.Invoke(); }
         // DevExpress closes the editor and reports the edited row's change before the focus moves; the
