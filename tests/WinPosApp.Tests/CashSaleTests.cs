@@ -128,8 +128,7 @@ public class CashSaleTests
         using (var dialog = new Form()) { dialog.Show(); dialog.Focus(); }   // as the invoice preview closes: the form holds no focus
         Application.DoEvents();
         var items = OnScreen(form, "gridControl1");
-        var row = items.GetRowDisplayRectangle(1, false);
-        Ui.Click(items, new System.Drawing.Point(row.X + row.Width / 2, row.Y + row.Height / 2));
+        Ui.Click(items, items.GetRowDisplayRectangle(1, false));
         Assert.True(items.Focused);
         Close(form);
     }

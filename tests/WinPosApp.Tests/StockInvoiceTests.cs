@@ -114,10 +114,9 @@ public class StockInvoiceTests
     static void ClickCell(DataGridView grid, int row, string field, string item = null)
     {
         var box = grid.GetCellDisplayRectangle(grid.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == field).Index, row, false);
-        var middle = new System.Drawing.Point(box.X + box.Width / 2, box.Y + box.Height / 2);
-        Ui.Click(grid, middle);
+        Ui.Click(grid, box);
         if (item == null) return;
-        if (!grid.IsCurrentCellInEditMode) Ui.Click(grid, middle);   // a click on the current cell opens its list
+        if (!grid.IsCurrentCellInEditMode) Ui.Click(grid, box);   // a click on the current cell opens its list
         ((ComboBox)grid.EditingControl).SelectedValue = item;
         Application.DoEvents();
     }

@@ -30,11 +30,12 @@ static class Ui
         Application.DoEvents();
     }
 
-    /// <summary>Clicks the control at the point as the message loop delivers it: button down, then up.</summary>
-    public static void Click(Control control, System.Drawing.Point at)
+    /// <summary>Clicks the middle of the area of the control as the message loop delivers it: button down, then up.</summary>
+    public static void Click(Control control, System.Drawing.Rectangle area)
     {
+        int at = (area.Y + area.Height / 2) << 16 | (area.X + area.Width / 2);
         foreach (int msg in new[] { 0x201, 0x202 })   // WM_LBUTTONDOWN, WM_LBUTTONUP
-            typeof(Control).GetMethod("WndProc", Any).Invoke(control, new object[] { Message.Create(control.Handle, msg, (IntPtr)(msg == 0x201 ? 1 : 0), (IntPtr)(at.Y << 16 | at.X)) });
+            typeof(Control).GetMethod("WndProc", Any).Invoke(control, new object[] { Message.Create(control.Handle, msg, (IntPtr)(msg == 0x201 ? 1 : 0), (IntPtr)at) });
         Application.DoEvents();
     }
 
