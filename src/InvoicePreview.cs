@@ -80,6 +80,10 @@ namespace WinPosApp
             {
                 XtraMessageBox.Show(ex.Message, "Preview error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
+            finally
+            {
+                con.Close();
+            }
 
         }
     }

@@ -7,7 +7,8 @@ namespace WinPosApp
 {
     /// <summary>
     /// One connection per instance, opened and closed by callers through Open and Close; the
-    /// command methods never open it themselves.
+    /// command methods never open it themselves. A failed Open or ExecuteCommand is shown and then
+    /// rethrown, so the caller stops.
     /// </summary>
     internal class _DataAccess
     {
@@ -28,9 +29,8 @@ namespace WinPosApp
             }
             catch (SqlException ex)
             {
-                // A failed open is reported and swallowed, so the caller continues and the next
-                // command fails on the closed connection.
-                XtraMessageBox.Show("No Database Available \nPlease Call BRARETIA \nError:" + ex.Errors, "Database", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                XtraMessageBox.Show("No Database Available \nPlease Call BRARETIA \nError:" + ex.Message, "Database", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                throw;
             }
             catch (Exception ex)
             {
@@ -100,13 +100,16 @@ namespace WinPosApp
             }
             catch (SqlException ex)
             {
-                // SQL errors are shown and swallowed here, so output parameters keep their unset
-                // value and callers cannot tell the command failed.
+                // SQL errors are shown, the connection the caller opened is closed, and the error
+                // reaches the caller, whose Close after the call is skipped.
                 XtraMessageBox.Show("Error ExecuteCommand: " + ex.Message, "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                Close();
+                throw;
             }
         }
         /// <summary>
-        /// Same as ExecuteCommand but with no catch, so SQL errors reach the caller.
+        /// Same as ExecuteCommand but with no catch, so SQL errors reach the caller unshown and the
+        /// connection stays open.
         /// </summary>
         public void ExecuteLongCommand(string stored_procedure, SqlParameter[] param)
         {

@@ -28,9 +28,8 @@ namespace WinPosApp
             }
             catch (SqlException ex)
             {
-                // A failed open is reported and swallowed; the next command on this instance fails
-                // on the closed connection.
-                XtraMessageBox.Show("No Database Available \nPlease Call BRARETIA \nError:" + ex.Errors, "Database", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                XtraMessageBox.Show("No Database Available \nPlease Call BRARETIA \nError:" + ex.Message, "Database", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                throw;
             }
             catch (Exception ex)
             {

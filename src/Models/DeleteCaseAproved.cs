@@ -13,13 +13,13 @@ namespace WinPosApp.Models
 
 
         /// <summary>
-        /// Matches by substring, not equality: an empty string matches every entry, and "GJ" or "V"
-        /// also count as found. FoundStringMjvMode keeps the entry that matched, or null.
+        /// Matches a whole entry: an empty or partial code such as "GJ" is not found.
+        /// FoundStringMjvMode keeps the entry that matched, or null.
         /// </summary>
         public bool IsJournalCaseAproved(string TransMjvType)
         {
 
-            FoundStringMjvMode = MyMjvModelList.FirstOrDefault(s => s.Contains(TransMjvType));
+            FoundStringMjvMode = MyMjvModelList.FirstOrDefault(s => s == TransMjvType);
             if (FoundStringMjvMode != null)
             {
                 //found
@@ -34,13 +34,13 @@ namespace WinPosApp.Models
         }
 
         /// <summary>
-        /// Checks against MyStkTransList with the same substring rule. The result is stored in
-        /// FoundStringMjvMode, so FoundStringStkMode is never set here.
+        /// Checks against MyStkTransList with the same whole-entry rule. The result is stored in
+        /// FoundStringStkMode.
         /// </summary>
         public bool IsStkCaseAproved(string TransStkType)
         {
-            FoundStringMjvMode = MyStkTransList.FirstOrDefault(s => s.Contains(TransStkType));
-            if (FoundStringMjvMode != null)
+            FoundStringStkMode = MyStkTransList.FirstOrDefault(s => s == TransStkType);
+            if (FoundStringStkMode != null)
             {
                 //found
                 return true;
@@ -53,12 +53,11 @@ namespace WinPosApp.Models
         }
 
         /// <summary>
-        /// The same as IsStkCaseAproved, since both search MyStkTransList, despite the name. A null
-        /// argument makes Contains throw.
+        /// The same as IsJournalCaseAproved: checks against MyMjvModelList.
         /// </summary>
         public bool IsMjvCaseAproved(string TransStkType)
         {
-            FoundStringMjvMode = MyStkTransList.FirstOrDefault(s => s.Contains(TransStkType));
+            FoundStringMjvMode = MyMjvModelList.FirstOrDefault(s => s == TransStkType);
             if (FoundStringMjvMode != null)
             {
                 //found

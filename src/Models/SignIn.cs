@@ -35,8 +35,8 @@ namespace WinPosApp.Models
             param[1] = new SqlParameter("@password", SqlDbType.NVarChar, 20) { Value = password };
             param[2] = new SqlParameter("@BiosSerial", SqlDbType.NVarChar, 200) { Value = biosserial };
             param[3] = new SqlParameter("@state", SqlDbType.Int) { Direction = ParameterDirection.Output };
-            // ExecuteCommand shows SQL errors in a message box instead of throwing, so a failed
-            // logout still reaches the state read below.
+            // ExecuteCommand shows a SQL error and rethrows it, so a failed logout never reaches
+            // the state read below.
             DA.ExecuteCommand("_logoutDevice", param);
             DA.Close();
             // State stays 0 from the first line only until this read, which replaces it with

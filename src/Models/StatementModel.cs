@@ -108,6 +108,10 @@ namespace WinPosApp.Models
                 // as a message box; nothing is rethrown to the caller.
                 XtraMessageBox.Show(ex.Message, "Preview error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+            finally
+            {
+                DA.Close();
+            }
         }
     }
 }

@@ -156,6 +156,9 @@ public class JournalTests
             Assert.Equal("A REC voucher cannot be deleted here", XtraMessageBox.LastText);
             Ui.Field<BarItem>(form, "barButtonItemRefresh").PerformClick();
             Assert.Equal(1, List(form).RowCount);
+            // The other journal approval reads the journal types too, not the stock ones.
+            Assert.True(new DeleteCaseAproved().IsMjvCaseAproved("GJV"));
+            Assert.False(new DeleteCaseAproved().IsMjvCaseAproved("SAL"));
         }
     }
 

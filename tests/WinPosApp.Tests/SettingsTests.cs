@@ -112,6 +112,21 @@ public class SettingsTests
     }
 
     [Fact]
+    public void ARateTheServerRefusesShowsTheServersErrorAndChangesNothing()
+    {
+        using (var form = OpenCurrencies())
+        {
+            XtraMessageBox.AnswerAll = DialogResult.OK;
+            try { ChangeExchangeRate(form, "1000000000000000"); }
+            finally { XtraMessageBox.AnswerAll = null; }
+
+            Assert.Equal("Change Rate Error", XtraMessageBox.LastCaption);
+            Assert.Contains("Out of range", XtraMessageBox.LastText);
+            Assert.Equal(89500m, decimal.Parse(new CurInfoClass().BaseRate));
+        }
+    }
+
+    [Fact]
     public void TheReportsDesignerRefusesAWrongPassword()
     {
         using (var main = new MainView())
