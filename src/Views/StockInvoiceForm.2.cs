@@ -747,20 +747,17 @@ namespace WinPosApp.Views
 
 
 
-                // Without VAT, net = sum - discount; for example, 1000 - 50 = 950. With VAT, the
-                // net is recalculated only when both the VAT and the discount are above zero;
-                // otherwise the net total is left as it was.
-                if (Is_With_Vat == false)
+                // Without VAT, or with no VAT on the lines, net = sum - discount; for example,
+                // 1000 - 50 = 950. With VAT, the row VAT is worked out again for the discount, so
+                // a discount set back to zero restores the full VAT and the net total.
+                if (Is_With_Vat == false || VAT == 0)
                 {
                     nettotal = sumeTot - Discount;
                     textEditNetTotal.EditValue = nettotal;
                 }
                 else
                 {
-                    if (VAT > 0 && Discount > 0)
-                    {
-                        CalcVatAfterDisc(sumeTot, Discount);
-                    }
+                    CalcVatAfterDisc(sumeTot, Discount);
                 }
             }
             catch (Exception ex)

@@ -35,7 +35,7 @@ namespace WinPosApp.Views
             dtnew.Rows[gridView1.GetFocusedDataSourceRowIndex()]["DiscAmount"] = Math.Round(ItemDisc * UnitPrice / 100, 2);
             // Sumtot is per-unit (price less discount plus the VAT already stored on the row)
             // times quantity, e.g. price 50, discount 10, VAT 6.75, qty 2 gives (45 + 6.75) * 2 =
-            // 103.50. It uses VatAmount as it was before refreshVAT_Row runs.
+            // 103.50. The row's VatAmount has to be current before this runs.
             dtnew.Rows[gridView1.GetFocusedDataSourceRowIndex()]["Sumtot"]
                 = Math.Round(((UnitPrice - (ItemDisc * UnitPrice / 100)) + ItemVat) * ItemQty, 2);
             // AcceptChanges after each edit keeps the rows Unchanged, so the table never holds
@@ -303,14 +303,11 @@ namespace WinPosApp.Views
                     opt3 = Convert.ToDecimal(nettot);
                 }
 
-                // With VAT the discount is spread over the row VAT only when both VAT and discount
-                // are above zero; without VAT it is simply subtracted from the sum.
-                if (Is_With_Vat)
+                // With VAT on the lines the discount is spread over the row VAT, and a discount set
+                // back to zero restores it; otherwise it is simply subtracted from the sum.
+                if (Is_With_Vat && opt2 > 0)
                 {
-                    if (opt2 > 0 && opt1 > 0)
-                    {
-                        CalcVatAfterDisc(opt3, opt1);
-                    }
+                    CalcVatAfterDisc(opt3, opt1);
                 }
                 else
                 {
@@ -326,10 +323,10 @@ namespace WinPosApp.Views
 
         private void CalcVatAfterDisc(decimal sumtot, decimal disc)
         {
-            // The invoice discount is turned into a percentage of the pre-VAT sum and every row's
-            // VAT is cut by that share, e.g. a discount of 20 on a sum of 200 gives 10, so a row
-            // VAT of 5.00 becomes 4.50. A sum of zero divides by zero here; callers only reach
-            // this when VAT and discount are both above zero.
+            // The invoice discount is turned into a percentage of the sum, whose row totals hold
+            // their VAT, and every row's VAT is cut by that share, e.g. a discount of 20 on a sum
+            // of 200 gives 10, so a row VAT of 5.00 becomes 4.50. A sum of zero divides by zero
+            // here; callers only reach this when the VAT, and so the sum, is above zero.
             decimal discp = Math.Round((disc / sumtot) * 100, 2);
             decimal recalcvat = 0;
             decimal setvat2 = 0;

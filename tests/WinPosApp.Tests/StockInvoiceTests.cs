@@ -290,12 +290,37 @@ public class StockInvoiceTests
                 Ui.Raise(form, "StockReturnInvoice_Load");
                 Ui.Field<SearchLookUpEdit>(form, "searchLookUpEditAcc").EditValue = Client;
                 SetCell(form, "ItemCode", "SIT-VAT2");
+                Assert.Equal(2.22m, Convert.ToDecimal(Ui.Field<TextEdit>(form, "textEditNetTotal").EditValue));
+                SetCell(form, "UnitPrice", 100m);   // the line's VAT follows its new price
                 shown = Convert.ToDecimal(Ui.Field<TextEdit>(form, "textEditNetTotal").EditValue);
                 Click(form, "barButtonItemSave");
             }
             int nbr = Convert.ToInt32(new GetData().getInvoices(5, 0, "SRT", "", "SIT-VAT2", "", DateTime.Now, DateTime.Now).Rows[0]["InvNbr"]);
-            Assert.Equal(2.22m, shown);
+            Assert.Equal(111m, shown);
             Assert.Equal(shown, Convert.ToDecimal(new GetData().getInvoices(4, nbr, "SRT", "", "", "", DateTime.Now, DateTime.Now).Rows[0]["TotAmt"]));
+        }
+        finally { Db.Execute("UPDATE pos_settings SET WithVat = 0"); }
+    }
+
+    [Fact]
+    public void WithVatOnTheNetTotalFollowsTheDiscountAlsoBackToZeroAndOnLinesWithoutVat()
+    {
+        Db.Execute("UPDATE pos_settings SET WithVat = 1");
+        try
+        {
+            foreach (bool vatLines in new[] { true, false })
+                using (var form = Open("SAL"))
+                {
+                    if (vatLines) Ui.Field<BarToggleSwitchItem>(form, "barToggleSwitchItemVat").PerformClick();
+                    SetCell(form, "ItemCode", "SIT-VAT1");
+                    SetCell(form, "UnitPrice", 100m);
+                    var discount = Ui.Field<TextEdit>(form, "textEditDiscount");
+                    decimal Shown(string box) => Convert.ToDecimal(Ui.Field<TextEdit>(form, box).EditValue);
+                    discount.EditValue = 10m;
+                    Assert.Equal(vatLines ? 101m : 90m, Shown("textEditNetTotal"));
+                    discount.EditValue = 0m;
+                    Assert.Equal(vatLines ? (111m, 11m) : (100m, 0m), (Shown("textEditNetTotal"), Shown("textEditVat")));
+                }
         }
         finally { Db.Execute("UPDATE pos_settings SET WithVat = 0"); }
     }
