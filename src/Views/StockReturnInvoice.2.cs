@@ -269,9 +269,9 @@ namespace WinPosApp.Views
 
         private void searchLookUpEditAcc_EditValueChanged_1(object sender, EventArgs e)
         {
-            int index = searchLookUpEditAcc.Properties.GetIndexByKeyValue(searchLookUpEditAcc.EditValue);
-            var view = searchLookUpEditAccView.GetRow(index);
-            var val = searchLookUpEditAccView.GetRowCellValue(index, searchLookUpEditAccView.Columns["FullName"]);
+            int rowHandle = searchLookUpEditAccView.LocateByValue("AccNumber", searchLookUpEditAcc.EditValue);
+            var view = searchLookUpEditAccView.GetRow(rowHandle);
+            var val = searchLookUpEditAccView.GetRowCellValue(rowHandle, searchLookUpEditAccView.Columns["FullName"]);
             if (val != null)
             {
                 textEditAccName.Text = val.ToString();
@@ -561,9 +561,9 @@ namespace WinPosApp.Views
         /// </summary>
         private void searchLookUpEditAcc_EditValueChanged(object sender, EventArgs e)
         {
-            int index = searchLookUpEditAcc.Properties.GetIndexByKeyValue(searchLookUpEditAcc.EditValue);
-            var view = searchLookUpEditAccView.GetRow(index);
-            var val = searchLookUpEditAccView.GetRowCellValue(index, searchLookUpEditAccView.Columns["FullName"]);
+            int rowHandle = searchLookUpEditAccView.LocateByValue("AccNumber", searchLookUpEditAcc.EditValue);
+            var view = searchLookUpEditAccView.GetRow(rowHandle);
+            var val = searchLookUpEditAccView.GetRowCellValue(rowHandle, searchLookUpEditAccView.Columns["FullName"]);
             if (val != null)
             {
                 textEditAccName.Text = val.ToString();

@@ -326,6 +326,18 @@ public class StockInvoiceTests
     }
 
     [Fact]
+    public void AnAccountChosenAfterASearchInTheReturnsAccountListGivesThatAccountsName()
+    {
+        using (var form = new StockReturnInvoice { Inv_Type = "SRT", Action_Type = "Add" })
+        {
+            Ui.Raise(form, "StockReturnInvoice_Load");
+            Ui.Field<GridView>(form, "searchLookUpEditAccView").FindFilterText = "Stock Test";   // typed in the list's search box
+            Ui.Field<SearchLookUpEdit>(form, "searchLookUpEditAcc").EditValue = Client;
+            Assert.Equal("Stock Test Client", Ui.Field<TextEdit>(form, "textEditAccName").Text);
+        }
+    }
+
+    [Fact]
     public void AClientDiscountLowersTheBalanceAndCannotExceedIt()
     {
         int nbr = Enter("SAL", Client, "SIT-DISC", 5, 2m);
