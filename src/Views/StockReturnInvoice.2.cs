@@ -438,10 +438,12 @@ namespace WinPosApp.Views
                             Option, out vf_saveing);
 
                         // The server reports success through vf_saveing above zero; on success the
-                        // form is cleared for the next invoice.
+                        // form is cleared for the next invoice, which is a new one also after an
+                        // edited return was saved.
                         if (vf_saveing > 0)
                         {
                             XtraMessageBox.Show(barButtonItemSave.Caption, "Saving done", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
+                            Option = 1;
                             ClearAll();
                             CalculateTotal();
                         }

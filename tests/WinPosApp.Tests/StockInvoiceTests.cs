@@ -20,7 +20,7 @@ public class StockInvoiceTests
         PublicVariables.UserName = "admin";
         PublicVariables.BiosSerial = "stock-tests";
         var set = new SetUpdate();
-        foreach (var item in new[] { "SIT-MOVE", "SIT-EDIT", "SIT-RET", "SIT-DISC", "SIT-DEL", "SIT-ZERO", "SIT-MENU", "SIT-RLST", "SIT-VAT1", "SIT-VAT2", "SIT-ADD", "SIT-RADD" })
+        foreach (var item in new[] { "SIT-MOVE", "SIT-EDIT", "SIT-RET", "SIT-DISC", "SIT-DEL", "SIT-ZERO", "SIT-MENU", "SIT-RLST", "SIT-VAT1", "SIT-VAT2", "SIT-ADD", "SIT-RADD", "SIT-AGN", "SIT-RAGN" })
             set.CreatUpdateItem(1, item, "Stock test " + item, "", "", "", 1, true, null, "PCS", "", "", "", 179000, 2, 0, "", out _);
         Db.Execute("UPDATE items SET vatperc = 11 WHERE itemcode IN ('SIT-VAT1', 'SIT-VAT2')");
         set.Update_Accounts(1, "411", Client, "Stock Test Client", "", "CLIENT", "", "", "", "4", "admin", "", 1, out _);
@@ -335,6 +335,40 @@ public class StockInvoiceTests
             Ui.Field<SearchLookUpEdit>(form, "searchLookUpEditAcc").EditValue = Client;
             Assert.Equal("Stock Test Client", Ui.Field<TextEdit>(form, "textEditAccName").Text);
         }
+    }
+
+    [Fact]
+    public void AfterAnEditedInvoiceOrReturnIsSavedTheNextOneEnteredIsSavedAsANewOne()
+    {
+        int nbr = Enter("PUR", Supplier, "SIT-AGN", 5, 1m);
+        using (var form = Open("PUR", "Edit", nbr))
+        {
+            SetCell(form, "ItemQty", 6m);
+            Click(form, "barButtonItemSave");
+            Click(form, "barButtonItemClear");
+            SetCell(form, "ItemCode", "SIT-AGN");
+            SetCell(form, "UnitPrice", 1m);
+            Click(form, "barButtonItemSave");
+            Assert.NotEqual(nbr, form.Inv_Nbr);
+        }
+        Assert.Equal(7m, Stock("SIT-AGN"));
+
+        using (var form = new StockReturnInvoice { Inv_Type = "SRT", Action_Type = "Add" })
+        {
+            Ui.Raise(form, "StockReturnInvoice_Load");
+            SetCell(form, "ItemCode", "SIT-RAGN");
+            Click(form, "barButtonItemSave");
+        }
+        nbr = Convert.ToInt32(new GetData().getInvoices(5, 0, "SRT", "", "SIT-RAGN", "", DateTime.Now, DateTime.Now).Rows[0]["InvNbr"]);
+        using (var form = new StockReturnInvoice { Inv_Type = "SRT", Action_Type = "Edit", Inv_Nbr = nbr })
+        {
+            Ui.Raise(form, "StockReturnInvoice_Load");
+            SetCell(form, "ItemQty", 2m);
+            Click(form, "barButtonItemSave");   // saved, and the form is cleared for the next return
+            SetCell(form, "ItemCode", "SIT-RAGN");
+            Click(form, "barButtonItemSave");
+        }
+        Assert.Equal(3m, Stock("SIT-RAGN"));
     }
 
     [Fact]
