@@ -244,7 +244,7 @@ namespace WinPosApp.Views
 
                     object val = gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "OtherPrice");
 
-                    if (val != null)
+                    if (val != null && val != DBNull.Value)
                     {
                         priceOtherCur = Convert.ToDecimal(val.ToString());
 
@@ -460,9 +460,9 @@ namespace WinPosApp.Views
 
                 }
             }
-            catch
-
+            catch (Exception ex)
             {
+                XtraMessageBox.Show(ex.Message, "Grid key error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -291,7 +291,6 @@ namespace WinPosApp.Views
                     Is_Disc_Pur = Convert.ToBoolean(dr["withPurDisc"].ToString());
 
                     Cur_Code = dr["defCur"].ToString();
-                    FormatTextsAmount(Cur_Code);
 
                     DataRow dr1 = dtCur.Select("CurCode = '" + Cur_Code + "'").FirstOrDefault();
                     if (dr1 != null)
@@ -308,6 +307,8 @@ namespace WinPosApp.Views
                             barToggleSwitchItemCur.Caption = Cur_Sign;
                         }
                     }
+                    // The switch caption takes the sign of the settings currency read above.
+                    FormatTextsAmount(Cur_Code);
                     OtherCur_Code = dr["defOtherCur"].ToString();
                     // "No" is the settings marker for no second currency. The rate is then reset
                     // to 1, so any conversion leaves prices unchanged.

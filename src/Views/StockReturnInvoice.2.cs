@@ -214,7 +214,10 @@ namespace WinPosApp.Views
                     }
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.Message, "Grid key error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+            }
         }
 
         private void tileView1_ItemClick(object sender, TileViewItemClickEventArgs e)

@@ -295,7 +295,6 @@ namespace WinPosApp.Views
                     Is_Disc_Sal = Convert.ToBoolean(row["withSaleDisc"].ToString());
                     Is_Disc_Pur = Convert.ToBoolean(row["withPurDisc"].ToString());
                     Cur_Code = row["defCur"].ToString();
-                    FormatTextsAmount(Cur_Code);
                     var rowCur = dtCur.Select("CurCode = '" + Cur_Code + "'").FirstOrDefault();
                     if(rowCur != null)
                     {
@@ -311,6 +310,8 @@ namespace WinPosApp.Views
                         
                             
                     }
+                    // The switch caption takes the sign of the settings currency read above.
+                    FormatTextsAmount(Cur_Code);
                     // This runs last so the column visibility uses the final unit, warehouse, VAT
                     // and discount values.
                     GridColumnVisible();
