@@ -244,7 +244,7 @@ namespace WinPosApp.Views
 
                     object val = gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "OtherPrice");
 
-                    if (val != null)
+                    if (val != null && val != DBNull.Value)
                     {
                         priceOtherCur = Convert.ToDecimal(val.ToString());
 
@@ -460,9 +460,9 @@ namespace WinPosApp.Views
 
                 }
             }
-            catch
-
+            catch (Exception ex)
             {
+                XtraMessageBox.Show(ex.Message, "Grid key error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -525,12 +525,14 @@ namespace WinPosApp.Views
             try
             {
                 // The invoice is saved under the current Inv_Nbr; a positive result is the invoice
-                // number and is stored for later saves.
+                // number and is stored for the receipt. The next invoice entered is a new one, also
+                // after an edited invoice was saved.
                 SetUpdatInv.CreateUpdateInvoice(dtnew, Inv_Nbr, "", dateEditInv.DateTime, Inv_Type, searchLookUpEditAcc.EditValue.ToString(), textEditAccName.Text.Trim(), Cur_Code, Cur_Rate, Cur_Oper, Convert.ToDecimal(textEditSumTot.EditValue.ToString()), Convert.ToDecimal(textEditDiscount.EditValue.ToString()), Convert.ToDecimal(textEditVat.EditValue.ToString()), memoEdit1.Text.Trim(), User_Name.Trim(), Pos_Name, Option, out int result);
 
                 if(result > 0)
                 {
                     Inv_Nbr = result;
+                    Option = 1;
 
                     string msg = "Saving " + lookUpEditType.Text.Trim();
                     XtraMessageBox.Show(msg, "Saving done", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -747,20 +749,17 @@ namespace WinPosApp.Views
 
 
 
-                // Without VAT, net = sum - discount; for example, 1000 - 50 = 950. With VAT, the
-                // net is recalculated only when both the VAT and the discount are above zero;
-                // otherwise the net total is left as it was.
-                if (Is_With_Vat == false)
+                // Without VAT, or with no VAT on the lines, net = sum - discount; for example,
+                // 1000 - 50 = 950. With VAT, the row VAT is worked out again for the discount, so
+                // a discount set back to zero restores the full VAT and the net total.
+                if (Is_With_Vat == false || VAT == 0)
                 {
                     nettotal = sumeTot - Discount;
                     textEditNetTotal.EditValue = nettotal;
                 }
                 else
                 {
-                    if (VAT > 0 && Discount > 0)
-                    {
-                        CalcVatAfterDisc(sumeTot, Discount);
-                    }
+                    CalcVatAfterDisc(sumeTot, Discount);
                 }
             }
             catch (Exception ex)

@@ -20,7 +20,7 @@ public class StockInvoiceTests
         PublicVariables.UserName = "admin";
         PublicVariables.BiosSerial = "stock-tests";
         var set = new SetUpdate();
-        foreach (var item in new[] { "SIT-MOVE", "SIT-EDIT", "SIT-RET", "SIT-DISC", "SIT-DEL", "SIT-ZERO", "SIT-MENU", "SIT-RLST", "SIT-VAT1", "SIT-VAT2", "SIT-ADD", "SIT-RADD" })
+        foreach (var item in new[] { "SIT-MOVE", "SIT-EDIT", "SIT-RET", "SIT-DISC", "SIT-DEL", "SIT-ZERO", "SIT-MENU", "SIT-RLST", "SIT-VAT1", "SIT-VAT2", "SIT-ADD", "SIT-RADD", "SIT-AGN", "SIT-RAGN" })
             set.CreatUpdateItem(1, item, "Stock test " + item, "", "", "", 1, true, null, "PCS", "", "", "", 179000, 2, 0, "", out _);
         Db.Execute("UPDATE items SET vatperc = 11 WHERE itemcode IN ('SIT-VAT1', 'SIT-VAT2')");
         set.Update_Accounts(1, "411", Client, "Stock Test Client", "", "CLIENT", "", "", "", "4", "admin", "", 1, out _);
@@ -290,14 +290,85 @@ public class StockInvoiceTests
                 Ui.Raise(form, "StockReturnInvoice_Load");
                 Ui.Field<SearchLookUpEdit>(form, "searchLookUpEditAcc").EditValue = Client;
                 SetCell(form, "ItemCode", "SIT-VAT2");
+                Assert.Equal(2.22m, Convert.ToDecimal(Ui.Field<TextEdit>(form, "textEditNetTotal").EditValue));
+                SetCell(form, "UnitPrice", 100m);   // the line's VAT follows its new price
                 shown = Convert.ToDecimal(Ui.Field<TextEdit>(form, "textEditNetTotal").EditValue);
                 Click(form, "barButtonItemSave");
             }
             int nbr = Convert.ToInt32(new GetData().getInvoices(5, 0, "SRT", "", "SIT-VAT2", "", DateTime.Now, DateTime.Now).Rows[0]["InvNbr"]);
-            Assert.Equal(2.22m, shown);
+            Assert.Equal(111m, shown);
             Assert.Equal(shown, Convert.ToDecimal(new GetData().getInvoices(4, nbr, "SRT", "", "", "", DateTime.Now, DateTime.Now).Rows[0]["TotAmt"]));
         }
         finally { Db.Execute("UPDATE pos_settings SET WithVat = 0"); }
+    }
+
+    [Fact]
+    public void WithVatOnTheNetTotalFollowsTheDiscountAlsoBackToZeroAndOnLinesWithoutVat()
+    {
+        Db.Execute("UPDATE pos_settings SET WithVat = 1");
+        try
+        {
+            foreach (bool vatLines in new[] { true, false })
+                using (var form = Open("SAL"))
+                {
+                    if (vatLines) Ui.Field<BarToggleSwitchItem>(form, "barToggleSwitchItemVat").PerformClick();
+                    SetCell(form, "ItemCode", "SIT-VAT1");
+                    SetCell(form, "UnitPrice", 100m);
+                    var discount = Ui.Field<TextEdit>(form, "textEditDiscount");
+                    decimal Shown(string box) => Convert.ToDecimal(Ui.Field<TextEdit>(form, box).EditValue);
+                    discount.EditValue = 10m;
+                    Assert.Equal(vatLines ? 101m : 90m, Shown("textEditNetTotal"));
+                    discount.EditValue = 0m;
+                    Assert.Equal(vatLines ? (111m, 11m) : (100m, 0m), (Shown("textEditNetTotal"), Shown("textEditVat")));
+                }
+        }
+        finally { Db.Execute("UPDATE pos_settings SET WithVat = 0"); }
+    }
+
+    [Fact]
+    public void AnAccountChosenAfterASearchInTheReturnsAccountListGivesThatAccountsName()
+    {
+        using (var form = new StockReturnInvoice { Inv_Type = "SRT", Action_Type = "Add" })
+        {
+            Ui.Raise(form, "StockReturnInvoice_Load");
+            Ui.Field<GridView>(form, "searchLookUpEditAccView").FindFilterText = "Stock Test";   // typed in the list's search box
+            Ui.Field<SearchLookUpEdit>(form, "searchLookUpEditAcc").EditValue = Client;
+            Assert.Equal("Stock Test Client", Ui.Field<TextEdit>(form, "textEditAccName").Text);
+        }
+    }
+
+    [Fact]
+    public void AfterAnEditedInvoiceOrReturnIsSavedTheNextOneEnteredIsSavedAsANewOne()
+    {
+        int nbr = Enter("PUR", Supplier, "SIT-AGN", 5, 1m);
+        using (var form = Open("PUR", "Edit", nbr))
+        {
+            SetCell(form, "ItemQty", 6m);
+            Click(form, "barButtonItemSave");
+            Click(form, "barButtonItemClear");
+            SetCell(form, "ItemCode", "SIT-AGN");
+            SetCell(form, "UnitPrice", 1m);
+            Click(form, "barButtonItemSave");
+            Assert.NotEqual(nbr, form.Inv_Nbr);
+        }
+        Assert.Equal(7m, Stock("SIT-AGN"));
+
+        using (var form = new StockReturnInvoice { Inv_Type = "SRT", Action_Type = "Add" })
+        {
+            Ui.Raise(form, "StockReturnInvoice_Load");
+            SetCell(form, "ItemCode", "SIT-RAGN");
+            Click(form, "barButtonItemSave");
+        }
+        nbr = Convert.ToInt32(new GetData().getInvoices(5, 0, "SRT", "", "SIT-RAGN", "", DateTime.Now, DateTime.Now).Rows[0]["InvNbr"]);
+        using (var form = new StockReturnInvoice { Inv_Type = "SRT", Action_Type = "Edit", Inv_Nbr = nbr })
+        {
+            Ui.Raise(form, "StockReturnInvoice_Load");
+            SetCell(form, "ItemQty", 2m);
+            Click(form, "barButtonItemSave");   // saved, and the form is cleared for the next return
+            SetCell(form, "ItemCode", "SIT-RAGN");
+            Click(form, "barButtonItemSave");
+        }
+        Assert.Equal(3m, Stock("SIT-RAGN"));
     }
 
     [Fact]
