@@ -525,14 +525,12 @@ namespace WinPosApp.Views
             try
             {
                 // The invoice is saved under the current Inv_Nbr; a positive result is the invoice
-                // number and is stored for the receipt. The next invoice entered is a new one, also
-                // after an edited invoice was saved.
+                // number and is stored for later saves.
                 SetUpdatInv.CreateUpdateInvoice(dtnew, Inv_Nbr, "", dateEditInv.DateTime, Inv_Type, searchLookUpEditAcc.EditValue.ToString(), textEditAccName.Text.Trim(), Cur_Code, Cur_Rate, Cur_Oper, Convert.ToDecimal(textEditSumTot.EditValue.ToString()), Convert.ToDecimal(textEditDiscount.EditValue.ToString()), Convert.ToDecimal(textEditVat.EditValue.ToString()), memoEdit1.Text.Trim(), User_Name.Trim(), Pos_Name, Option, out int result);
 
                 if(result > 0)
                 {
                     Inv_Nbr = result;
-                    Option = 1;
 
                     string msg = "Saving " + lookUpEditType.Text.Trim();
                     XtraMessageBox.Show(msg, "Saving done", MessageBoxButtons.OK, MessageBoxIcon.Information);

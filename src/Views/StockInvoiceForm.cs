@@ -385,6 +385,8 @@ namespace WinPosApp.Views
 
                     break;
                 case "Clear":
+                    // Clearing ends an edit: the next invoice entered is a new one.
+                    Option = 1;
                     barButtonItemInsert.Enabled = true;
                     barButtonItemDelRow.Enabled = false;
                     barButtonItemClear.Enabled = false;
