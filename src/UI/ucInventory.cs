@@ -54,7 +54,6 @@ namespace WinPosApp.UI
         {
             try
             {
-                dt_Inventory.Clear();
                 dt_Inventory = GetRecords.getInventory(Option, f_date, t_date, "", "", "", 0);
                 gridControl1.DataSource = dt_Inventory;
                 gridView1.RefreshData();
@@ -189,8 +188,9 @@ namespace WinPosApp.UI
             }
         }
         /// <summary>
-        /// Each preview gets its own printing system. The grid prints portrait on A4 with 1-unit
-        /// margins, so it uses almost the whole page width.
+        /// Each preview gets its own printing system, released with its link when the preview is
+        /// closed. The grid prints portrait on A4 with 1-unit margins, so it uses almost the whole
+        /// page width.
         /// </summary>
         private void PreviewPrintableComponent(IPrintable component, UserLookAndFeel userLookAndFeel)
         {
@@ -203,7 +203,9 @@ namespace WinPosApp.UI
                 Margins = new System.Drawing.Printing.Margins(1, 1, 1, 1)
             };
 
-            link.ShowRibbonPreview(userLookAndFeel);
+            using (link.PrintingSystemBase)
+            using (link)
+                link.ShowRibbonPreviewDialog(userLookAndFeel);
         }
 
         private void barLargeButtonItemDefault_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -225,7 +227,8 @@ namespace WinPosApp.UI
 
         /// <summary>
         /// 1 gives the order layout: name, unit, balance and an editable order quantity. 0 restores
-        /// the default columns and reloads from the database. Any other value changes nothing.
+        /// the default columns of the current cost or sales view, as barCheckItemPrice_CheckedChanged
+        /// sets them, and reloads from the database. Any other value changes nothing.
         /// </summary>
         private void SetGridAs(int OptionAs)
         {
@@ -257,14 +260,14 @@ namespace WinPosApp.UI
                     gridView1.Columns["itemcode"].Visible = true;
                     gridView1.Columns["itemname"].Visible = true;
                     gridView1.Columns["itemunit"].Visible = true;
-                    gridView1.Columns["InQty"].Visible = true;
+                    gridView1.Columns["InQty"].Visible = Option == 1;
                     gridView1.Columns["OutQty"].Visible = true;
                     gridView1.Columns["itemcode"].Visible = true;
 
                     gridView1.Columns["Cost_us"].Visible = true;
-                    gridView1.Columns["Cost_us"].OptionsColumn.ReadOnly = true;
-                    gridView1.Columns["Cost_us"].Caption = "Cost";
-                    gridView1.Columns["TotalQty"].Visible = true;
+                    gridView1.Columns["Cost_us"].OptionsColumn.ReadOnly = Option == 1;
+                    gridView1.Columns["Cost_us"].Caption = Option == 1 ? "Cost" : "U.Price";
+                    gridView1.Columns["TotalQty"].Visible = Option == 1;
                     gridView1.Columns["totamtus"].Visible = true;
                     gridView1.Columns["OrderCol"].Visible = false;
 

@@ -136,4 +136,20 @@ public class InventoryTests
                 new object[] { "SAL", "531000001", 0m, 4m, 6m, 11m } }, rows);
         }
     }
+
+    [Fact]
+    public void DefaultInTheSalesViewKeepsTheSalesColumns()
+    {
+        using (var host = new Form())
+        {
+            var report = Open(host);
+            var view = Ui.Field<GridView>(report, "gridView1");
+            Ui.Field<BarCheckItem>(report, "barCheckItemPrice").PerformClick();
+            Ui.Field<BarItem>(report, "barLargeButtonItemDefault").PerformClick();
+
+            Assert.Equal(new object[] { "U.Price", false, false, false }, new object[] { view.Columns["Cost_us"].Caption,
+                view.Columns["Cost_us"].OptionsColumn.ReadOnly, view.Columns["InQty"].Visible, view.Columns["TotalQty"].Visible });
+            Assert.Equal(7m, Cell(view, "Cost_us"));
+        }
+    }
 }
