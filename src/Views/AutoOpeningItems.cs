@@ -86,6 +86,7 @@ namespace WinPosApp.Views
                 if (MenuDataTable.Rows.Count > 0)
                 {
                     MainCode = MenuDataTable.Rows[0]["menucode"].ToString();
+                    SubMenuDataTable = GetAll().getAllFunction(3, 0, MainCode);
                 }
                 if (SubMenuDataTable.Rows.Count > 0)
                 {
@@ -300,9 +301,10 @@ namespace WinPosApp.Views
         private void tileView1_ItemClick(object sender, TileViewItemClickEventArgs e)
         {
             
-                // Choosing a brand reloads the sub-brands but keeps the previous SubCode until a
-                // sub-brand is clicked.
+                // Choosing a brand reloads the sub-brands and clears SubCode, so no row is added
+                // until one of this brand's sub-brands is clicked.
                 MainCode = tileView1.GetRowCellValue(tileView1.FocusedRowHandle, "menucode").ToString();
+                SubCode = string.Empty;
                 getLoadSubdata(MainCode);  
         }
         
@@ -475,14 +477,16 @@ namespace WinPosApp.Views
 
         private void barEditItemOtherRate_EditValueChanged(object sender, EventArgs e)
         {
-            // Keeps the last accepted rate so that a zero or negative entry can be reverted.
+            // Keeps the last accepted rate so that a zero, negative or empty entry can be
+            // reverted.
             decimal oldCur_Rate = OtherCur_Rate;
             decimal nwCur_Rate = OtherCur_Rate;
             var New_Rate = barEditItemOtherRate.EditValue;
-            // A null value is ignored and leaves OtherCur_Rate as it was.
+            // A null value is ignored and leaves OtherCur_Rate as it was. Text that is not a
+            // number, such as a cleared box, reads as 0 and is reverted like one.
             if (New_Rate != null)
             {
-                nwCur_Rate = Convert.ToDecimal(barEditItemOtherRate.EditValue.ToString());
+                decimal.TryParse(barEditItemOtherRate.EditValue.ToString(), out nwCur_Rate);
                 if (nwCur_Rate > 0)
                 {
                     OtherCur_Rate = Convert.ToDecimal(barEditItemOtherRate.EditValue.ToString());
@@ -495,8 +499,8 @@ namespace WinPosApp.Views
             }
         }
         /// <summary>
-        /// Recomputes the cost of every row from its OtherPrice with the current other-currency
-        /// rate and operator, rounded to 2 decimals.
+        /// Recomputes the cost of every row with a positive OtherPrice with the current
+        /// other-currency rate and operator, rounded to 2 decimals.
         /// </summary>
         private void CalculateRowsOtherPrice()
         {
@@ -508,15 +512,16 @@ namespace WinPosApp.Views
                     gridView1.Columns["OtherPrice"].Caption = "Price " + OtherCur_Sign.Trim();
                     foreach (DataRow dr in ItemTempDataTable.Rows)
                     {
-                        itemp = Convert.ToDecimal(dr["OtherPrice"].ToString()) ;
+                        itemp = dr["OtherPrice"] as decimal? ?? 0;
                         // With the "/" operator and a positive price, cost = OtherPrice / rate.
-                        // Every other case multiplies. For example, 100 at rate 4 gives 25.00 with
-                        // "/" and 400.00 otherwise. A zero price always gives a zero cost.
+                        // Any other positive price multiplies. For example, 100 at rate 4 gives
+                        // 25.00 with "/" and 400.00 otherwise. A zero or empty price leaves the
+                        // cost as the user entered it, as in gridView1_CellValueChanged.
                         if(OtherCur_Oper =="/" && itemp >0)
                         {
                             dr["p_price"] = Math.Round(itemp/OtherCur_Rate,2);
                         }
-                        else
+                        else if (itemp > 0)
                         {
                             dr["p_price"] = Math.Round(itemp * OtherCur_Rate,2);
                         }
@@ -566,7 +571,7 @@ namespace WinPosApp.Views
                 {
                     DataRow dr1 = dtCur.Select("CurCode = '" + New_Code.ToString() + "'").FirstOrDefault();
                     // The "No" row added in SetCurlist has no match in dtCur, so picking it
-                    // disables the column toggle.
+                    // disables the column toggle and sets the other currency back to none.
                     if (dr1 != null && New_Code.ToString() != "No")
                     {
                         Cur_Rate = Convert.ToDecimal(dr1["S_Rate"].ToString());
@@ -580,10 +585,13 @@ namespace WinPosApp.Views
                     else
                     {
                         barEditItemAddCol.Enabled = false;
-
+                        OtherCur_Code = "No";
+                        OtherCur_Sign = "No";
+                        OtherCur_Oper = string.Empty;
+                        OtherCur_Rate = 0;
                     }
                     // Choosing "No" writes 0 here. The rate box handler rejects values that are
-                    // not positive and puts the previous rate back.
+                    // not positive and puts the previous rate back, which after "No" is 0 too.
                     barEditItemOtherRate.EditValue = Cur_Rate;
                 }
 
@@ -646,9 +654,9 @@ namespace WinPosApp.Views
                     if (givenVal != null)
                     {
                       
-                        OldPrice = Convert.ToDecimal(givenVal.ToString());
-                        // A zero or negative price, or a rate not yet set, leaves the cost as the
-                        // user entered it. Only a positive price with a positive rate overwrites
+                        OldPrice = givenVal as decimal? ?? 0;
+                        // A zero, negative or empty price, or a rate not yet set, leaves the cost as
+                        // the user entered it. Only a positive price with a positive rate overwrites
                         // it.
                         if (OldPrice > 0 && OtherCur_Rate > 0)
                         {
@@ -735,8 +743,9 @@ namespace WinPosApp.Views
         }
         /// <summary>
         /// The footer total for the cost column is the sum of quantity times cost, not the sum of
-        /// costs. For example, 2 × 3.50 + 1 × 10 = 17. The running sum lives in the form field
-        /// Total and is reset when the summary starts.
+        /// costs. For example, 2 × 3.50 + 1 × 10 = 17. An empty quantity or cost, which the
+        /// validators accept, counts as 0. The running sum lives in the form field Total and is
+        /// reset when the summary starts.
         /// </summary>
         private void gridView1_CustomSummaryCalculate(object sender, DevExpress.Data.CustomSummaryEventArgs e)
         {
@@ -751,7 +760,7 @@ namespace WinPosApp.Views
                 switch (filedname)
                 {
                     case "p_price":
-                        Total += Convert.ToDecimal(gridView1.GetRowCellValue(e.RowHandle, "opnqty").ToString()) * Convert.ToDecimal(gridView1.GetRowCellValue(e.RowHandle, "p_price").ToString());
+                        Total += (gridView1.GetRowCellValue(e.RowHandle, "opnqty") as decimal? ?? 0) * (gridView1.GetRowCellValue(e.RowHandle, "p_price") as decimal? ?? 0);
                          break;
                 }
             }
@@ -890,9 +899,9 @@ namespace WinPosApp.Views
                     decimal total_value = 0;
                     foreach (DataRow dr in ItemTempDataTable.Rows)
                     {
-                        // The same quantity × cost total shown in the footer is passed to the save
-                        // call as the document value.
-                        total_value += Convert.ToDecimal(dr["opnqty"]) * Convert.ToDecimal(dr["p_price"]);
+                        // The same quantity × cost total shown in the footer, empty cells as 0, is
+                        // passed to the save call as the document value.
+                        total_value += (dr["opnqty"] as decimal? ?? 0) * (dr["p_price"] as decimal? ?? 0);
                     }
                     int recCode = 0;
                     // option 1 comes from "Save only items" and 2 from "Save With Opening". A

@@ -18,6 +18,8 @@ public class OpeningItemsTests
         var set = new SetUpdate();
         set.CreatUpdateMenuItem(1, "OITEMS", "", "Opening brand", 0, null, out _);
         set.CreatUpdateSubMenuItem(1, "OSUB", "OITEMS", "Opening sub-brand", 0, null, out _);
+        set.CreatUpdateMenuItem(1, "OITEM2", "", "Opening brand 2", 0, null, out _);
+        set.CreatUpdateSubMenuItem(1, "OSUB2", "OITEM2", "Opening sub-brand 2", 0, null, out _);
     }
 
     /// <summary>Opens "Add Items inventory", picks the test brand and sub-brand and adds rows.</summary>
@@ -150,5 +152,56 @@ public class OpeningItemsTests
             Click(form, "Add New");
             Assert.Equal(1, view.GetRowCellValue(0, "rownumber"));
         }
+    }
+
+    [Fact]
+    public void AnotherBrandTakesOnlyItsOwnSubBrand()
+    {
+        using (var form = Open(0))
+        {
+            var view = Ui.Field<GridView>(form, "gridView1");
+            var brands = Ui.Field<TileView>(form, "tileView1");
+            brands.PerformItemClick(brands.LocateByValue("menucode", "OITEM2"));
+            XtraMessageBox.NextAnswer = DialogResult.OK;
+            Click(form, "Add New");
+            Assert.Equal(0, view.RowCount);
+            var subs = Ui.Field<WinExplorerView>(form, "winExplorerView1");
+            subs.PerformItemClick(subs.LocateByValue("submenucode", "OSUB2"));
+            Click(form, "Add New");
+            Assert.Equal(new object[] { "OITEM2", "OSUB2" }, new[] { "menucode", "submenucode" }.Select(f => view.GetRowCellValue(0, f)));
+        }
+    }
+
+    [Fact]
+    public void ShowingTheOtherPriceKeepsEnteredCostsAndAnEmptyRateKeepsTheLastOne()
+    {
+        using (var form = Open(1))
+        {
+            var view = Ui.Field<GridView>(form, "gridView1");
+            Edit(view, 0, "p_price", 2.5m);
+            Ui.Field<BarEditItem>(form, "barEditItemAddCol").EditValue = true;
+            Assert.Equal(2.5m, view.GetRowCellValue(0, "p_price"));
+            Ui.Field<BarEditItem>(form, "barEditItemOtherRate").EditValue = "";
+            Edit(view, 0, "OtherPrice", 179000m);
+            Assert.Equal(2m, Convert.ToDecimal(view.GetRowCellValue(0, "p_price")));
+        }
+    }
+
+    [Fact]
+    public void AnEmptyQuantityOrCostCountsAsZeroInTheTotalAndTheSave()
+    {
+        using (var form = Open(3))
+        {
+            var view = Ui.Field<GridView>(form, "gridView1");
+            for (int row = 0; row < 3; row++) Fill(view, row, "OIT-D" + row);
+            view.SetRowCellValue(1, "opnqty", DBNull.Value);   // as the grid posts an emptied editor
+            view.SetRowCellValue(2, "p_price", DBNull.Value);
+            Assert.Equal(7.5m, view.Columns["p_price"].Summary.Single().SummaryValue);
+            XtraMessageBox.NextAnswer = DialogResult.OK;
+            Click(form, "Save With Opening");
+            Assert.Equal("Save items Done", XtraMessageBox.LastText);
+        }
+        Assert.Equal(0m, new GetData().getAll(2).Select("itemcode = 'OIT-D2'").Single()["p_price_us"]);
+        Assert.Equal(0m, OnHand("OIT-D1"));
     }
 }
