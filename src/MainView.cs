@@ -133,7 +133,7 @@ namespace WinPosApp
                 // ShowDialog blocks this window until the form closes, so the open-form check
                 // matters only for forms opened with Show, such as cash sale, movement, statement
                 // and the report designer.
-                autoOpeningItems.ShowDialog();
+                using (autoOpeningItems) autoOpeningItems.ShowDialog();
             }
         }
 
@@ -204,7 +204,7 @@ namespace WinPosApp
                 {
                     WindowState = FormWindowState.Normal
                 };
-                ItemForm.ShowDialog();
+                using (ItemForm) ItemForm.ShowDialog();
             }
         }
 
@@ -257,7 +257,7 @@ namespace WinPosApp
                 {
                     WindowState = FormWindowState.Normal
                 };
-                JournalForm.ShowDialog();
+                using (JournalForm) JournalForm.ShowDialog();
             }
         }
 
@@ -339,7 +339,7 @@ namespace WinPosApp
                 {
                     WindowState = FormWindowState.Normal
                 };
-                TrialBalanceForm.ShowDialog();
+                using (TrialBalanceForm) TrialBalanceForm.ShowDialog();
             }
 
         }
@@ -397,7 +397,7 @@ namespace WinPosApp
                 {
                     WindowState = FormWindowState.Normal
                 };
-                CurForm.ShowDialog();
+                using (CurForm) CurForm.ShowDialog();
             }
         }
 
@@ -479,8 +479,8 @@ namespace WinPosApp
 
         private void ucFixJvSequence_Click(object sender, EventArgs e)
         {
-            // A plain host form is built each time; the control fills it and the dialog blocks
-            // until closed.
+            // A plain host form is built each time; the control fills it, the dialog blocks
+            // until closed, and the form is then disposed with the control.
             var A = new WinPosApp.UI.ucFixMonthsJv();
             var form = new Form
             {
@@ -491,7 +491,7 @@ namespace WinPosApp
             };
             form.Controls.Add(A);
             A.Dock = DockStyle.Fill;
-            form.ShowDialog();
+            using (form) form.ShowDialog();
 
         }
     }
