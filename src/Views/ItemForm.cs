@@ -504,8 +504,9 @@ namespace WinPosApp.Views
             OP.Filter = "Image Files(*.PNG; *.BMP; *.JPG; *.GIF)| *.PNG; *.BMP; *.JPG; *.GIF";
             if (OP.ShowDialog() == DialogResult.OK)
             {
-                // Image.FromFile keeps the file open while the image is alive.
-                ItemPiture.Image = Image.FromFile(OP.FileName);
+                // The file is read into memory first, so it is not kept open or locked while the
+                // picture is shown or after it is replaced.
+                ItemPiture.Image = Image.FromStream(new MemoryStream(File.ReadAllBytes(OP.FileName)));
             }
         }
 
