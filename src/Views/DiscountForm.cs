@@ -41,7 +41,7 @@ namespace WinPosApp.Views
                 // Cur_Code and FromAcc_code must be set by the caller before the form loads. If
                 // they are not, both balances stay at zero and the discount button can never be
                 // enabled.
-                if (Cur_Code != string.Empty && FromAcc_code != null)
+                if (Cur_Code != string.Empty && FromAcc_code != string.Empty)
                 {
                     dtBalances = getAllStored.getbalances(7, Cur_Code, FromAcc_code, "", "", DateTime.Now);
                     if (dtBalances.Rows.Count > 0)
