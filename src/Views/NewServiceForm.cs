@@ -228,13 +228,14 @@ namespace WinPosApp.Views
         {
             var selectedValue = barEditItemStatus.EditValue;
             if (selectedValue is null) return;
-            ChangeStatuscolor(selectedValue.ToString());
+            ChangeStatuscolor(selectedValue);
         }
 
         /// <summary>
-        /// Same as ChangeTypeBackcolor, but for the status editor and its StatusColor column.
+        /// Same as ChangeTypeBackcolor, but for the status editor and its StatusColor column. The
+        /// key is passed as the editor holds it, an int like the StatusId column.
         /// </summary>
-        private void ChangeStatuscolor(string typeobject)
+        private void ChangeStatuscolor(object typeobject)
         {
             try
             {
