@@ -54,6 +54,7 @@ namespace WinPosApp.UI
         {
             try
             {
+                dt_Inventory.Clear();
                 dt_Inventory = GetRecords.getInventory(Option, f_date, t_date, "", "", "", 0);
                 gridControl1.DataSource = dt_Inventory;
                 gridView1.RefreshData();
@@ -188,9 +189,8 @@ namespace WinPosApp.UI
             }
         }
         /// <summary>
-        /// Each preview gets its own printing system, released with its link when the preview is
-        /// closed. The grid prints portrait on A4 with 1-unit margins, so it uses almost the whole
-        /// page width.
+        /// Each preview gets its own printing system. The grid prints portrait on A4 with 1-unit
+        /// margins, so it uses almost the whole page width.
         /// </summary>
         private void PreviewPrintableComponent(IPrintable component, UserLookAndFeel userLookAndFeel)
         {
@@ -203,9 +203,7 @@ namespace WinPosApp.UI
                 Margins = new System.Drawing.Printing.Margins(1, 1, 1, 1)
             };
 
-            using (link.PrintingSystemBase)
-            using (link)
-                link.ShowRibbonPreviewDialog(userLookAndFeel);
+            link.ShowRibbonPreview(userLookAndFeel);
         }
 
         private void barLargeButtonItemDefault_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
