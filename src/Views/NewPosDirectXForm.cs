@@ -388,8 +388,9 @@ namespace WinPosApp.Views
         void GridColumnVisible()
         {
           
-            // The VAT toggle is enabled only when VAT applies. When it applies, the toggle is also
-            // hidden, so VAT stays as its checked state already sets it.
+            // The VAT toggle is on, and enabled, only when VAT applies, so lines take no VAT
+            // without it. When it applies, the toggle is also hidden, so VAT stays on.
+            barToggleSwitchItemVat.Checked = Is_With_Vat;
             barToggleSwitchItemVat.Enabled = Is_With_Vat;
             if (Is_With_Vat)
             {
@@ -435,45 +436,41 @@ namespace WinPosApp.Views
             {
                 // Single quotes are doubled so an item code containing a quote cannot end the
                 // filter literal. If no item matches, dr[0] throws and the catch below shows the
-                // message, leaving an empty row added to dtnew.
+                // message; the line is only added to dtnew once filled, so no empty row is left.
                 DataRow[] dr = ItemsDataTable.Select("itemcode = '" + (Itemcode ?? string.Empty).Replace("'", "''") + "' ");
 
-                // AcceptChanges runs after adding and again after filling, so the rows never carry
-                // a pending Added or Modified state.
-                dtnew.Rows.Add();
-                dtnew.AcceptChanges();
-                int rowCount = dtnew.Rows.Count;
-                // The new row is written through the grid's focused data source row index, not
-                // through rowCount. The values land on the added row only while the grid's focus
-                // follows the new row.
-                dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["ItemCode"] = dr[0]["itemcode"].ToString();
-                dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["ItemName"] = dr[0]["itemname"].ToString();
-                dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["ItemUnit"] = dr[0]["itemunit"].ToString();
-                dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["ItemQty"] = 1;
-                dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["WhsCode"] = Whs_Code;
-                // The unit price is rounded to a whole number, while the discount and cost are
-                // kept to 2 places.
-                dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["UnitPrice"] = Math.Round(Convert.ToDecimal(dr[0]["Uprice"].ToString()),0);                
-                dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["ItemDisc"] = Math.Round(Convert.ToDecimal(dr[0]["discount"]),2);
-                dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["CostPrice"] = Math.Round(Convert.ToDecimal(dr[0]["CostPrice"]),2);
+                // The new line is filled through its own row, whichever grid row holds the focus,
+                // and AcceptChanges after adding it leaves no pending Added state.
+                DataRow row = dtnew.NewRow();
+                row["ItemCode"] = dr[0]["itemcode"].ToString();
+                row["ItemName"] = dr[0]["itemname"].ToString();
+                row["ItemUnit"] = dr[0]["itemunit"].ToString();
+                row["ItemQty"] = 1;
+                row["WhsCode"] = Whs_Code;
+                // The unit price is rounded to a whole number in the base currency "01" and to 2
+                // places in any other, as the totals are; the discount and cost are kept to 2 places.
+                row["UnitPrice"] = Math.Round(Convert.ToDecimal(dr[0]["Uprice"].ToString()), Cur_Code == "01" ? 0 : 2);                
+                row["ItemDisc"] = Math.Round(Convert.ToDecimal(dr[0]["discount"]),2);
+                row["CostPrice"] = Math.Round(Convert.ToDecimal(dr[0]["CostPrice"]),2);
                 if (barToggleSwitchItemVat.Checked)
                 {
                     // VAT is taken on the price after the line discount. For example, price 1000,
                     // discount 10% and VatPerc 5 give 5 * (1000 - 1000 * 10 / 100) / 100 = 45. The
                     // toggle is read at insert time, so rows already added keep the VAT they were
                     // given.
-                    dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["VatAmount"] = Math.Round((Convert.ToDecimal(dr[0]["vatperc"].ToString()) * (Convert.ToDecimal(dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["UnitPrice"].ToString()) - Convert.ToDecimal(dr[0]["discount"].ToString()) * Convert.ToDecimal(dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["UnitPrice"].ToString())/100))/100,3);
+                    row["VatAmount"] = Math.Round((Convert.ToDecimal(dr[0]["vatperc"].ToString()) * (Convert.ToDecimal(row["UnitPrice"].ToString()) - Convert.ToDecimal(dr[0]["discount"].ToString()) * Convert.ToDecimal(row["UnitPrice"].ToString())/100))/100,3);
                 }
                 else
                 {
-                    dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["VatAmount"] = 0;
+                    row["VatAmount"] = 0;
                 }
                 // Sumtot is the discounted price plus VAT, times quantity, rounded to 3 places.
                 // For example, price 1000, discount 10% and VAT 5% give (1000 - 100 + 45) * 1 =
                 // 945.
-                dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["Sumtot"] = Math.Round(((Convert.ToDecimal(dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["UnitPrice"].ToString()) - Convert.ToDecimal(dr[0]["discount"].ToString()) * Convert.ToDecimal(dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["UnitPrice"].ToString())/100) + Convert.ToDecimal(dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["VatAmount"])) * Convert.ToDecimal(dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["ItemQty"].ToString()),3);
-                dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["VatPerc"] = dr[0]["vatperc"].ToString();
-                dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["MenuCode"] = dr[0]["menucode"].ToString();
+                row["Sumtot"] = Math.Round(((Convert.ToDecimal(row["UnitPrice"].ToString()) - Convert.ToDecimal(dr[0]["discount"].ToString()) * Convert.ToDecimal(row["UnitPrice"].ToString())/100) + Convert.ToDecimal(row["VatAmount"])) * Convert.ToDecimal(row["ItemQty"].ToString()),3);
+                row["VatPerc"] = dr[0]["vatperc"].ToString();
+                row["MenuCode"] = dr[0]["menucode"].ToString();
+                dtnew.Rows.Add(row);
                 dtnew.AcceptChanges();
             }
             catch (Exception ex)

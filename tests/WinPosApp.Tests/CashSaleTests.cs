@@ -1,3 +1,4 @@
+using DevExpress.Data.Filtering;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -19,7 +20,7 @@ public class CashSaleTests
 
     static CashSaleTests()
     {
-        // A client account and two items with 10 of each in stock, priced 3 and 4 in $.
+        // A client account and items with 10 of each in stock: CSA1, CSA2, CSA3 priced 3, 4 and 2.5 in $.
         var update = new SetUpdate();
         update.Update_Accounts(1, "", Client, "Cash sale client", "", "CLIENT", "", "", "", "4", "admin", "", 1, out _);
         var items = new DataTable();
@@ -30,6 +31,7 @@ public class CashSaleTests
         items.Rows.Add(2, "CSA2", "", "", "Cash sale item 2", "PCS", 10m, 0m, 1m, 4m);
         items.Rows.Add(3, "CSV1", "", "", "Cash sale VAT item 1", "PCS", 10m, 0m, 1m, 100m);
         items.Rows.Add(4, "CSV2", "", "", "Cash sale VAT item 2", "PCS", 10m, 0m, 1m, 50m);
+        items.Rows.Add(5, "CSA3", "", "", "Cash sale item 3", "PCS", 10m, 0m, 1m, 2.5m);
         update.CreateUpdateItemOpn(items, 0, "", DateTime.Now, "OPN", "", "", "02", 89500m, "*", 0, 0, 0, "", "admin", "TEST", 2, out _);
         Db.Execute("UPDATE items SET vatperc = 11 WHERE itemcode IN ('CSV1', 'CSV2')");
     }
@@ -148,6 +150,33 @@ public class CashSaleTests
 
         Assert.Equal(2.7m, Convert.ToDecimal(lines.GetRowCellValue(0, "Sumtot")));   // 3 less 10 %
         Assert.Equal(4m, Convert.ToDecimal(lines.GetRowCellValue(1, "Sumtot")));
+        Close(form);
+    }
+
+    [Fact]
+    public void AnItemAddedWhileTheLinesAreFilteredGetsALineOfItsOwnAtItsPrice()
+    {
+        var form = OpenForClient();
+        Add(form, "CSA1");
+        var lines = Ui.Field<GridView>(form, "gridView3");
+        lines.ActiveFilterCriteria = new BinaryOperator("ItemCode", "CSA1");   // the focus stays on the CSA1 line
+        XtraMessageBox.NextAnswer = DialogResult.OK;   // a line that cannot be filled is reported in a box
+        Add(form, "CSA3");
+        lines.ActiveFilterCriteria = null;
+
+        Assert.Equal(new[] { "CSA1:3", "CSA3:2.5" }, Enumerable.Range(0, lines.RowCount).Select(i => lines.GetRowCellValue(i, "ItemCode") + ":" + Convert.ToDecimal(lines.GetRowCellValue(i, "UnitPrice")).ToString("0.##")));
+        Assert.Equal(5.5m, Convert.ToDecimal(Ui.Field<TextEdit>(form, "textEditNetTotal").EditValue));
+        Close(form);
+    }
+
+    [Fact]
+    public void WithVatOffAnItemWithAVatRateIsSoldAtItsPrice()
+    {
+        var form = OpenForClient();
+        Add(form, "CSV1");
+
+        Assert.Equal(100m, Convert.ToDecimal(Ui.Field<GridView>(form, "gridView3").GetRowCellValue(0, "Sumtot")));
+        Assert.Equal(100m, Convert.ToDecimal(Ui.Field<TextEdit>(form, "textEditNetTotal").EditValue));
         Close(form);
     }
 
