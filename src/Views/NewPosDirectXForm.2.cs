@@ -60,9 +60,9 @@ namespace WinPosApp.Views
                             byte[] imageData = (byte[])img;
                             Stream MyImageStream = new MemoryStream(imageData);
                             // Image.FromStream expects its stream to stay open for the life of the
-                            // image. Here the stream is disposed right away, and only the resized
-                            // copy made below is kept.
-                            EmptyImage = Image.FromStream(MyImageStream);
+                            // image, so a Bitmap copy is decoded while it is open; the stream is then
+                            // disposed and the copy is resized below.
+                            EmptyImage = new Bitmap(Image.FromStream(MyImageStream));
                             MyImageStream.Dispose();
                         }
 
@@ -291,8 +291,9 @@ namespace WinPosApp.Views
                     calculateTotal();
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                XtraMessageBox.Show(ex.Message, "qty action error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         private void simpleButtonMinus_Click(object sender, EventArgs e)
@@ -316,8 +317,8 @@ namespace WinPosApp.Views
         }
         public void refreshTotal_Row()
         {
-            // Any conversion failure, such as an empty cell, is swallowed and the old Sumtot stays
-            // in place.
+            // Any conversion failure, such as an empty cell, is shown, and the old Sumtot stays in
+            // place.
             try
             {
                 // Line total is (UnitPrice - UnitPrice*ItemDisc/100 + VatAmount) * ItemQty,
@@ -329,8 +330,9 @@ namespace WinPosApp.Views
                 // keeps its Added or Modified state after a recalculation.
                 dtnew.AcceptChanges();
             }
-            catch
+            catch (Exception ex)
             {
+                XtraMessageBox.Show(ex.Message, "refresh Total_Row error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
         }
@@ -449,8 +451,8 @@ namespace WinPosApp.Views
                     gridView3.Focus();
                     return;
                 }
-                // When the total is zero or below, nothing is saved and no message is shown; the
-                // "greater than Zero" message below belongs to an empty detail table.
+                // When the total is zero or below, nothing is saved and the "greater than Zero"
+                // message below is shown.
                 if (Convert.ToDecimal(textEditSumTot.Text) > 0)
                 {
                     prepareToSave();
@@ -474,9 +476,9 @@ namespace WinPosApp.Views
                                 decimal preBalnce = 0;
                                 DataTable dt2 = new DataTable();
                                 dt2 = GetAll.getbalances(3, Cur_Code, acccode, "", "", DateTime.Now);
-                                // Only a non-null table is read. A table with no rows would throw
-                                // here and be reported as a save error.
-                                if (dt2 != null) { preBalnce = Convert.ToDecimal(dt2.Rows[0]["balance"].ToString()); }
+                                // Only a table with a row is read; otherwise the previous balance
+                                // stays 0.
+                                if (dt2 != null && dt2.Rows.Count > 0) { preBalnce = Convert.ToDecimal(dt2.Rows[0]["balance"].ToString()); }
 
                                 InvoicePreview frm = new InvoicePreview(accname, lastInvoiceNumber, "SAL", preBalnce, 1);
                             }
@@ -495,10 +497,10 @@ namespace WinPosApp.Views
                             XtraMessageBox.Show("Error Save To Server!", "Save Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
-                    else
-                    {
-                        XtraMessageBox.Show("total amount must be greater than Zero!", "Amount Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    }
+                }
+                else
+                {
+                    XtraMessageBox.Show("total amount must be greater than Zero!", "Amount Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
             catch (System.Data.SqlClient.SqlException sqlex)
@@ -517,9 +519,8 @@ namespace WinPosApp.Views
         }
         public void removeEmptyRows()
         {
-            // With a single row nothing is deleted, and that row also keeps its existing WhsCode.
-            // With more rows, every row gets the current Whs_Code.
-            if (dtnew.Rows.Count > 1)
+            // Every row gets the current Whs_Code, and rows with no ItemCode are deleted.
+            if (dtnew.Rows.Count > 0)
             {
                 for (int i = 0; i < dtnew.Rows.Count; i++)
                 {
@@ -573,7 +574,7 @@ namespace WinPosApp.Views
                     else
                     {
                         correctPrice = false;
-                        goRowHandel(i); //  الانتقال للسطر اذا كانت هناك قيمة صفرية
+                        goRowHandel(gridView3.GetRowHandle(i)); //  الانتقال للسطر اذا كانت هناك قيمة صفرية
                         return false;
                     }
                 }
@@ -582,9 +583,8 @@ namespace WinPosApp.Views
         }
         private void goRowHandel(int rowhandel)
         {
-            // int.MinValue is the grid's invalid row handle. The index i passed here is a data row
-            // index used as a row handle, which only matches when gridView3 is neither sorted nor
-            // filtered.
+            // int.MinValue is the grid's invalid row handle, which GetRowHandle returns for a data
+            // row that gridView3 does not show.
             if (!(rowhandel == int.MinValue)) // == GridControl.InvalidRowHandle
             {
                 gridView3.FocusedRowHandle = rowhandel;

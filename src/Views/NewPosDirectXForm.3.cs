@@ -116,9 +116,9 @@ namespace WinPosApp.Views
                     return;
                 }
 
-                // When VAT or the discount is zero, neither the line VAT nor the net total is
-                // recalculated here.
-                if (Vat > 0 && discamount > 0)
+                // The line VAT and the net total are recalculated for any discount, zero included,
+                // once there is a total to divide by.
+                if (SumTot != 0)
                 {
                     CalcVatAfterDisc(SumTot, discamount);
                 }
@@ -137,8 +137,7 @@ namespace WinPosApp.Views
         {
             // The invoice discount as a percentage of the pre-VAT total, rounded to 2 places, so
             // each line's VAT can be scaled down by the same share. Example: discount 50 on total
-            // 1000 gives 5.00. A zero sumtot throws DivideByZeroException, which the caller shows
-            // as a discount error.
+            // 1000 gives 5.00. The caller calls it only with a sumtot other than zero.
             decimal perc = Math.Round((disc / sumtot) * 100, 2);
             decimal _Vat;
             _Vat = 0;

@@ -950,6 +950,8 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
         public int GetFocusedDataSourceRowIndex() => GetDataSourceRowIndex(focused);
+        /// <summary>The handle of the row at the index in the bound source; InvalidRowHandle when the view does not show it.</summary>
+        public int GetRowHandle(int dataSourceIndex) => Enumerable.Range(0, RowCount).Where(h => GetDataSourceRowIndex(h) == dataSourceIndex).DefaultIfEmpty(GridControl.InvalidRowHandle).First();
 
         // ---- cells ------------------------------------------------------------------------
         /// <summary>The value of a field in a row (DBNull for a null cell; null for an invalid handle or unknown field).</summary>

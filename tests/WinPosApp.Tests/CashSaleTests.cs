@@ -170,6 +170,38 @@ public class CashSaleTests
     }
 
     [Fact]
+    public void AnEmptiedDiscountCellIsReported()
+    {
+        var form = OpenForClient();
+        Add(form, "CSA1");
+        XtraMessageBox.LastCaption = null;
+        XtraMessageBox.NextAnswer = DialogResult.OK;
+        Ui.Field<GridView>(form, "gridView3").SetRowCellValue(0, "ItemDisc", "");   // the cell the user empties
+
+        Assert.Equal("refresh Total_Row error", XtraMessageBox.LastCaption);
+        Close(form);
+    }
+
+    [Fact]
+    public void WithVatOnADiscountTakenBackLeavesTheTotalsOfNoDiscount()
+    {
+        Db.Execute("UPDATE pos_settings SET WithVat = 1");
+        try
+        {
+            var form = OpenForClient();
+            Add(form, "CSV1");
+            Add(form, "CSV2");
+            Ui.Field<TextEdit>(form, "textEditDiscount").EditValue = "10";
+            Ui.Field<TextEdit>(form, "textEditDiscount").EditValue = "0";
+
+            Assert.Equal(16.5m, Convert.ToDecimal(Ui.Field<TextEdit>(form, "textEditVat").EditValue));   // 11 % of 100 and of 50
+            Assert.Equal(166.5m, Convert.ToDecimal(Ui.Field<TextEdit>(form, "textEditNetTotal").EditValue));
+            Close(form);
+        }
+        finally { Db.Execute("UPDATE pos_settings SET WithVat = 0"); }
+    }
+
+    [Fact]
     public void WithVatOffAnItemWithAVatRateIsSoldAtItsPrice()
     {
         var form = OpenForClient();
