@@ -21,9 +21,8 @@ namespace WinPosApp.Views
     public partial class PosForm : DevExpress.XtraBars.Ribbon.RibbonForm
     {
         /// <summary>
-        /// Fills the row at the grid's focused data-source index, so the focused row must be the
-        /// one just added. The price comes from Amount, not from the item table, and the quantity
-        /// is always 1.
+        /// Fills a new row and adds it to dtnew, whichever row the grid focuses. The price comes
+        /// from Amount, not from the item table, and the quantity is always 1.
         /// </summary>
         public void InsertMixedRow(string Itemcode, decimal Amount)
         {
@@ -31,35 +30,35 @@ namespace WinPosApp.Views
             try
             {
                 // If no item has this code, drs[0] throws IndexOutOfRangeException and the catch
-                // below shows the message.
+                // below shows the message, before the row is added.
                 DataRow[] drs = dtitems1.Select("itemcode = '" + Itemcode + "' ");
-                dtnew.Rows.Add();
-                dtnew.AcceptChanges();
+                DataRow row = dtnew.NewRow();
                 {
-                    dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["ItemCode"] = drs[0]["itemcode"].ToString();
-                    dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["ItemName"] = drs[0]["itemname"].ToString();
-                    dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["ItemUnit"] = drs[0]["itemunit"].ToString();
-                    dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["ItemQty"] = 1;
-                    dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["UnitPrice"] = Amount;
-                    dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["ItemDisc"] = Math.Round(Convert.ToDecimal(drs[0]["discount"]), 3);
+                    row["ItemCode"] = drs[0]["itemcode"].ToString();
+                    row["ItemName"] = drs[0]["itemname"].ToString();
+                    row["ItemUnit"] = drs[0]["itemunit"].ToString();
+                    row["ItemQty"] = 1;
+                    row["UnitPrice"] = Amount;
+                    row["ItemDisc"] = Math.Round(Convert.ToDecimal(drs[0]["discount"]), 3);
                     if (checkEditVat.Checked)
                     {
                         // VAT is charged on the discounted unit price: vatperc × (price −
                         // discount% × price / 100) / 100, rounded to 3 places. For example, price
                         // 100, discount 10 and vatperc 11 give 11 × 90 / 100 = 9.9.
-                        dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["VatAmount"] = Math.Round((Convert.ToDecimal(drs[0]["vatperc"].ToString())) * (Convert.ToDecimal(dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["UnitPrice"].ToString()) - ((Convert.ToDecimal(drs[0]["discount"].ToString())) * (Convert.ToDecimal(dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["UnitPrice"].ToString())) / 100)) / 100, 3);
+                        row["VatAmount"] = Math.Round((Convert.ToDecimal(drs[0]["vatperc"].ToString())) * (Convert.ToDecimal(row["UnitPrice"].ToString()) - ((Convert.ToDecimal(drs[0]["discount"].ToString())) * (Convert.ToDecimal(row["UnitPrice"].ToString())) / 100)) / 100, 3);
                     }
                     else
                     {
-                        dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["VatAmount"] = 0;
+                        row["VatAmount"] = 0;
                     }
 
                     // Reads the VatAmount written just above, so VAT must be set first. The line
                     // total is (net unit price + VAT) × qty; with the numbers above, (90 + 9.9) ×
                     // 1 = 99.9.
-                    dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["Sumtot"] = Math.Round((Convert.ToDecimal(dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["UnitPrice"].ToString()) - ((Convert.ToDecimal(drs[0]["discount"].ToString())) * (Convert.ToDecimal(dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["UnitPrice"].ToString())) / 100) + (Convert.ToDecimal(dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["VatAmount"]))) * Convert.ToDecimal(dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["ItemQty"].ToString()), 3);
-                    dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["catcode"] = drs[0]["itemcategory"].ToString();
-                    dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["VatPerc"] = drs[0]["vatperc"].ToString();
+                    row["Sumtot"] = Math.Round((Convert.ToDecimal(row["UnitPrice"].ToString()) - ((Convert.ToDecimal(drs[0]["discount"].ToString())) * (Convert.ToDecimal(row["UnitPrice"].ToString())) / 100) + (Convert.ToDecimal(row["VatAmount"]))) * Convert.ToDecimal(row["ItemQty"].ToString()), 3);
+                    row["catcode"] = drs[0]["itemcategory"].ToString();
+                    row["VatPerc"] = drs[0]["vatperc"].ToString();
+                    dtnew.Rows.Add(row);
                     dtnew.AcceptChanges();
                 }
 
@@ -275,9 +274,9 @@ namespace WinPosApp.Views
             try
             {
                 total = new decimal();
-                // Net is amount − discount + VAT. Text that is not a number throws a
-                // FormatException, which the catch shows as a wrong discount.
-                total = Convert.ToDecimal(txtamount.Text.ToString()) - Convert.ToDecimal(txtdiscount.Text.ToString()) + Convert.ToDecimal(txttva.Text.ToString());
+                // Net is amount − discount; the amount already holds the VAT. Text that is not a
+                // number throws a FormatException, which the catch shows as a wrong discount.
+                total = Convert.ToDecimal(txtamount.Text.ToString()) - Convert.ToDecimal(txtdiscount.Text.ToString());
                 txtnetamount.EditValue = total;
                 // Currency "01" totals are shown with no decimals and divided by Cur_Rate for the
                 // other total. Example: 150000 at rate 1500 shows 100.00. Currency "02" is the
@@ -310,7 +309,7 @@ namespace WinPosApp.Views
                 // code shows a message instead of adding a row.
                 if (e.KeyData == Keys.Return && textEdit1.Text.Trim() != "")
                 {
-                    DataRow dr = dtitems1.Select("itemcode = '" + textEdit1.Text.Trim() + "'").FirstOrDefault();
+                    DataRow dr = dtitems1.Select("itemcode = '" + textEdit1.Text.Trim().Replace("'", "''") + "'").FirstOrDefault();
                     if (dr != null)
                     {
                         InsertRow(textEdit1.Text.Trim());
@@ -366,7 +365,9 @@ namespace WinPosApp.Views
                         {
                             byte[] Imagebyte = (byte[])(listitems[i]["itemimage"]);
                             stream = new System.IO.MemoryStream(Imagebyte);
-                            gg = Image.FromStream(stream);
+                            // A Bitmap copy is decoded while the stream is open, so the stream can
+                            // be disposed.
+                            gg = new Bitmap(Image.FromStream(stream));
                             stream.Dispose();
                         }
 
@@ -377,7 +378,7 @@ namespace WinPosApp.Views
                         Ctrl.MixCode = listitems[i]["mixcode"].ToString();
 
 
-                        string ItemPrice = listitems[i]["s_Price_us"].ToString();
+                        object ItemPrice = listitems[i]["s_Price_us"];
                         Ctrl.ItemPrice = string.Format("{0:n2}", ItemPrice);
 
                         // Ctrl is declared inside the loop, so each handler captures its own tile.
@@ -678,7 +679,7 @@ namespace WinPosApp.Views
                     refreshVAT_Row();
                     refreshTotal_Row();
                     calculateTotal();
-                    txtnetamount.Text = (Convert.ToDecimal(txtamount.Text.ToString()) - Convert.ToDecimal(txtdiscount.Text.ToString()) + Convert.ToDecimal(txttva.Text.ToString())).ToString();
+                    txtnetamount.Text = (Convert.ToDecimal(txtamount.Text.ToString()) - Convert.ToDecimal(txtdiscount.Text.ToString())).ToString();
                 }
 
             }
@@ -697,7 +698,7 @@ namespace WinPosApp.Views
         /// </summary>
         private void simpleButton1_Click(object sender, EventArgs e)
         {
-            DataRow dr = dtitems1.Select("itemcode = '" + textEdit1.Text.Trim() + "'").FirstOrDefault();
+            DataRow dr = dtitems1.Select("itemcode = '" + textEdit1.Text.Trim().Replace("'", "''") + "'").FirstOrDefault();
             if (dr != null)
             {
                 InsertRow(textEdit1.Text.Trim());

@@ -366,12 +366,11 @@ namespace WinPosApp.Views
         {
             try
             {
-                // Reset first so an empty invoice shows zeros. The ribbon total items are written
-                // only when rows exist, so they keep their last values after the last row is
-                // removed.
+                // Reset first so an empty invoice shows zeros, the ribbon total items included.
                 txtamount.Text = "0";
                 txtnetamount.Text = "0";
                 txttva.Text = "0";
+                barEditItemB_Total.EditValue = barEditItemS_Total.EditValue = 0;
                 total = (decimal)0;
                 decimal vatToAdd = (decimal)0;
                 decimal discount = (decimal)0;
@@ -388,7 +387,8 @@ namespace WinPosApp.Views
                     }
 
                     // The invoice discount is an absolute amount in the invoice currency,
-                    // subtracted after VAT, not a percentage.
+                    // subtracted after VAT, not a percentage. VAT is already in each Sumtot, so
+                    // vatToAdd is shown but not added again.
                     discount = Convert.ToDecimal(txtdiscount.EditValue.ToString());
                     txtamount.Text = Math.Round((decimal)nettotal, 2).ToString();
                     txttva.Text = Math.Round((decimal)vatToAdd, 2).ToString();
@@ -397,21 +397,21 @@ namespace WinPosApp.Views
                     {
                         // For 01 the local total is shown with no decimals and the other total is
                         // local divided by Cur_Rate. Example: 25000 with rate 1000 gives 25.00.
-                        barEditItemB_Total.EditValue = Math.Round((decimal)(nettotal + vatToAdd - discount), 0);
-                        barEditItemS_Total.EditValue = Math.Round((decimal)((nettotal + vatToAdd - discount) / Cur_Rate), 2);
+                        barEditItemB_Total.EditValue = Math.Round((decimal)(nettotal - discount), 0);
+                        barEditItemS_Total.EditValue = Math.Round((decimal)((nettotal - discount) / Cur_Rate), 2);
 
                     }
                     else if (Cur_Code == "02")
                     {
                         // For 02 the invoice total is shown with 2 decimals and the local total is
                         // total times Cur_Rate. Example: 25.00 with rate 1000 gives 25000.
-                        barEditItemS_Total.EditValue = Math.Round((decimal)(nettotal + vatToAdd - discount), 2);
-                        barEditItemB_Total.EditValue = Math.Round((decimal)((nettotal + vatToAdd - discount) * Cur_Rate), 0);
+                        barEditItemS_Total.EditValue = Math.Round((decimal)(nettotal - discount), 2);
+                        barEditItemB_Total.EditValue = Math.Round((decimal)((nettotal - discount) * Cur_Rate), 0);
                     }
 
                     /// set value to text box as net total
 
-                    txtnetamount.EditValue = Math.Round((decimal)(nettotal + vatToAdd - discount), 2);
+                    txtnetamount.EditValue = Math.Round((decimal)(nettotal - discount), 2);
 
                 }
 
@@ -433,7 +433,7 @@ namespace WinPosApp.Views
             bool checkvalue = false;
             /// loop for passing items
 
-            if (dtnew.Rows.Count > 1)
+            if (dtnew.Rows.Count > 0)
             {
                 for (int i = 0; i < dtnew.Rows.Count; i++)
                 {
@@ -458,7 +458,7 @@ namespace WinPosApp.Views
 
             /// change warehouse
 
-            if (dtnew.Rows.Count > 1)
+            if (dtnew.Rows.Count > 0)
             {
                 for (int j = 0; j < dtnew.Rows.Count; j++)
                 {
@@ -497,17 +497,16 @@ namespace WinPosApp.Views
 
                         if (Cur_Code == "01")
                         {
-                            // The new price comes from the s_price_ll or s_price_us column on the
-                            // invoice row itself. Discount and vatperc come from the matching
-                            // dtitems1 row, not from ItemDisc.
-                            dtnew.Rows[i]["UnitPrice"] = Math.Round(Convert.ToDecimal(dtnew.Rows[i]["s_price_ll"]), 0);
+                            // The new price comes from the s_price_ll or s_price_us column of the
+                            // matching dtitems1 row, as do discount and vatperc, not ItemDisc.
+                            dtnew.Rows[i]["UnitPrice"] = Math.Round(Convert.ToDecimal(foundcontent[0]["s_price_ll"]), 0);
 
                         }
                         // unit price to $
                         else if (Cur_Code.ToString() == "02")
                             {
                            
-                                dtnew.Rows[i]["UnitPrice"] = Math.Round(Convert.ToDecimal(dtnew.Rows[i]["s_price_us"]), 2);
+                                dtnew.Rows[i]["UnitPrice"] = Math.Round(Convert.ToDecimal(foundcontent[0]["s_price_us"]), 2);
                             }
                             else
                             {
@@ -605,62 +604,61 @@ namespace WinPosApp.Views
 
             try
             {
-                DataRow[] foundcontent = dtitems1.Select("itemcode = '" + Itemcode + "' ");
-                dtnew.Rows.Add();
-                dtnew.AcceptChanges();
-                // Fields are written to the row the grid focuses, not by reference to the row just
-                // added, so this depends on the grid focusing that new row. If Itemcode is not in
-                // dtitems1, foundcontent[0] throws here and the catch leaves the blank row behind;
-                // removeEmptyRows later deletes rows with an empty ItemCode.
-                dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["ItemCode"] = foundcontent[0]["itemcode"].ToString();
-                dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["ItemName"] = foundcontent[0]["itemname"].ToString();
-                dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["ItemUnit"] = foundcontent[0]["itemunit"].ToString();
-                dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["ItemQty"] = 1;
+                DataRow[] foundcontent = dtitems1.Select("itemcode = '" + Itemcode.Replace("'", "''") + "' ");
+                // Fields are written to the new row itself, whichever row the grid focuses, and
+                // the row is added to dtnew once filled. If Itemcode is not in dtitems1,
+                // foundcontent[0] throws here and the catch shows it, with no blank row added.
+                DataRow row = dtnew.NewRow();
+                row["ItemCode"] = foundcontent[0]["itemcode"].ToString();
+                row["ItemName"] = foundcontent[0]["itemname"].ToString();
+                row["ItemUnit"] = foundcontent[0]["itemunit"].ToString();
+                row["ItemQty"] = 1;
                 // unit price to LL
                 if (Cur_Code == "01")
                 {
                     // Local prices are rounded to whole units, matching the n0 format set for 01.
-                    dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["UnitPrice"] = Math.Round(Convert.ToDecimal(foundcontent[0]["s_price_ll"].ToString()), 0);
+                    row["UnitPrice"] = Math.Round(Convert.ToDecimal(foundcontent[0]["s_price_ll"].ToString()), 0);
                 }
                 // unit price to $
                 else if (Cur_Code == "02")
                 {
-                    dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["UnitPrice"] = Math.Round(Convert.ToDecimal(foundcontent[0]["s_price_us"].ToString()), 2);
+                    row["UnitPrice"] = Math.Round(Convert.ToDecimal(foundcontent[0]["s_price_us"].ToString()), 2);
                 }
                 else
                 {
-                    dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["UnitPrice"] = 0;
+                    row["UnitPrice"] = 0;
                 }
 
 
                 // ItemDisc is the item's percentage discount, kept for display and saving; the
                 // price arithmetic below reads it again from dtitems1.
-                dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["ItemDisc"] = Math.Round(Convert.ToDecimal(foundcontent[0]["discount"]), 3);
+                row["ItemDisc"] = Math.Round(Convert.ToDecimal(foundcontent[0]["discount"]), 3);
                 /// check vatToAdd
                 if (checkEditVat.Checked)
                 {
                     // VatAmount is per unit, taken on the discounted price and rounded to 3
                     // places. Example: price 20.00, discount 10, vatperc 11 gives 11 * (20 - 2) /
                     // 100 = 1.98.
-                    dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["VatAmount"] = Math.Round(Convert.ToDecimal(foundcontent[0]["vatperc"].ToString()) *
-                        (Convert.ToDecimal(dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["UnitPrice"].ToString()) - Convert.ToDecimal(foundcontent[0]["discount"].ToString()) * Convert.ToDecimal(dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["UnitPrice"].ToString())/100)/100, 
+                    row["VatAmount"] = Math.Round(Convert.ToDecimal(foundcontent[0]["vatperc"].ToString()) *
+                        (Convert.ToDecimal(row["UnitPrice"].ToString()) - Convert.ToDecimal(foundcontent[0]["discount"].ToString()) * Convert.ToDecimal(row["UnitPrice"].ToString())/100)/100, 
                         3);
                 }
                 else
                 {
-                   dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["VatAmount"] = 0;
+                   row["VatAmount"] = 0;
                 }
 
                 // Sumtot is the discounted unit price plus unit VAT, times quantity. Example: (18
                 // + 1.98) * 1 = 19.98, or 39.96 for a quantity of 2.
-                dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["Sumtot"] = Math.Round(
-                    (Convert.ToDecimal(dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["UnitPrice"].ToString()) -
-                    (Convert.ToDecimal(foundcontent[0]["discount"].ToString()) * Convert.ToDecimal(dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["UnitPrice"].ToString()) / 100) +
-                    Convert.ToDecimal(dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["VatAmount"]))
-                    * Convert.ToDecimal(dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["ItemQty"].ToString())
+                row["Sumtot"] = Math.Round(
+                    (Convert.ToDecimal(row["UnitPrice"].ToString()) -
+                    (Convert.ToDecimal(foundcontent[0]["discount"].ToString()) * Convert.ToDecimal(row["UnitPrice"].ToString()) / 100) +
+                    Convert.ToDecimal(row["VatAmount"]))
+                    * Convert.ToDecimal(row["ItemQty"].ToString())
                                     , 3);
-                dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["catcode"] = foundcontent[0]["itemcategory"].ToString();
-                dtnew.Rows[gridView3.GetFocusedDataSourceRowIndex()]["VatPerc"] = foundcontent[0]["vatperc"].ToString();
+                row["catcode"] = foundcontent[0]["itemcategory"].ToString();
+                row["VatPerc"] = foundcontent[0]["vatperc"].ToString();
+                dtnew.Rows.Add(row);
                 dtnew.AcceptChanges();
 
             }
