@@ -183,25 +183,6 @@ public class CashSaleTests
     }
 
     [Fact]
-    public void WithVatOnADiscountTakenBackLeavesTheTotalsOfNoDiscount()
-    {
-        Db.Execute("UPDATE pos_settings SET WithVat = 1");
-        try
-        {
-            var form = OpenForClient();
-            Add(form, "CSV1");
-            Add(form, "CSV2");
-            Ui.Field<TextEdit>(form, "textEditDiscount").EditValue = "10";
-            Ui.Field<TextEdit>(form, "textEditDiscount").EditValue = "0";
-
-            Assert.Equal(16.5m, Convert.ToDecimal(Ui.Field<TextEdit>(form, "textEditVat").EditValue));   // 11 % of 100 and of 50
-            Assert.Equal(166.5m, Convert.ToDecimal(Ui.Field<TextEdit>(form, "textEditNetTotal").EditValue));
-            Close(form);
-        }
-        finally { Db.Execute("UPDATE pos_settings SET WithVat = 0"); }
-    }
-
-    [Fact]
     public void WithVatOffAnItemWithAVatRateIsSoldAtItsPrice()
     {
         var form = OpenForClient();
@@ -213,7 +194,7 @@ public class CashSaleTests
     }
 
     [Fact]
-    public void WithVatOnTheNetTotalShownIsTheSavedTotal()
+    public void WithVatOnTheNetTotalShownFollowsTheDiscountAndIsTheSavedTotal()
     {
         Db.Execute("UPDATE pos_settings SET WithVat = 1");
         try
@@ -221,6 +202,10 @@ public class CashSaleTests
             var form = OpenForClient();
             Add(form, "CSV1");
             Add(form, "CSV2");
+            Ui.Field<TextEdit>(form, "textEditDiscount").EditValue = "10";
+            Ui.Field<TextEdit>(form, "textEditDiscount").EditValue = "0";   // a discount taken back leaves the totals of no discount
+            Assert.Equal(16.5m, Convert.ToDecimal(Ui.Field<TextEdit>(form, "textEditVat").EditValue));   // 11 % of 100 and of 50
+            Assert.Equal(166.5m, Convert.ToDecimal(Ui.Field<TextEdit>(form, "textEditNetTotal").EditValue));
             Ui.Field<TextEdit>(form, "textEditDiscount").EditValue = "10";
             decimal shown = Convert.ToDecimal(Ui.Field<TextEdit>(form, "textEditNetTotal").EditValue);
             ReportPrintTool.NextAnswer = DialogResult.OK;   // the print switch is remembered from the last sale

@@ -126,13 +126,16 @@ public class OpeningItemsTests
     }
 
     [Fact]
-    public void APriceInTheOtherCurrencyIsConvertedWithItsRateAndOperator()
+    public void APriceInTheOtherCurrencyIsConvertedWithItsRateAndOperatorAndKeepsEnteredCosts()
     {
         using (var form = Open(1))
         {
             var view = Ui.Field<GridView>(form, "gridView1");
+            Edit(view, 0, "p_price", 2.5m);
             Ui.Field<BarEditItem>(form, "barEditItemAddCol").EditValue = true;
             Assert.True(view.Columns["OtherPrice"].Visible);
+            Assert.Equal(2.5m, view.GetRowCellValue(0, "p_price"));   // a cost entered before is kept
+            Ui.Field<BarEditItem>(form, "barEditItemOtherRate").EditValue = "";   // an emptied rate keeps the last one
             Edit(view, 0, "OtherPrice", 179000m);
             Assert.Equal(2m, Convert.ToDecimal(view.GetRowCellValue(0, "p_price")));
         }
@@ -169,21 +172,6 @@ public class OpeningItemsTests
             subs.PerformItemClick(subs.LocateByValue("submenucode", "OSUB2"));
             Click(form, "Add New");
             Assert.Equal(new object[] { "OITEM2", "OSUB2" }, new[] { "menucode", "submenucode" }.Select(f => view.GetRowCellValue(0, f)));
-        }
-    }
-
-    [Fact]
-    public void ShowingTheOtherPriceKeepsEnteredCostsAndAnEmptyRateKeepsTheLastOne()
-    {
-        using (var form = Open(1))
-        {
-            var view = Ui.Field<GridView>(form, "gridView1");
-            Edit(view, 0, "p_price", 2.5m);
-            Ui.Field<BarEditItem>(form, "barEditItemAddCol").EditValue = true;
-            Assert.Equal(2.5m, view.GetRowCellValue(0, "p_price"));
-            Ui.Field<BarEditItem>(form, "barEditItemOtherRate").EditValue = "";
-            Edit(view, 0, "OtherPrice", 179000m);
-            Assert.Equal(2m, Convert.ToDecimal(view.GetRowCellValue(0, "p_price")));
         }
     }
 
