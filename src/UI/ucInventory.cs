@@ -54,8 +54,10 @@ namespace WinPosApp.UI
         {
             try
             {
+                // The rows shown are cleared only once the query has succeeded.
+                DataTable loaded = GetRecords.getInventory(Option, f_date, t_date, "", "", "", 0);
                 dt_Inventory.Clear();
-                dt_Inventory = GetRecords.getInventory(Option, f_date, t_date, "", "", "", 0);
+                dt_Inventory = loaded;
                 gridControl1.DataSource = dt_Inventory;
                 gridView1.RefreshData();
 
