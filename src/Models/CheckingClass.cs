@@ -13,11 +13,11 @@ namespace WinPosApp.Models
             DA.Open();
             SqlParameter[] _arrPara = new SqlParameter[4];
             _arrPara[0] = new SqlParameter("@Option", SqlDbType.Int);
-            _arrPara[0].Value = (object)option;
+            _arrPara[0].Value = option;
             _arrPara[1] = new SqlParameter("@SubCode", SqlDbType.NVarChar, 20);
-            _arrPara[1].Value = (object)firstcode;
+            _arrPara[1].Value = firstcode;
             _arrPara[2] = new SqlParameter("@MenuCode", SqlDbType.NVarChar, 20);
-            _arrPara[2].Value = (object)secondname;
+            _arrPara[2].Value = secondname;
             _arrPara[3] = new SqlParameter();
             _arrPara[3].ParameterName = "@state";
             _arrPara[3].SqlDbType = SqlDbType.Int;

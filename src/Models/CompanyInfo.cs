@@ -36,7 +36,7 @@ namespace WinPosApp.Models
             SqlParameter[] _arrPara = new SqlParameter[1];
             _arrPara[0] = new SqlParameter("@Option", SqlDbType.Int);
             // Option 9 chooses the company profile query in the shared _GetAll procedure.
-            _arrPara[0].Value = (object)9;
+            _arrPara[0].Value = 9;
             companyInfoTable = DA.SelectData("_GetAll", _arrPara);
             DA.Close();
            
@@ -114,7 +114,7 @@ namespace WinPosApp.Models
             // that shows the logo has to check for null first.
             var gb = companyInfoTable.AsEnumerable()
                       .Select(row => row.Field<byte[]>("CompImage"));
-            compimage = (byte[])gb.First();
+            compimage = gb.First();
         }
      
 

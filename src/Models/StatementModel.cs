@@ -96,7 +96,7 @@ namespace WinPosApp.Models
                     report.RequestParameters = false;
                     ReportPrintTool pt = new ReportPrintTool(report, false);
                     pt.AutoShowParametersPanel = false;
-                    ((Form)pt.PreviewForm).WindowState = FormWindowState.Normal;
+                    pt.PreviewForm.WindowState = FormWindowState.Normal;
                     pt.ShowPreviewDialog();
 
 
