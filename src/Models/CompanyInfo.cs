@@ -44,77 +44,62 @@ namespace WinPosApp.Models
          
             // Each field is read with Field<string>, so a null string column comes through as
             // null. Convert.ToString then turns that null into an empty string.
-            var u = companyInfoTable.AsEnumerable()
-                     .Select(row => row.Field<string>("CompCode"));
-            this.CompCode = Convert.ToString(u.First());
+            this.CompCode = Convert.ToString(companyInfoTable.AsEnumerable()
+                     .Select(row => row.Field<string>("CompCode")).First());
 
-            var v = companyInfoTable.AsEnumerable()
-                     .Select(row => row.Field<string>("CompName"));
-            this.CompName = Convert.ToString(v.First());
+            this.CompName = Convert.ToString(companyInfoTable.AsEnumerable()
+                     .Select(row => row.Field<string>("CompName")).First());
 
-            var w = companyInfoTable.AsEnumerable()
-                      .Select(row => row.Field<string>("Address"));
-            CompAddres =Convert.ToString( w.First());
+            CompAddres = Convert.ToString(companyInfoTable.AsEnumerable()
+                      .Select(row => row.Field<string>("Address")).First());
 
-            var x = companyInfoTable.AsEnumerable()
-                      .Select(row => row.Field<string>("Street"));
-            Street = Convert.ToString(x.First());
+            Street = Convert.ToString(companyInfoTable.AsEnumerable()
+                      .Select(row => row.Field<string>("Street")).First());
 
 
 
-            var th = companyInfoTable.AsEnumerable()
-                      .Select(row => row.Field<string>("Email"));
-            CompEmail = Convert.ToString(th.First());
+            CompEmail = Convert.ToString(companyInfoTable.AsEnumerable()
+                      .Select(row => row.Field<string>("Email")).First());
 
 
-            var fs = companyInfoTable.AsEnumerable()
-                      .Select(row => row.Field<string>("RegNumber"));
-            VatRegNbr = Convert.ToString(fs.First());
+            VatRegNbr = Convert.ToString(companyInfoTable.AsEnumerable()
+                      .Select(row => row.Field<string>("RegNumber")).First());
 
 
 
-            var ft = companyInfoTable.AsEnumerable()
-                      .Select(row => row.Field<string>("PhoneNbr"));
-            Phone = Convert.ToString(ft.First());
+            Phone = Convert.ToString(companyInfoTable.AsEnumerable()
+                      .Select(row => row.Field<string>("PhoneNbr")).First());
 
-            var fu = companyInfoTable.AsEnumerable()
-                      .Select(row => row.Field<string>("SmsPhone"));
-            SmsPhone = Convert.ToString(fu.First());
+            SmsPhone = Convert.ToString(companyInfoTable.AsEnumerable()
+                      .Select(row => row.Field<string>("SmsPhone")).First());
 
 
-            var fv = companyInfoTable.AsEnumerable()
-                      .Select(row => row.Field<string>("VatNumber"));
-            VatNumber = Convert.ToString(fv.First());
+            VatNumber = Convert.ToString(companyInfoTable.AsEnumerable()
+                      .Select(row => row.Field<string>("VatNumber")).First());
 
-            var fw = companyInfoTable.AsEnumerable()
-                     .Select(row => row.Field<string>("DefaulCur"));
-            this.DefaulCur = Convert.ToString(fw.First());
+            this.DefaulCur = Convert.ToString(companyInfoTable.AsEnumerable()
+                     .Select(row => row.Field<string>("DefaulCur")).First());
 
-            var fx = companyInfoTable.AsEnumerable()
-                     .Select(row => row.Field<string>("DefaultRate"));
-            this.DefaultRate = Convert.ToString(fx.First());
+            this.DefaultRate = Convert.ToString(companyInfoTable.AsEnumerable()
+                     .Select(row => row.Field<string>("DefaultRate")).First());
 
 
-            var fy = companyInfoTable.AsEnumerable()
-                     .Select(row => row.Field<string>("ReportPath"));
-            ReportPathStr = Convert.ToString(fy.First());
+            ReportPathStr = Convert.ToString(companyInfoTable.AsEnumerable()
+                     .Select(row => row.Field<string>("ReportPath")).First());
 
             // Field<bool> cannot hold a null, so a null WithVat or WithJob value throws instead of
             // defaulting to false.
-            var fz = companyInfoTable.AsEnumerable()
-                      .Select(row => row.Field<bool>("WithVat"));
-            vated = Convert.ToBoolean(fz.First());
+            vated = Convert.ToBoolean(companyInfoTable.AsEnumerable()
+                      .Select(row => row.Field<bool>("WithVat")).First());
 
 
-            var ga = companyInfoTable.AsEnumerable()
-                      .Select(row => row.Field<bool>("WithJob"));
-            WithJob = Convert.ToBoolean(ga.First());
+            WithJob = Convert.ToBoolean(companyInfoTable.AsEnumerable()
+                      .Select(row => row.Field<bool>("WithJob")).First());
 
             // The logo bytes are kept as they are. A null CompImage leaves compimage null, so code
             // that shows the logo has to check for null first.
-            var gb = companyInfoTable.AsEnumerable()
-                      .Select(row => row.Field<byte[]>("CompImage"));
-            compimage = gb.First();
+            compimage = companyInfoTable.AsEnumerable()
+                      .Select(row => row.Field<byte[]>("CompImage")).First();
         }
      
 
