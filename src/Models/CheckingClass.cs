@@ -7,7 +7,7 @@ namespace WinPosApp.Models
     class CheckingClass
     {
         _DataAccess DA = new _DataAccess();
-        public void CheckingSubTemplate(int option, string firstcode, string secondname, out int State)
+        public void CheckingSubTemplate(int option, string submenucode, string menucode, out int State)
         {
             State = 0;
             DA.Open();
@@ -15,9 +15,9 @@ namespace WinPosApp.Models
             _arrPara[0] = new SqlParameter("@Option", SqlDbType.Int);
             _arrPara[0].Value = option;
             _arrPara[1] = new SqlParameter("@SubCode", SqlDbType.NVarChar, 20);
-            _arrPara[1].Value = firstcode;
+            _arrPara[1].Value = submenucode;
             _arrPara[2] = new SqlParameter("@MenuCode", SqlDbType.NVarChar, 20);
-            _arrPara[2].Value = secondname;
+            _arrPara[2].Value = menucode;
             _arrPara[3] = new SqlParameter();
             _arrPara[3].ParameterName = "@state";
             _arrPara[3].SqlDbType = SqlDbType.Int;

@@ -55,9 +55,9 @@ namespace WinPosApp.Models
         /// <summary>
         /// The same as IsJournalCaseAproved: checks against MyMjvModelList.
         /// </summary>
-        public bool IsMjvCaseAproved(string TransStkType)
+        public bool IsMjvCaseAproved(string TransMjvType)
         {
-            FoundStringMjvMode = MyMjvModelList.FirstOrDefault(s => s == TransStkType);
+            FoundStringMjvMode = MyMjvModelList.FirstOrDefault(s => s == TransMjvType);
             if (FoundStringMjvMode != null)
             {
                 //found
