@@ -55,10 +55,9 @@ namespace WinPosApp.Models
 
                     report.DataSource = ds;
                     report.DataMember = ds.Tables[0].TableName;
-                    var getParamRep = report.Parameters;
                     // Only parameters the report layout defines are set; a layout without one of
                     // these names simply skips it instead of failing on a missing key.
-                    foreach (DevExpress.XtraReports.Parameters.Parameter item in getParamRep)
+                    foreach (DevExpress.XtraReports.Parameters.Parameter item in report.Parameters)
                     {
                         if (item.Name == "companyName")
                         {
