@@ -7,17 +7,17 @@ namespace WinPosApp.Models
     class CheckingClass
     {
         _DataAccess DA = new _DataAccess();
-        public void CheckingSubTemplate(int option, string firstcode, string secondname, out int State)
+        public void CheckingSubTemplate(int option, string submenucode, string menucode, out int State)
         {
             State = 0;
             DA.Open();
             SqlParameter[] _arrPara = new SqlParameter[4];
             _arrPara[0] = new SqlParameter("@Option", SqlDbType.Int);
-            _arrPara[0].Value = (object)option;
+            _arrPara[0].Value = option;
             _arrPara[1] = new SqlParameter("@SubCode", SqlDbType.NVarChar, 20);
-            _arrPara[1].Value = (object)firstcode;
+            _arrPara[1].Value = submenucode;
             _arrPara[2] = new SqlParameter("@MenuCode", SqlDbType.NVarChar, 20);
-            _arrPara[2].Value = (object)secondname;
+            _arrPara[2].Value = menucode;
             _arrPara[3] = new SqlParameter();
             _arrPara[3].ParameterName = "@state";
             _arrPara[3].SqlDbType = SqlDbType.Int;
