@@ -73,7 +73,7 @@ namespace WinPosApp.Views
                         myButton.Text = dro["describe"].ToString();
                         myButton.ImageOptions.Image = resized; // Set button image
                         myButton.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
-                        xtraScrollableControlLeft.AddControl(myButton);
+                        xtraScrollableControlLeft.Controls.Add(myButton);
                         myButton.Click += MyButton_Click;
                     }
                 }
@@ -92,7 +92,7 @@ namespace WinPosApp.Views
                     myButton.Tag = "No Menu";
                     myButton.Text = "No Name";
                     myButton.Location = new Point(5, 5);
-                    xtraScrollableControlLeft.AddControl(myButton);
+                    xtraScrollableControlLeft.Controls.Add(myButton);
                     myButton.Click += MyEmptyButton_Click;
                 }
             }

@@ -628,7 +628,6 @@ namespace DevExpress.XtraEditors
         public AppearanceBag Appearance { get; } = new AppearanceBag();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public bool AlwaysScrollActiveControlIntoView { get; set; }
-        public void AddControl(Control control) { if (control.Parent != this) Controls.Add(control); }
     }
 
     /// <summary>The stand-in's forms are plain Forms.</summary>
