@@ -29,7 +29,7 @@ namespace WinPosApp.Views
             object ItemCode = gridView3.GetRowCellValue(gridView3.FocusedRowHandle, "ItemCode");
             if (ItemCode != null)
             {
-                GetgetInvoiceBalance(ItemCode.ToString());
+                GetInvoiceBalance(ItemCode.ToString());
             }
             if (costvalue != null)
             {
@@ -44,7 +44,7 @@ namespace WinPosApp.Views
             object ItemCode = gridView3.GetRowCellValue(gridView3.FocusedRowHandle, "ItemCode");
             if (ItemCode != null)
             {
-                GetgetInvoiceBalance(ItemCode.ToString());
+                GetInvoiceBalance(ItemCode.ToString());
             }
             if (costvalue != null)
             {
@@ -59,7 +59,7 @@ namespace WinPosApp.Views
             object ItemCode = gridView3.GetRowCellValue(gridView3.FocusedRowHandle, "ItemCode");
             if (ItemCode != null)
             {
-                GetgetInvoiceBalance(ItemCode.ToString());
+                GetInvoiceBalance(ItemCode.ToString());
             }
             if (costvalue != null)
             {
@@ -92,15 +92,15 @@ namespace WinPosApp.Views
                 discamount = 0;
                 Vat = 0;
                 SumTot = 0;
-                object nettotal = textEditSumTot.EditValue;
+                object sumtotal = textEditSumTot.EditValue;
                 object disc = textEditDiscount.EditValue;
                 object vattotal = textEditVat.EditValue;
 
                 // If any of the three editors is empty, all three values stay zero rather than
                 // mixing real and missing values.
-                if ((disc != null) && (vattotal != null) && (nettotal != null))
+                if ((disc != null) && (vattotal != null) && (sumtotal != null))
                 {
-                    discamount = Convert.ToDecimal(disc); Vat = Convert.ToDecimal(vattotal); SumTot = Convert.ToDecimal(nettotal);
+                    discamount = Convert.ToDecimal(disc); Vat = Convert.ToDecimal(vattotal); SumTot = Convert.ToDecimal(sumtotal);
                 }
                 // With VAT the net total is set only through CalcVatAfterDisc. Without VAT the net
                 // total is just total minus discount and no line is touched.
@@ -184,10 +184,10 @@ namespace WinPosApp.Views
                     DataRow accrow = dtaccount.Select("AccNumber = '" + code.ToString() + "'").FirstOrDefault();
                     if (accrow != null)
                     {
-                        string g = accrow["GrpCode"].ToString();
+                        string grpCode = accrow["GrpCode"].ToString();
                         // Cash and financial accounts cannot take a receipt against an invoice, so
                         // the receipt button is turned off for them.
-                        if (g == "CASH" || g == "FINANCIAL")
+                        if (grpCode == "CASH" || grpCode == "FINANCIAL")
                         {
                             simpleButtonRecieptAmount.Enabled = false;
                         }
@@ -203,9 +203,9 @@ namespace WinPosApp.Views
 
                 
             }
-            catch (Exception dd)
+            catch (Exception ex)
             {
-                XtraMessageBox.Show(dd.Message, "Receipt action error 1", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.Message, "Receipt action error 1", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -352,7 +352,7 @@ namespace WinPosApp.Views
         /// <summary>
         /// Loads past prices only when both an item code and a customer account are selected.
         /// </summary>
-        private void GetgetInvoiceBalance(string item)
+        private void GetInvoiceBalance(string item)
         {
             try
             {
@@ -522,23 +522,23 @@ namespace WinPosApp.Views
                         GridColumn col = info.Column;
                         if (rowHandle >= 0 && col != null)
                         {
-                            object ssA = view.GetRowCellValue(rowHandle, "itemcode");
+                            object itemCode = view.GetRowCellValue(rowHandle, "itemcode");
                             // A missing item row makes row null; the empty catch block swallows
                             // that exception so no tooltip is shown.
-                            DataRow row = ItemsDataTable.Select("itemcode = '" + ssA.ToString() + "' ").FirstOrDefault();
+                            DataRow row = ItemsDataTable.Select("itemcode = '" + itemCode.ToString() + "' ").FirstOrDefault();
 
-                            string x = row["itemsize"].ToString();
-                            string y = row["itemref"].ToString();
+                            string itemSize = row["itemsize"].ToString();
+                            string itemRef = row["itemref"].ToString();
                           
-                            string z = row["s_price_us"].ToString();
+                            string usPrice = row["s_price_us"].ToString();
                             
                             // The tooltip shows the item's size, reference and dollar sale price
                             // from the items table.
-                            string fDesc = string.Format("Item Code#: {0}\nSize Info: {1}\nRef : {2}\nPrice $ : {3} ", ssA, x,y, z);
+                            string fDesc = string.Format("Item Code#: {0}\nSize Info: {1}\nRef : {2}\nPrice $ : {3} ", itemCode, itemSize,itemRef, usPrice);
                             // The object key is unique per row and column, so the tooltip
                             // refreshes when the mouse moves to another cell.
-                            object oo = string.Format("{0}-{1}", rowHandle, col.FieldName);
-                            e.Info = new ToolTipControlInfo(oo, fDesc);
+                            object cellKey = string.Format("{0}-{1}", rowHandle, col.FieldName);
+                            e.Info = new ToolTipControlInfo(cellKey, fDesc);
                         }
                     }
                 }

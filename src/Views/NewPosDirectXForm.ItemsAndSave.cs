@@ -53,7 +53,7 @@ namespace WinPosApp.Views
                         // button still gets a 32x32 icon.
                         if (img is DBNull)
                         {
-                            EmptyImage = Resources.emptyImage;
+                            MenuImage = Resources.emptyImage;
                         }
                         else
                         {
@@ -62,12 +62,12 @@ namespace WinPosApp.Views
                             // Image.FromStream expects its stream to stay open for the life of the
                             // image, so a Bitmap copy is decoded while it is open; the stream is then
                             // disposed and the copy is resized below.
-                            EmptyImage = new Bitmap(Image.FromStream(MyImageStream));
+                            MenuImage = new Bitmap(Image.FromStream(MyImageStream));
                             MyImageStream.Dispose();
                         }
 
                         Size keepSize = new Size(32, 32);
-                        Image resized = ResizeImage(EmptyImage, keepSize);
+                        Image resized = ResizeImage(MenuImage, keepSize);
 
                         myButton.Tag = dro["menucode"].ToString();
                         myButton.Text = dro["describe"].ToString();
@@ -129,10 +129,10 @@ namespace WinPosApp.Views
         {
             foreach (Control item in xtraScrollableControlLeft.Controls)
             {
-                SimpleButton mm = item as SimpleButton;
-                if (mm != null)
+                SimpleButton button = item as SimpleButton;
+                if (button != null)
                 {
-                    mm.Appearance.BackColor = SystemColors.Control;
+                    button.Appearance.BackColor = SystemColors.Control;
                 }
             }
         }
@@ -257,8 +257,7 @@ namespace WinPosApp.Views
 
 
                 string ritem = view.GetRowCellDisplayText(rowHandle, "itemcode");
-                string raccount2 = raccount.ToString();
-                SetNewRowSelected(ritem, raccount2);
+                SetNewRowSelected(ritem, raccount.ToString());
 
                 enabledControl("Add");
             }
@@ -274,7 +273,7 @@ namespace WinPosApp.Views
             // balance is fetched.
             InsertRow(item);
             calculateTotal();
-            GetgetInvoiceBalance(item);
+            GetInvoiceBalance(item);
         }
         private void simpleButtonPlus_Click(object sender, EventArgs e)
         {
@@ -426,7 +425,7 @@ namespace WinPosApp.Views
         private void txtdiscount_EditValueChanged(object sender, EventArgs e)
         {
         }
-        private void simpleButtonSave__Click(object sender, EventArgs e)
+        private void SaveInvoice(object sender, EventArgs e)
         {
             try
             {
@@ -515,7 +514,7 @@ namespace WinPosApp.Views
         }
         private void simpleButtonSave_Click(object sender, EventArgs e)
         {
-            simpleButtonSave__Click(sender, e);
+            SaveInvoice(sender, e);
         }
         public void removeEmptyRows()
         {
@@ -718,7 +717,7 @@ namespace WinPosApp.Views
             // shown follow keyboard navigation as well as clicks.
             if (itemObj != null)
             {
-                GetgetInvoiceBalance(itemObj.ToString());
+                GetInvoiceBalance(itemObj.ToString());
             }
             if (priceObj != null)
             {
@@ -733,7 +732,7 @@ namespace WinPosApp.Views
 
             if (itemObj != null)
             {
-                GetgetInvoiceBalance(itemObj.ToString());
+                GetInvoiceBalance(itemObj.ToString());
             }
             if (priceObj != null)
             {

@@ -148,7 +148,7 @@ namespace WinPosApp.Views
         DataTable dtWhs = new DataTable();
         DataTable dtInvoices = new DataTable();
         DataTable dtBalances = new DataTable();
-        Image EmptyImage = Resources.emptyImage;
+        Image MenuImage = Resources.emptyImage;
         string MainCode = string.Empty;
         string SubCode = string.Empty;
         string Inv_Type = "SAL";
