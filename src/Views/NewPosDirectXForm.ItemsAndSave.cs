@@ -582,9 +582,9 @@ namespace WinPosApp.Views
         }
         private void goRowHandel(int rowhandel)
         {
-            // int.MinValue is the grid's invalid row handle, which GetRowHandle returns for a data
-            // row that gridView3 does not show.
-            if (!(rowhandel == int.MinValue)) // == GridControl.InvalidRowHandle
+            // InvalidRowHandle is what GetRowHandle returns for a data row that gridView3 does not
+            // show.
+            if (!(rowhandel == DevExpress.XtraGrid.GridControl.InvalidRowHandle))
             {
                 gridView3.FocusedRowHandle = rowhandel;
                 gridView3.FocusedColumn = gridView3.Columns["UnitPrice"];
