@@ -371,10 +371,10 @@ namespace WinPosApp.Views
                 txtnetamount.Text = "0";
                 txttva.Text = "0";
                 barEditItemB_Total.EditValue = barEditItemS_Total.EditValue = 0;
-                total = (decimal)0;
-                decimal vatToAdd = (decimal)0;
-                decimal discount = (decimal)0;
-                nettotal = (decimal)0;
+                total = 0;
+                decimal vatToAdd = 0;
+                decimal discount = 0;
+                nettotal = 0;
                 if (dtnew.Rows.Count > 0)
                 {
                     for (int i = 0; i < dtnew.Rows.Count; i++)
@@ -390,28 +390,28 @@ namespace WinPosApp.Views
                     // subtracted after VAT, not a percentage. VAT is already in each Sumtot, so
                     // vatToAdd is shown but not added again.
                     discount = Convert.ToDecimal(txtdiscount.EditValue.ToString());
-                    txtamount.Text = Math.Round((decimal)nettotal, 2).ToString();
-                    txttva.Text = Math.Round((decimal)vatToAdd, 2).ToString();
+                    txtamount.Text = Math.Round(nettotal, 2).ToString();
+                    txttva.Text = Math.Round(vatToAdd, 2).ToString();
 
                     if (Cur_Code == "01")
                     {
                         // For 01 the local total is shown with no decimals and the other total is
                         // local divided by Cur_Rate. Example: 25000 with rate 1000 gives 25.00.
-                        barEditItemB_Total.EditValue = Math.Round((decimal)(nettotal - discount), 0);
-                        barEditItemS_Total.EditValue = Math.Round((decimal)((nettotal - discount) / Cur_Rate), 2);
+                        barEditItemB_Total.EditValue = Math.Round((nettotal - discount), 0);
+                        barEditItemS_Total.EditValue = Math.Round((nettotal - discount) / Cur_Rate, 2);
 
                     }
                     else if (Cur_Code == "02")
                     {
                         // For 02 the invoice total is shown with 2 decimals and the local total is
                         // total times Cur_Rate. Example: 25.00 with rate 1000 gives 25000.
-                        barEditItemS_Total.EditValue = Math.Round((decimal)(nettotal - discount), 2);
-                        barEditItemB_Total.EditValue = Math.Round((decimal)((nettotal - discount) * Cur_Rate), 0);
+                        barEditItemS_Total.EditValue = Math.Round((nettotal - discount), 2);
+                        barEditItemB_Total.EditValue = Math.Round((nettotal - discount) * Cur_Rate, 0);
                     }
 
                     /// set value to text box as net total
 
-                    txtnetamount.EditValue = Math.Round((decimal)(nettotal - discount), 2);
+                    txtnetamount.EditValue = Math.Round((nettotal - discount), 2);
 
                 }
 
