@@ -330,9 +330,9 @@ namespace WinPosApp.Views
                 }
 
             }
-            catch (Exception fd)
+            catch (Exception ex)
             {
-                XtraMessageBox.Show(fd.Message, "Wrong Text");
+                XtraMessageBox.Show(ex.Message, "Wrong Text");
             }
         }
 
@@ -359,7 +359,7 @@ namespace WinPosApp.Views
                     {
                         UI.UserControlMenu Ctrl = new UI.UserControlMenu();
                         // Items with no stored image get the placeholder.
-                        Image gg = Properties.Resources.emptyImage;
+                        Image itemImage = Properties.Resources.emptyImage;
                         System.IO.MemoryStream stream = new System.IO.MemoryStream();
                         if (listitems[i]["itemimage"] != DBNull.Value)
                         {
@@ -367,12 +367,12 @@ namespace WinPosApp.Views
                             stream = new System.IO.MemoryStream(Imagebyte);
                             // A Bitmap copy is decoded while the stream is open, so the stream can
                             // be disposed.
-                            gg = new Bitmap(Image.FromStream(stream));
+                            itemImage = new Bitmap(Image.FromStream(stream));
                             stream.Dispose();
                         }
 
                         Ctrl.Item_Code = listitems[i]["itemcode"].ToString();
-                        Ctrl.ImageName = gg;
+                        Ctrl.ImageName = itemImage;
                         Ctrl.ItemName = listitems[i]["itemname"].ToString();
                         Ctrl.Item_Type = listitems[i]["itemtype"].ToString();
                         Ctrl.MixCode = listitems[i]["mixcode"].ToString();
@@ -382,7 +382,7 @@ namespace WinPosApp.Views
                         Ctrl.ItemPrice = string.Format("{0:n2}", ItemPrice);
 
                         // Ctrl is declared inside the loop, so each handler captures its own tile.
-                        Ctrl.UserControlClicked += (object e, EventArgs s) =>
+                        Ctrl.UserControlClicked += (object sender, EventArgs e) =>
                         {
                             try
                             {
@@ -649,12 +649,12 @@ namespace WinPosApp.Views
         {
             try
             {
-                var dr = barEditItemCur.EditValue;
-                if (dr != null)
+                var curChoice = barEditItemCur.EditValue;
+                if (curChoice != null)
                 {
                     // Value 1 selects "01" and any other value "02". A null value keeps the
                     // current code.
-                    if (Convert.ToInt32(dr) == 1)
+                    if (Convert.ToInt32(curChoice) == 1)
                     {
                         Cur_Code = "01";
                     }

@@ -258,13 +258,13 @@ namespace WinPosApp.Views
                 // With no cash account row, currency, VAT mode and category tabs are left unset.
                 if (dtaccount.Rows.Count > 0)
                 {
-                    DataRow excontent = dtaccount.Rows[0];
-                    accNumber =  excontent["cachAcc"].ToString(); ;
-                    textEditAccName.Text = excontent["cashName"].ToString();
+                    DataRow settingRow = dtaccount.Rows[0];
+                    accNumber =  settingRow["cachAcc"].ToString(); ;
+                    textEditAccName.Text = settingRow["cashName"].ToString();
                     textEditAcc.Text = accNumber;
-                    txtnote.Text = "Cash Invoice On " + excontent["cashName"].ToString().Trim();
-                    lblcurr.Text = excontent["curSign"].ToString();
-                    string withVatStr = excontent["withVat"].ToString();
+                    txtnote.Text = "Cash Invoice On " + settingRow["cashName"].ToString().Trim();
+                    lblcurr.Text = settingRow["curSign"].ToString();
+                    string withVatStr = settingRow["withVat"].ToString();
                     // Exact, case-sensitive match. Any other value unchecks and disables VAT, so
                     // every line added afterwards gets VatAmount 0.
                     if (withVatStr =="Yes")
@@ -281,7 +281,7 @@ namespace WinPosApp.Views
 
                     // Set currency Settings
 
-                    Cur_Code = excontent["defCur"].ToString();
+                    Cur_Code = settingRow["defCur"].ToString();
 
                     // Only 01 selects the first currency option; every other code selects the
                     // second, although pricing and totals handle only 01 and 02.
@@ -299,17 +299,17 @@ namespace WinPosApp.Views
                    FormatTextsAmount(Cur_Code);
 
 
-                    DataRow grow = dtCur.Select("CurCode = '" + Cur_Code + "'").FirstOrDefault();
+                    DataRow curRow = dtCur.Select("CurCode = '" + Cur_Code + "'").FirstOrDefault();
 
-                    if (grow != null)
+                    if (curRow != null)
                     {
                        
                         // Cur_Rate is B_Rate times S_Rate. calculateTotal divides by it to convert
                         // a 01 total and multiplies by it to convert a 02 total. If no currency
                         // row matches Cur_Code it stays 0, and the division for 01 throws inside
                         // calculateTotal's catch.
-                        Cur_Rate = Convert.ToDecimal(grow["B_Rate"].ToString()) * Convert.ToDecimal(grow["S_Rate"].ToString());
-                        Cur_Oper = grow["S_Oper"].ToString();
+                        Cur_Rate = Convert.ToDecimal(curRow["B_Rate"].ToString()) * Convert.ToDecimal(curRow["S_Rate"].ToString());
+                        Cur_Oper = curRow["S_Oper"].ToString();
                     }
 
                     // create tab control for categories
