@@ -258,13 +258,13 @@ namespace WinPosApp.Views
                 // With no cash account row, currency, VAT mode and category tabs are left unset.
                 if (dtaccount.Rows.Count > 0)
                 {
-                    DataRow excontent = dtaccount.Rows[0];
-                    accNumber =  excontent["cachAcc"].ToString(); ;
-                    textEditAccName.Text = excontent["cashName"].ToString();
+                    DataRow settingRow = dtaccount.Rows[0];
+                    accNumber =  settingRow["cachAcc"].ToString(); ;
+                    textEditAccName.Text = settingRow["cashName"].ToString();
                     textEditAcc.Text = accNumber;
-                    txtnote.Text = "Cash Invoice On " + excontent["cashName"].ToString().Trim();
-                    lblcurr.Text = excontent["curSign"].ToString();
-                    string withVatStr = excontent["withVat"].ToString();
+                    txtnote.Text = "Cash Invoice On " + settingRow["cashName"].ToString().Trim();
+                    lblcurr.Text = settingRow["curSign"].ToString();
+                    string withVatStr = settingRow["withVat"].ToString();
                     // Exact, case-sensitive match. Any other value unchecks and disables VAT, so
                     // every line added afterwards gets VatAmount 0.
                     if (withVatStr =="Yes")
@@ -281,7 +281,7 @@ namespace WinPosApp.Views
 
                     // Set currency Settings
 
-                    Cur_Code = excontent["defCur"].ToString();
+                    Cur_Code = settingRow["defCur"].ToString();
 
                     // Only 01 selects the first currency option; every other code selects the
                     // second, although pricing and totals handle only 01 and 02.
@@ -299,17 +299,17 @@ namespace WinPosApp.Views
                    FormatTextsAmount(Cur_Code);
 
 
-                    DataRow grow = dtCur.Select("CurCode = '" + Cur_Code + "'").FirstOrDefault();
+                    DataRow curRow = dtCur.Select("CurCode = '" + Cur_Code + "'").FirstOrDefault();
 
-                    if (grow != null)
+                    if (curRow != null)
                     {
                        
                         // Cur_Rate is B_Rate times S_Rate. calculateTotal divides by it to convert
                         // a 01 total and multiplies by it to convert a 02 total. If no currency
                         // row matches Cur_Code it stays 0, and the division for 01 throws inside
                         // calculateTotal's catch.
-                        Cur_Rate = Convert.ToDecimal(grow["B_Rate"].ToString()) * Convert.ToDecimal(grow["S_Rate"].ToString());
-                        Cur_Oper = grow["S_Oper"].ToString();
+                        Cur_Rate = Convert.ToDecimal(curRow["B_Rate"].ToString()) * Convert.ToDecimal(curRow["S_Rate"].ToString());
+                        Cur_Oper = curRow["S_Oper"].ToString();
                     }
 
                     // create tab control for categories
@@ -371,10 +371,10 @@ namespace WinPosApp.Views
                 txtnetamount.Text = "0";
                 txttva.Text = "0";
                 barEditItemB_Total.EditValue = barEditItemS_Total.EditValue = 0;
-                total = (decimal)0;
-                decimal vatToAdd = (decimal)0;
-                decimal discount = (decimal)0;
-                nettotal = (decimal)0;
+                total = 0;
+                decimal vatToAdd = 0;
+                decimal discount = 0;
+                nettotal = 0;
                 if (dtnew.Rows.Count > 0)
                 {
                     for (int i = 0; i < dtnew.Rows.Count; i++)
@@ -390,28 +390,28 @@ namespace WinPosApp.Views
                     // subtracted after VAT, not a percentage. VAT is already in each Sumtot, so
                     // vatToAdd is shown but not added again.
                     discount = Convert.ToDecimal(txtdiscount.EditValue.ToString());
-                    txtamount.Text = Math.Round((decimal)nettotal, 2).ToString();
-                    txttva.Text = Math.Round((decimal)vatToAdd, 2).ToString();
+                    txtamount.Text = Math.Round(nettotal, 2).ToString();
+                    txttva.Text = Math.Round(vatToAdd, 2).ToString();
 
                     if (Cur_Code == "01")
                     {
                         // For 01 the local total is shown with no decimals and the other total is
                         // local divided by Cur_Rate. Example: 25000 with rate 1000 gives 25.00.
-                        barEditItemB_Total.EditValue = Math.Round((decimal)(nettotal - discount), 0);
-                        barEditItemS_Total.EditValue = Math.Round((decimal)((nettotal - discount) / Cur_Rate), 2);
+                        barEditItemB_Total.EditValue = Math.Round((nettotal - discount), 0);
+                        barEditItemS_Total.EditValue = Math.Round((nettotal - discount) / Cur_Rate, 2);
 
                     }
                     else if (Cur_Code == "02")
                     {
                         // For 02 the invoice total is shown with 2 decimals and the local total is
                         // total times Cur_Rate. Example: 25.00 with rate 1000 gives 25000.
-                        barEditItemS_Total.EditValue = Math.Round((decimal)(nettotal - discount), 2);
-                        barEditItemB_Total.EditValue = Math.Round((decimal)((nettotal - discount) * Cur_Rate), 0);
+                        barEditItemS_Total.EditValue = Math.Round((nettotal - discount), 2);
+                        barEditItemB_Total.EditValue = Math.Round((nettotal - discount) * Cur_Rate, 0);
                     }
 
                     /// set value to text box as net total
 
-                    txtnetamount.EditValue = Math.Round((decimal)(nettotal - discount), 2);
+                    txtnetamount.EditValue = Math.Round((nettotal - discount), 2);
 
                 }
 
