@@ -40,7 +40,7 @@ namespace WinPosApp.Views
         /// </summary>
         public int option = 0;
         public int MaxOrder = 1;
-        public Boolean NoAdd = true;
+        public Boolean CanAdd = true;
 
         private void ItemForm_Load(object sender, EventArgs e)
         {
@@ -57,16 +57,15 @@ namespace WinPosApp.Views
                 lookUpEditUnit.Properties.ValueMember = "unitcode";
                 lookUpEditUnit.Properties.DisplayMember = "describe";
 
-                // NoAdd works backwards from its name: true means adding is allowed. It is cleared
-                // when units, menus or submenus are empty, and nothing in this form sets it back
-                // to true.
+                // CanAdd is true while adding is allowed. It is cleared when units, menus or
+                // submenus are empty, and nothing in this form sets it back to true.
                 if (UnitsTable.Rows.Count > 0)
                 {
                     lookUpEditUnit.EditValue = UnitsTable.Rows[0]["unitcode"].ToString();
                 }
                 else
                 {
-                    NoAdd = false;
+                    CanAdd = false;
                 }
 
                 ItemsTable = getAllStored.getAll(2);
@@ -103,12 +102,12 @@ namespace WinPosApp.Views
                     }
                     else
                     {
-                        NoAdd = false;
+                        CanAdd = false;
                     }
                   }
                   else
                   {
-                    NoAdd = false;
+                    CanAdd = false;
                  }
                 }
             catch (SqlException ex)
@@ -229,7 +228,7 @@ namespace WinPosApp.Views
         private void AddButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // Adding requires at least one unit, one menu and one submenu to exist.
-            if (NoAdd == true)
+            if (CanAdd == true)
             {
                 enabledControl("Add");
                 this.option = 1;
@@ -607,7 +606,7 @@ namespace WinPosApp.Views
                 else
                 {
                     // A menu with no submenus blocks adding for the rest of the form's life.
-                    NoAdd = false;
+                    CanAdd = false;
            
                 }
 
