@@ -26,8 +26,7 @@ namespace WinPosApp.Views
         #region Variables
         private GetData GetAll()
         {
-            GetData pas = new GetData();
-            return pas;
+            return new GetData();
         }
         private SetUpdate UpdateFile = new SetUpdate();
         DataTable ItemTable = new DataTable();
@@ -508,22 +507,22 @@ namespace WinPosApp.Views
             {
                 if (ItemTempDataTable.Rows.Count > 0)
                 {
-                    decimal itemp=0;
+                    decimal otherPrice=0;
                     gridView1.Columns["OtherPrice"].Caption = "Price " + OtherCur_Sign.Trim();
                     foreach (DataRow dr in ItemTempDataTable.Rows)
                     {
-                        itemp = dr["OtherPrice"] as decimal? ?? 0;
+                        otherPrice = dr["OtherPrice"] as decimal? ?? 0;
                         // With the "/" operator and a positive price, cost = OtherPrice / rate.
                         // Any other positive price multiplies. For example, 100 at rate 4 gives
                         // 25.00 with "/" and 400.00 otherwise. A zero or empty price leaves the
                         // cost as the user entered it, as in gridView1_CellValueChanged.
-                        if(OtherCur_Oper =="/" && itemp >0)
+                        if(OtherCur_Oper =="/" && otherPrice >0)
                         {
-                            dr["p_price"] = Math.Round(itemp/OtherCur_Rate,2);
+                            dr["p_price"] = Math.Round(otherPrice/OtherCur_Rate,2);
                         }
-                        else if (itemp > 0)
+                        else if (otherPrice > 0)
                         {
-                            dr["p_price"] = Math.Round(itemp * OtherCur_Rate,2);
+                            dr["p_price"] = Math.Round(otherPrice * OtherCur_Rate,2);
                         }
                     }
                     ItemTempDataTable.AcceptChanges();
@@ -649,24 +648,24 @@ namespace WinPosApp.Views
                 if (e.Column.FieldName == "OtherPrice")
                 {
                     decimal nwPrice = 0;
-                    decimal OldPrice = 0;
+                    decimal otherPrice = 0;
                     var givenVal = gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "OtherPrice");
                     if (givenVal != null)
                     {
                       
-                        OldPrice = givenVal as decimal? ?? 0;
+                        otherPrice = givenVal as decimal? ?? 0;
                         // A zero, negative or empty price, or a rate not yet set, leaves the cost as
                         // the user entered it. Only a positive price with a positive rate overwrites
                         // it.
-                        if (OldPrice > 0 && OtherCur_Rate > 0)
+                        if (otherPrice > 0 && OtherCur_Rate > 0)
                         {
                             if (OtherCur_Oper == "/")
                             {
-                                nwPrice = Math.Round(OldPrice / OtherCur_Rate, 2);
+                                nwPrice = Math.Round(otherPrice / OtherCur_Rate, 2);
                             }
                             else
                             {
-                                nwPrice =  Math.Round(OldPrice * OtherCur_Rate, 2);
+                                nwPrice =  Math.Round(otherPrice * OtherCur_Rate, 2);
                             }
                             
                             gridView1.SetRowCellValue(gridView1.FocusedRowHandle, "p_price",nwPrice);
