@@ -230,7 +230,7 @@ namespace WinPosApp.Views
             this.textEditDiscAmount.Size = new System.Drawing.Size(151, 36);
             this.textEditDiscAmount.StyleController = this.dataLayoutControl1;
             this.textEditDiscAmount.TabIndex = 10;
-            this.textEditDiscAmount.EditValueChanged += new System.EventHandler(this.textEditRecAmount_EditValueChanged);
+            this.textEditDiscAmount.EditValueChanged += new System.EventHandler(this.textEditDiscAmount_EditValueChanged);
             // 
             // textEditBalLL
             // 

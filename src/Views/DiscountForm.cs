@@ -77,9 +77,9 @@ namespace WinPosApp.Views
                 }
                 FillData();
             }
-            catch (Exception dr)
+            catch (Exception ex)
             {
-                DevExpress.XtraEditors.XtraMessageBox.Show(dr.Message, "Load Data Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, "Load Data Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         private void FillData()
@@ -118,7 +118,7 @@ namespace WinPosApp.Views
             }
         }
 
-        private void textEditRecAmount_EditValueChanged(object sender, EventArgs e)
+        private void textEditDiscAmount_EditValueChanged(object sender, EventArgs e)
         {
             // An empty editor converts to 0, which keeps the button disabled.
             Disc_Amount = Convert.ToDecimal(textEditDiscAmount.EditValue);
@@ -165,9 +165,9 @@ namespace WinPosApp.Views
                     DevExpress.XtraEditors.XtraMessageBox.Show("Something wrong or missing", "Operation Failed", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
-            catch (Exception dr)
+            catch (Exception ex)
             {
-                XtraMessageBox.Show(dr.Message, "Save Data Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.Message, "Save Data Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
