@@ -481,7 +481,7 @@ namespace WinPosApp
         {
             // A plain host form is built each time; the control fills it, the dialog blocks
             // until closed, and the form is then disposed with the control.
-            var A = new WinPosApp.UI.ucFixMonthsJv();
+            var fixMonthsJv = new WinPosApp.UI.ucFixMonthsJv();
             var form = new Form
             {
                 Text = "Fix Months JV's Sequence",
@@ -489,8 +489,8 @@ namespace WinPosApp
                 Height = 300,
                 StartPosition = FormStartPosition.CenterParent
             };
-            form.Controls.Add(A);
-            A.Dock = DockStyle.Fill;
+            form.Controls.Add(fixMonthsJv);
+            fixMonthsJv.Dock = DockStyle.Fill;
             using (form) form.ShowDialog();
 
         }
