@@ -235,11 +235,11 @@ namespace WinPosApp.Views
         /// Same as ChangeTypeBackcolor, but for the status editor and its StatusColor column. The
         /// key is passed as the editor holds it, an int like the StatusId column.
         /// </summary>
-        private void ChangeStatuscolor(object typeobject)
+        private void ChangeStatuscolor(object statusobject)
         {
             try
             {
-                var row = repositoryItemSearchLookUpEditStatus.GetRowByKeyValue(typeobject);
+                var row = repositoryItemSearchLookUpEditStatus.GetRowByKeyValue(statusobject);
                 if (row != null)
                 {
                     DataRowView dataRowView = row as DataRowView;
