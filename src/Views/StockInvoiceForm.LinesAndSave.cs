@@ -483,7 +483,6 @@ namespace WinPosApp.Views
                 dtnew.AcceptChanges();
                 CalculateTotal();
 
-                object val_acc = searchLookUpEditAcc.EditValue;
                 object val_nettot = textEditNetTotal.EditValue;
 
                 // Saving needs at least one line and a net total above zero. Zero-price lines only
@@ -672,8 +671,7 @@ namespace WinPosApp.Views
             BarCheckItem item = sender as BarCheckItem;
             if (item != null)
             {
-                bool add = item.Checked;
-                AddCurCol(add);
+                AddCurCol(item.Checked);
             }
         }
 

@@ -29,10 +29,10 @@ namespace WinPosApp.Views
             {
                 // Per-unit VAT after the row's own discount, rounded to 2 places. Example: VatPerc
                 // 11, UnitPrice 50, ItemDisc 10 gives 11 * (50 - 5) / 100 = 4.95.
-                var Qty_Var = Math.Round(Convert.ToDecimal(dtnew.Rows[i]["VatPerc"].ToString()) * ((Convert.ToDecimal(dtnew.Rows[i]["UnitPrice"].ToString()) - Convert.ToDecimal(dtnew.Rows[i]["ItemDisc"].ToString()) * Convert.ToDecimal(dtnew.Rows[i]["UnitPrice"].ToString()) / 100)) / 100, 2);
+                var unitVat = Math.Round(Convert.ToDecimal(dtnew.Rows[i]["VatPerc"].ToString()) * ((Convert.ToDecimal(dtnew.Rows[i]["UnitPrice"].ToString()) - Convert.ToDecimal(dtnew.Rows[i]["ItemDisc"].ToString()) * Convert.ToDecimal(dtnew.Rows[i]["UnitPrice"].ToString()) / 100)) / 100, 2);
                 // The per-unit VAT is reduced by the invoice discount percentage and stored
                 // unrounded. Example: 4.95 - 4.95 * 10 / 100 = 4.455.
-                dtnew.Rows[i]["VatAmount"] = Qty_Var - (Qty_Var * discPerc / 100);
+                dtnew.Rows[i]["VatAmount"] = unitVat - (unitVat * discPerc / 100);
                 // Invoice VAT is the per-unit VAT times the quantity. Example: 4.455 * 2 = 8.91.
                 sumVatTot +=
                     Convert.ToDecimal(dtnew.Rows[i]["VatAmount"].ToString()) *
@@ -150,9 +150,9 @@ namespace WinPosApp.Views
             {
                 for (int i = 0; i < dtnew.Rows.Count; i++)
                 {
-                    decimal QtyRow = Convert.ToDecimal(dtnew.Rows[i]["UnitPrice"].ToString());
+                    decimal unitPrice = Convert.ToDecimal(dtnew.Rows[i]["UnitPrice"].ToString());
 
-                    if (QtyRow == 0)
+                    if (unitPrice == 0)
                     {
                         // When several rows have a zero price, IndexRow ends up pointing at the
                         // last one.
@@ -187,8 +187,8 @@ namespace WinPosApp.Views
             repositoryItemSearchLookUpEditItems.View.ActiveFilter.Clear();
             MainCode = tileView1.GetRowCellValue(tileView1.FocusedRowHandle, "menucode").ToString();
             getLoadSubdata(MainCode);
-            CriteriaOperator Subject7 = new BinaryOperator("menucode", MainCode);
-            this.repositoryItemSearchLookUpEditItems.View.ActiveFilterCriteria = CriteriaOperator.Or(Subject7);
+            CriteriaOperator menuFilter = new BinaryOperator("menucode", MainCode);
+            this.repositoryItemSearchLookUpEditItems.View.ActiveFilterCriteria = CriteriaOperator.Or(menuFilter);
             repositoryItemSearchLookUpEditItems.PopupView.RefreshData();
         }
 
@@ -200,11 +200,11 @@ namespace WinPosApp.Views
         }
         void gridSubMenuFilter()
         {
-            CriteriaOperator Subject7 = new BinaryOperator("menucode", MainCode);
-            CriteriaOperator Subject88 = new BinaryOperator("submenucode", SubCode);
+            CriteriaOperator menuFilter = new BinaryOperator("menucode", MainCode);
+            CriteriaOperator subMenuFilter = new BinaryOperator("submenucode", SubCode);
             // A sub-menu filter always includes the current main menu code, so both codes have to
             // match.
-            this.repositoryItemSearchLookUpEditItems.View.ActiveFilterCriteria = CriteriaOperator.And(Subject7, Subject88);
+            this.repositoryItemSearchLookUpEditItems.View.ActiveFilterCriteria = CriteriaOperator.And(menuFilter, subMenuFilter);
             repositoryItemSearchLookUpEditItems.PopupView.RefreshData();
         }
         private void barButtonItemClear_ItemClick(object sender, ItemClickEventArgs e)
@@ -253,9 +253,9 @@ namespace WinPosApp.Views
                     var existingRow = dtaccount.Select("AccNumber = '" + acc_code.ToString() + "'").FirstOrDefault();
                     if (existingRow != null)
                     {
-                        var Acc_Name = existingRow["FullName"].ToString();
-                        textEditAccName.Text = Acc_Name.ToString();
-                        memoEdit1.Text = "Invoice To " + Acc_Name.ToString();
+                        var accName = existingRow["FullName"].ToString();
+                        textEditAccName.Text = accName;
+                        memoEdit1.Text = "Invoice To " + accName;
                         var acc_group = existingRow["GrpCode"].ToString();
                         Acc_Group = acc_group;
                         // Cash and financial accounts cannot take a receipt from this screen, so
@@ -446,7 +446,7 @@ namespace WinPosApp.Views
                 textEditVat.EditValue = 0;
 
                 decimal sumvatRow = 0.0m;
-                decimal dis_ = 0.0m;
+                decimal discount = 0.0m;
                 nettotal = 0;
                 // When there are no rows, all three totals are left at zero.
                 if (dtnew.Rows.Count > 0)
@@ -465,12 +465,12 @@ namespace WinPosApp.Views
 
                     // The invoice discount is taken from the editor as an amount, not a
                     // percentage.
-                    dis_ = Convert.ToDecimal(textEditDiscount.EditValue);
+                    discount = Convert.ToDecimal(textEditDiscount.EditValue);
                     textEditSumTot.EditValue = Math.Round(nettotal, 2);
                     textEditVat.EditValue = Math.Round(sumvatRow, 2); 
                     // Net is the summed Sumtot, which already holds the row VAT, minus the
                     // discount, rounded to 2 places.
-                    textEditNetTotal.EditValue = Math.Round(nettotal - dis_, 2);
+                    textEditNetTotal.EditValue = Math.Round(nettotal - discount, 2);
 
                 }
             }
