@@ -74,9 +74,9 @@ namespace WinPosApp.Views {
                 QtyTable.Clear();
                 QtyTable = GetAll.getInventory(3, DateTime.Now, DateTime.Now, CodeItem, "", "", 0);
                 if (QtyTable != null && QtyTable.Rows.Count > 0) {
-                    var drw = QtyTable.Rows[0]["TotalQty"];
-                    if (drw != null) {
-                        EditItemQty.EditValue = drw.ToString();
+                    var totalQty = QtyTable.Rows[0]["TotalQty"];
+                    if (totalQty != null) {
+                        EditItemQty.EditValue = totalQty.ToString();
 
                     }
                 }
@@ -91,16 +91,16 @@ namespace WinPosApp.Views {
             try {
                 var Accrow = dtaccount.Select("AccNumber = '" + codeAcc + "' ").FirstOrDefault();
                 
-                var rec = Inv_Type;
+                var historyType = Inv_Type;
                 if (Inv_Type == "SRT") {
-                    rec = "SAL";
+                    historyType = "SAL";
                 }
                 else {
-                    rec = "PUR";
+                    historyType = "PUR";
                 }
 
                 dtInvoices.Clear();
-                dtInvoices = GetAll.getInvoices(5, 0, rec, codeAcc, codeItem, Cur_Code, DateTime.Now, DateTime.Now);
+                dtInvoices = GetAll.getInvoices(5, 0, historyType, codeAcc, codeItem, Cur_Code, DateTime.Now, DateTime.Now);
                 if (dtInvoices != null && dtInvoices.Rows.Count > 0) { 
                     searchLookUpEditPrices.Properties.DataSource = dtInvoices;
                     searchLookUpEditPrices.Properties.ValueMember = "UnitPrice";

@@ -227,8 +227,8 @@ namespace WinPosApp.Views
             repositoryItemSearchLookUpEditItems.View.ActiveFilter.Clear();
             MainCode = tileView1.GetRowCellValue(tileView1.FocusedRowHandle, "menucode").ToString();
             getLoadSubdata(MainCode);
-            CriteriaOperator Operator = new BinaryOperator("menucode", MainCode);
-            repositoryItemSearchLookUpEditItems.View.ActiveFilterCriteria = CriteriaOperator.Or(Operator);
+            CriteriaOperator menuFilter = new BinaryOperator("menucode", MainCode);
+            repositoryItemSearchLookUpEditItems.View.ActiveFilterCriteria = CriteriaOperator.Or(menuFilter);
             repositoryItemSearchLookUpEditItems.PopupView.RefreshData();
         }
 
@@ -236,14 +236,14 @@ namespace WinPosApp.Views
         {
             try
             {
-                object R_code = gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "ItemCode");
-                object AC_code = searchLookUpEditAcc.EditValue;
+                object itemCode = gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "ItemCode");
+                object accCode = searchLookUpEditAcc.EditValue;
                 // Stock and past invoices are only loaded once both an item and an account are
                 // chosen.
-                if (R_code != null && AC_code != null)
+                if (itemCode != null && accCode != null)
                 {
-                    getQty(R_code.ToString());
-                    getInvoice(AC_code.ToString(), R_code.ToString(), Cur_Code);
+                    getQty(itemCode.ToString());
+                    getInvoice(accCode.ToString(), itemCode.ToString(), Cur_Code);
                 }
             }
             catch (Exception ex)
@@ -256,12 +256,12 @@ namespace WinPosApp.Views
         {
             try
             {
-                object R_code = gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "ItemCode");
-                object AC_code = searchLookUpEditAcc.EditValue;
-                if (R_code != null && AC_code != null)
+                object itemCode = gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "ItemCode");
+                object accCode = searchLookUpEditAcc.EditValue;
+                if (itemCode != null && accCode != null)
                 {
-                    getQty(R_code.ToString());
-                    getInvoice(AC_code.ToString(), R_code.ToString(), Cur_Code);
+                    getQty(itemCode.ToString());
+                    getInvoice(accCode.ToString(), itemCode.ToString(), Cur_Code);
                 }
             }
             catch (Exception ex)
@@ -273,7 +273,6 @@ namespace WinPosApp.Views
         private void searchLookUpEditAcc_EditValueChanged_1(object sender, EventArgs e)
         {
             int rowHandle = searchLookUpEditAccView.LocateByValue("AccNumber", searchLookUpEditAcc.EditValue);
-            var view = searchLookUpEditAccView.GetRow(rowHandle);
             var val = searchLookUpEditAccView.GetRowCellValue(rowHandle, searchLookUpEditAccView.Columns["FullName"]);
             if (val != null)
             {
@@ -291,30 +290,30 @@ namespace WinPosApp.Views
         {
             try
             {
-                decimal opt1 = 0;
-                decimal opt2 = 0;
-                decimal opt3 = 0;
-                object nettot = textEditSumTot.EditValue;
+                decimal discount = 0;
+                decimal vatTotal = 0;
+                decimal sumTotal = 0;
+                object sumTot = textEditSumTot.EditValue;
                 object disc = textEditDiscount.EditValue;
                 object vat = textEditVat.EditValue;
 
                 // If any total field is empty, all three values stay zero.
-                if ((disc != null && vat != null) && nettot != null)
+                if ((disc != null && vat != null) && sumTot != null)
                 {
-                    opt1 = Convert.ToDecimal(disc);
-                    opt2 = Convert.ToDecimal(vat);
-                    opt3 = Convert.ToDecimal(nettot);
+                    discount = Convert.ToDecimal(disc);
+                    vatTotal = Convert.ToDecimal(vat);
+                    sumTotal = Convert.ToDecimal(sumTot);
                 }
 
                 // With VAT on the lines the discount is spread over the row VAT, and a discount set
                 // back to zero restores it; otherwise it is simply subtracted from the sum.
-                if (Is_With_Vat && opt2 > 0)
+                if (Is_With_Vat && vatTotal > 0)
                 {
-                    CalcVatAfterDisc(opt3, opt1);
+                    CalcVatAfterDisc(sumTotal, discount);
                 }
                 else
                 {
-                    nettotal = opt3 - opt1;
+                    nettotal = sumTotal - discount;
                     this.textEditNetTotal.EditValue = nettotal;
                 }
             }
@@ -332,20 +331,20 @@ namespace WinPosApp.Views
             // here; callers only reach this when the VAT, and so the sum, is above zero.
             decimal discp = Math.Round((disc / sumtot) * 100, 2);
             decimal recalcvat = 0;
-            decimal setvat2 = 0;
+            decimal unitVat = 0;
             for (int i = 0; i < dtnew.Rows.Count; i++)
             {
                 // Row VAT is rebuilt from VatPerc, UnitPrice and ItemDisc rather than read from
                 // VatAmount, so calling this again with a new discount does not compound on an
                 // already reduced VAT.
-                setvat2 = Math.Round((Convert.ToDecimal(dtnew.Rows[i]["VatPerc"].ToString())
+                unitVat = Math.Round((Convert.ToDecimal(dtnew.Rows[i]["VatPerc"].ToString())
                     * (Convert.ToDecimal(dtnew.Rows[i]["UnitPrice"].ToString())
                     - ((Convert.ToDecimal(dtnew.Rows[i]["ItemDisc"].ToString())
                     * Convert.ToDecimal(dtnew.Rows[i]["UnitPrice"].ToString())) / 100))) / 100, 2);
 
                 // The reduced VAT is not rounded, so VatAmount can carry more than two decimals;
                 // only the invoice total below is rounded.
-                dtnew.Rows[i]["VatAmount"] = setvat2 - ((setvat2 * discp) / 100);
+                dtnew.Rows[i]["VatAmount"] = unitVat - ((unitVat * discp) / 100);
                 recalcvat += Convert.ToDecimal(dtnew.Rows[i]["VatAmount"].ToString()) * Convert.ToDecimal(dtnew.Rows[i]["ItemQty"].ToString());
                 dtnew.AcceptChanges();
             }
@@ -429,7 +428,7 @@ namespace WinPosApp.Views
                     // the total blocks the save.
                     if (Convert.ToDecimal(textEditNetTotal.EditValue.ToString()) > 0)
                     {
-                        int vf_saveing = 0;
+                        int result = 0;
 
                         SetUpdatInv.CreateUpdateInvoiceReturn(dtnew, Inv_Nbr, "", dateEditInv.DateTime,
                             Inv_Type, searchLookUpEditAcc.EditValue.ToString(), textEditAccName.Text.Trim(),
@@ -438,12 +437,12 @@ namespace WinPosApp.Views
                             Convert.ToDecimal(textEditDiscount.EditValue.ToString()),
                             Convert.ToDecimal(textEditVat.EditValue.ToString()),
                             memoEdit1.Text.Trim(), User_Name, Pos_Name,
-                            Option, out vf_saveing);
+                            Option, out result);
 
-                        // The server reports success through vf_saveing above zero; on success the
+                        // The server reports success through a result above zero; on success the
                         // form is cleared for the next invoice, which is a new one also after an
                         // edited return was saved.
-                        if (vf_saveing > 0)
+                        if (result > 0)
                         {
                             XtraMessageBox.Show(barButtonItemSave.Caption, "Saving done", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
                             Option = 1;
@@ -503,7 +502,7 @@ namespace WinPosApp.Views
         private bool CheckingZeroPrice()
         {
             dtnew.AcceptChanges();
-            bool flag = false;
+            bool findZero = false;
             if (dtnew.Rows.Count > 0)
             {
                 for (int i = 0; i < dtnew.Rows.Count; i++)
@@ -512,11 +511,11 @@ namespace WinPosApp.Views
                     if (UnitPrice == 0)
                     {
                         IndexRow = i;
-                        flag = true;
+                        findZero = true;
                     }
                 }
             }
-            return flag;
+            return findZero;
         }
 
         private void gridView1_CellValueChanged(object sender, CellValueChangedEventArgs e)
@@ -567,7 +566,6 @@ namespace WinPosApp.Views
         private void searchLookUpEditAcc_EditValueChanged(object sender, EventArgs e)
         {
             int rowHandle = searchLookUpEditAccView.LocateByValue("AccNumber", searchLookUpEditAcc.EditValue);
-            var view = searchLookUpEditAccView.GetRow(rowHandle);
             var val = searchLookUpEditAccView.GetRowCellValue(rowHandle, searchLookUpEditAccView.Columns["FullName"]);
             if (val != null)
             {
