@@ -259,7 +259,18 @@ namespace DevExpress.XtraGrid
             CellMouseClick += (s, e) => { if (view != null && e.RowIndex >= 0) view.RaiseClicks(e.RowIndex, e.ColumnIndex >= 0 ? Columns[e.ColumnIndex].Tag as GridColumn : null, e); };
             CellDoubleClick += (s, e) => { if (view != null && e.RowIndex >= 0) view.RaiseDoubleClickFromUI(); };
             CellBeginEdit += (s, e) => { if (view != null && !view.RaiseShowingEditor()) e.Cancel = true; };
-            EditingControlShowing += (s, e) => view?.EditorShownFromUI(e.Control, Columns[CurrentCell.ColumnIndex].Tag as GridColumn, CurrentCell.RowIndex);
+            EditingControlShowing += (s, e) =>
+            {
+                // Mono's combo editor opens on the item at the list's position; a lookup opens on the cell's value (none on
+                // an empty cell, which the combo shows only from the first position)
+                if (e.Control is ComboBox combo && Columns[CurrentCell.ColumnIndex] is DataGridViewComboBoxColumn c && c.DataSource is List<KeyValuePair<object, string>> items)
+                {
+                    int index = items.FindIndex(p => Util.ValueEquals(p.Key, CurrentCell.Value));
+                    if (index < 0 && items.Count > 0) combo.BindingContext[items].Position = 0;
+                    combo.SelectedIndex = index;
+                }
+                view?.EditorShownFromUI(e.Control, Columns[CurrentCell.ColumnIndex].Tag as GridColumn, CurrentCell.RowIndex);
+            };
             CellEndEdit += (s, e) => view?.EditorHiddenFromUI();
             CellValidating += (s, e) =>
             {
@@ -292,6 +303,19 @@ namespace DevExpress.XtraGrid
             };
         }
 
+        // As in .NET, an emptied editor gives the data source's null value, where Mono's parse fails for
+        // numbers and dates and the edit could not end; so does a lookup closed with no item chosen
+        class TextCell : DataGridViewTextBoxCell
+        {
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+                => Equals(formattedValue, "") && ValueType != typeof(string) ? cellStyle.DataSourceNullValue : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+        }
+        class ComboCell : DataGridViewComboBoxCell
+        {
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+                => Equals(formattedValue, "") ? cellStyle.DataSourceNullValue : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+        }
+
         // a cell's change, raised from the message loop once the row holds the value, or at once when the user ends the edit
         Action pendingChange;
         void RaisePendingChange() { var raise = pendingChange; pendingChange = null; raise?.Invoke(); }
@@ -317,10 +341,10 @@ namespace DevExpress.XtraGrid
                     if (col.ColumnEdit is RepositoryItemLookUpEditBase lk)
                     {
                         var items = lk.Rows().Select(r => new KeyValuePair<object, string>(Util.GetField(r, string.IsNullOrEmpty(lk.ValueMember) ? lk.DisplayMember : lk.ValueMember), lk.RowText(r))).ToList();
-                        c = new DataGridViewComboBoxColumn { DataSource = items, ValueMember = "Key", DisplayMember = "Value", DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, DisplayStyleForCurrentCellOnly = true, FlatStyle = FlatStyle.Flat };
+                        c = new DataGridViewComboBoxColumn { CellTemplate = new ComboCell(), DataSource = items, ValueMember = "Key", DisplayMember = "Value", DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, DisplayStyleForCurrentCellOnly = true, FlatStyle = FlatStyle.Flat };
                     }
                     else if (col.ColumnEdit is RepositoryItemCheckEdit) c = new DataGridViewCheckBoxColumn();
-                    else c = new DataGridViewTextBoxColumn();
+                    else c = new DataGridViewTextBoxColumn { CellTemplate = new TextCell() };
                     c.DataPropertyName = col.FieldName;
                     c.HeaderText = col.GetCaption();
                     c.Name = string.IsNullOrEmpty(col.Name) ? col.FieldName : col.Name;
@@ -397,6 +421,11 @@ namespace DevExpress.XtraGrid
             try { base.OnMouseDown(e); }
             finally { userInput--; }
         }
+        // Mono ends the edit while the focus moves to the control clicked; the grid's container then
+        // selects the grid again in place of the removed editor, and the click would only end the edit
+        bool leaving;
+        protected override void OnLeave(EventArgs e) { leaving = true; try { base.OnLeave(e); } finally { leaving = false; } }
+        protected override void Select(bool directed, bool forward) { if (!leaving) base.Select(directed, forward); }
         protected override void OnKeyDown(KeyEventArgs e)
         {
             if (view != null)
@@ -866,6 +895,8 @@ namespace DevExpress.XtraGrid.Views.Base
             InListChanged = true;
             try
             {
+                // the rows under an open editor are gone: it closes without posting
+                if (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.ItemDeleted) CancelEditorOnScreen();
                 int prev = focused;
                 switch (e.ListChangedType)
                 {
@@ -1158,6 +1189,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         internal virtual bool ShowEditorOnScreen() => false;
         internal virtual bool CloseEditorOnScreen(bool post) => false;
+        internal virtual void CancelEditorOnScreen() { }
 
         /// <summary>Validates and writes the open editor's value to the row, then closes the editor.</summary>
         public bool CloseEditor() => PostEditorCore(true);
@@ -1431,6 +1463,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (close) Dgv.EndEdit(); else Dgv.CommitEdit(DataGridViewDataErrorContexts.Commit);
             return true;
         }
+        internal override void CancelEditorOnScreen() { if (OnScreen && Dgv.IsCurrentCellInEditMode) { Dgv.CancelEdit(); EditorHiddenFromUI(); } }
         internal void EditorShownFromUI(Control editingControl, GridColumn column, int rowHandle)
         {
             dgvEditingControl = editingControl;

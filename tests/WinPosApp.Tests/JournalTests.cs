@@ -92,6 +92,36 @@ public class JournalTests
         }
     }
 
+    /// <summary>Clicks a line's cell on screen; a second click on the current cell opens its editor.</summary>
+    static void ClickCell(DataGridView grid, int row, string field, bool open = false)
+    {
+        var box = grid.GetCellDisplayRectangle(grid.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == field).Index, row, false);
+        Ui.Click(grid, box);
+        if (open && !grid.IsCurrentCellInEditMode) Ui.Click(grid, box);
+    }
+
+    [Fact]
+    public void ALineTakesAnAccountOnlyWhenOneIsChosenFromItsList()
+    {
+        using (var form = OpenJournal(new DateTime(2030, 2, 1), new DateTime(2030, 2, 28)))
+        {
+            var lines = Ui.Field<GridView>(form, "gridViewLines");
+            var grid = Ui.Field<DevExpress.XtraGrid.GridControl>(form, "gridControlLines").Controls.OfType<DataGridView>().First();
+            Ui.Field<BarItem>(form, "barButtonItemAddLine").PerformClick();
+            ClickCell(grid, 0, "AccCode", open: true);
+            ((ComboBox)grid.EditingControl).SelectedValue = "512000001";
+            ClickCell(grid, 0, "Debit");
+            Ui.Field<BarItem>(form, "barButtonItemAddLine").PerformClick();
+            ClickCell(grid, 1, "AccCode", open: true);
+            Assert.Equal("", grid.EditingControl.Text);
+            ClickCell(grid, 1, "Debit");
+            ClickCell(grid, 0, "AccCode", open: true);
+            Assert.Equal("512000001", ((ComboBox)grid.EditingControl).SelectedValue);
+            ClickCell(grid, 0, "Debit");
+            Assert.Equal(new object[] { "512000001", DBNull.Value }, new[] { 0, 1 }.Select(row => lines.GetRowCellValue(row, "AccCode")));
+        }
+    }
+
     [Fact]
     public void AVoucherWhoseDebitsAndCreditsDifferIsNotSaved()
     {

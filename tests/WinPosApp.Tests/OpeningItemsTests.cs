@@ -182,12 +182,20 @@ public class OpeningItemsTests
         {
             var view = Ui.Field<GridView>(form, "gridView1");
             for (int row = 0; row < 3; row++) Fill(view, row, "OIT-D" + row);
-            view.SetRowCellValue(1, "opnqty", DBNull.Value);   // as the grid posts an emptied editor
-            view.SetRowCellValue(2, "p_price", DBNull.Value);
+            view.SetRowCellValue(1, "opnqty", DBNull.Value);
+            var grid = Ui.Field<DevExpress.XtraGrid.GridControl>(form, "gridControl3").Controls.OfType<DataGridView>().First();
+            var cost = grid.GetCellDisplayRectangle(grid.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == "p_price").Index, 2, false);
+            Ui.Click(grid, cost);
+            grid.BeginEdit(true);   // the cost emptied in its editor, then Enter
+            grid.EditingControl.Text = "";
+            Ui.Press(grid.EditingControl, Keys.Enter);
+            Assert.Equal(DBNull.Value, view.GetRowCellValue(2, "p_price"));
             Assert.Equal(7.5m, view.Columns["p_price"].Summary.Single().SummaryValue);
             XtraMessageBox.NextAnswer = DialogResult.OK;
             Click(form, "Save With Opening");
             Assert.Equal("Save items Done", XtraMessageBox.LastText);
+            Click(form, "Add New");
+            Assert.Equal(1, view.RowCount);
         }
         Assert.Equal(0m, new GetData().getAll(2).Select("itemcode = 'OIT-D2'").Single()["p_price_us"]);
         Assert.Equal(0m, OnHand("OIT-D1"));

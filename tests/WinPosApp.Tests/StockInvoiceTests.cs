@@ -150,6 +150,33 @@ public class StockInvoiceTests
     }
 
     [Fact]
+    public void AClickInTheDiscountBoxPostsTheOpenCellAndTakesTheFocusAndClearingAllClosesTheEditor()
+    {
+        using (var form = new StockInvoiceForm { Inv_Type = "OPN", Action_Type = "Add" })
+        {
+            form.Show();
+            var view = Ui.Field<GridView>(form, "gridView1");
+            var grid = OnScreen(form);
+            ClickCell(grid, 0, "ItemCode", "SIT-MOVE");
+            Ui.Press(grid, Keys.Enter);
+            ClickCell(grid, 0, "ItemDisc");
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = "10";
+            var discount = Ui.Field<TextEdit>(form, "textEditDiscount").Controls.OfType<TextBox>().Single();
+            Ui.Click(discount, discount.ClientRectangle);
+            Assert.True(discount.Focused);
+            Assert.Equal(10m, Convert.ToDecimal(view.GetRowCellValue(0, "ItemDisc")));
+
+            ClickCell(grid, 0, "ItemQty");
+            grid.BeginEdit(true);
+            Ui.Field<BarItem>(form, "barButtonItemClear").PerformClick();
+            Assert.Null(grid.EditingControl);
+            ClickCell(grid, 0, "UnitPrice");
+            Assert.Equal((0, "UnitPrice"), (view.FocusedRowHandle, view.FocusedColumn.FieldName));
+        }
+    }
+
+    [Fact]
     public void SavingWithoutAPricedLineIsRefused()
     {
         using (var form = Open("PUR"))
