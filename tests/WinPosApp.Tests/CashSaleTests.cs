@@ -72,7 +72,7 @@ public class CashSaleTests
         Application.DoEvents();   // the on-screen grid raises CellValueChanged from the message loop
     }
 
-    static DataGridView OnScreen(NewPosDirectXForm form, string grid) => Ui.Field<GridControl>(form, grid).Controls.OfType<DataGridView>().First();
+    static DataGridView OnScreen(NewPosDirectXForm form, string grid) => Ui.OnScreen(form, grid);
 
     static void Close(NewPosDirectXForm form)
     {

@@ -95,7 +95,7 @@ public class JournalTests
     /// <summary>Clicks a line's cell on screen; a second click on the current cell opens its editor.</summary>
     static void ClickCell(DataGridView grid, int row, string field, bool open = false)
     {
-        var box = grid.GetCellDisplayRectangle(grid.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == field).Index, row, false);
+        var box = Ui.CellBox(grid, row, field);
         Ui.Click(grid, box);
         if (open && !grid.IsCurrentCellInEditMode) Ui.Click(grid, box);
     }
@@ -106,7 +106,7 @@ public class JournalTests
         using (var form = OpenJournal(new DateTime(2030, 2, 1), new DateTime(2030, 2, 28)))
         {
             var lines = Ui.Field<GridView>(form, "gridViewLines");
-            var grid = Ui.Field<DevExpress.XtraGrid.GridControl>(form, "gridControlLines").Controls.OfType<DataGridView>().First();
+            var grid = Ui.OnScreen(form, "gridControlLines");
             Ui.Field<BarItem>(form, "barButtonItemAddLine").PerformClick();
             ClickCell(grid, 0, "AccCode", open: true);
             ((ComboBox)grid.EditingControl).SelectedValue = "512000001";

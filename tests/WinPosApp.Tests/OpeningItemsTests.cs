@@ -183,9 +183,8 @@ public class OpeningItemsTests
             var view = Ui.Field<GridView>(form, "gridView1");
             for (int row = 0; row < 3; row++) Fill(view, row, "OIT-D" + row);
             view.SetRowCellValue(1, "opnqty", DBNull.Value);
-            var grid = Ui.Field<DevExpress.XtraGrid.GridControl>(form, "gridControl3").Controls.OfType<DataGridView>().First();
-            var cost = grid.GetCellDisplayRectangle(grid.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == "p_price").Index, 2, false);
-            Ui.Click(grid, cost);
+            var grid = Ui.OnScreen(form, "gridControl3");
+            Ui.Click(grid, Ui.CellBox(grid, 2, "p_price"));
             grid.BeginEdit(true);   // the cost emptied in its editor, then Enter
             grid.EditingControl.Text = "";
             Ui.Press(grid.EditingControl, Keys.Enter);

@@ -108,12 +108,12 @@ public class StockInvoiceTests
         Assert.Equal(balance - 5m, Balance(Supplier));   // 2 more at 1 and 2 at 1.5
     }
 
-    static DataGridView OnScreen(Form form) => Ui.Field<DevExpress.XtraGrid.GridControl>(form, "gridControl1").Controls.OfType<DataGridView>().First();
+    static DataGridView OnScreen(Form form) => Ui.OnScreen(form, "gridControl1");
 
     /// <summary>Clicks a line's cell on screen and, in the Item cell, chooses the item from the list the click opens.</summary>
     static void ClickCell(DataGridView grid, int row, string field, string item = null)
     {
-        var box = grid.GetCellDisplayRectangle(grid.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == field).Index, row, false);
+        var box = Ui.CellBox(grid, row, field);
         Ui.Click(grid, box);
         if (item == null) return;
         if (!grid.IsCurrentCellInEditMode) Ui.Click(grid, box);   // a click on the current cell opens its list

@@ -30,6 +30,13 @@ static class Ui
         Application.DoEvents();
     }
 
+    /// <summary>The DataGridView that shows the grid control's view on screen.</summary>
+    public static DataGridView OnScreen(object owner, string gridControl) => Field<DevExpress.XtraGrid.GridControl>(owner, gridControl).Controls.OfType<DataGridView>().First();
+
+    /// <summary>Where the cell of the row and the column bound to the field is shown.</summary>
+    public static System.Drawing.Rectangle CellBox(DataGridView grid, int row, string field)
+        => grid.GetCellDisplayRectangle(grid.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == field).Index, row, false);
+
     /// <summary>Clicks the middle of the area of the control as the message loop delivers it: button down, then up.</summary>
     public static void Click(Control control, System.Drawing.Rectangle area)
     {
