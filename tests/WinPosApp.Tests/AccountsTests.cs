@@ -155,7 +155,7 @@ public class AccountsTests
     {
         var update = new SetUpdate();
         update.Update_Accounts(1, "411", "411900002", "Acc Statement Client", "", "CLIENT", "", "", "", "", "admin", "", 1, out int account);
-        update.CreatUpdateItem(1, "ACC-IT1", "Acc Test Item", "", "", "", 1, true, new byte[0], "PCS", "", "", "", 0, 25, 0, "", out int item);
+        update.CreatUpdateItem(1, "ACC-IT1", "Acc Test Item", "", "", "", 1, true, null, "PCS", "", "", "", 0, 25, 0, "", out int item);
         var lines = new DataTable();
         lines.Columns.Add("RowNumber", typeof(int));
         foreach (var name in new[] { "ItemCode", "ItemName", "ItemUnit" }) lines.Columns.Add(name, typeof(string));
