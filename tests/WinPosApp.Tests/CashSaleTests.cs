@@ -72,8 +72,6 @@ public class CashSaleTests
         Application.DoEvents();   // the on-screen grid raises CellValueChanged from the message loop
     }
 
-    static DataGridView OnScreen(NewPosDirectXForm form, string grid) => Ui.OnScreen(form, grid);
-
     static void Close(NewPosDirectXForm form)
     {
         XtraMessageBox.NextAnswer = DialogResult.Yes;
@@ -115,7 +113,7 @@ public class CashSaleTests
         var form = OpenForClient();
         var items = Ui.Field<GridView>(form, "gridView1");
         items.FocusedRowHandle = items.LocateByValue("itemcode", "CSA2");
-        Ui.Press(OnScreen(form, "gridControl1"), Keys.Enter);
+        Ui.Press(Ui.OnScreen(form, "gridControl1"), Keys.Enter);
 
         var lines = Ui.Field<GridView>(form, "gridView3");
         Assert.Equal(1, lines.RowCount);
@@ -129,7 +127,7 @@ public class CashSaleTests
         var form = OpenForClient();
         using (var dialog = new Form()) { dialog.Show(); dialog.Focus(); }   // as the invoice preview closes: the form holds no focus
         Application.DoEvents();
-        var items = OnScreen(form, "gridControl1");
+        var items = Ui.OnScreen(form, "gridControl1");
         Ui.Click(items, items.GetRowDisplayRectangle(1, false));
         Assert.True(items.Focused);
         Close(form);
@@ -146,7 +144,7 @@ public class CashSaleTests
         lines.FocusedColumn = lines.Columns["ItemDisc"];
         lines.ShowEditor();
         lines.ActiveEditor.EditValue = "10";
-        Ui.Press(OnScreen(form, "gridControl3").EditingControl, Keys.Enter);
+        Ui.Press(Ui.OnScreen(form, "gridControl3").EditingControl, Keys.Enter);
 
         Assert.Equal(2.7m, Convert.ToDecimal(lines.GetRowCellValue(0, "Sumtot")));   // 3 less 10 %
         Assert.Equal(4m, Convert.ToDecimal(lines.GetRowCellValue(1, "Sumtot")));

@@ -92,14 +92,6 @@ public class JournalTests
         }
     }
 
-    /// <summary>Clicks a line's cell on screen; a second click on the current cell opens its editor.</summary>
-    static void ClickCell(DataGridView grid, int row, string field, bool open = false)
-    {
-        var box = Ui.CellBox(grid, row, field);
-        Ui.Click(grid, box);
-        if (open && !grid.IsCurrentCellInEditMode) Ui.Click(grid, box);
-    }
-
     [Fact]
     public void ALineTakesAnAccountOnlyWhenOneIsChosenFromItsList()
     {
@@ -108,16 +100,16 @@ public class JournalTests
             var lines = Ui.Field<GridView>(form, "gridViewLines");
             var grid = Ui.OnScreen(form, "gridControlLines");
             Ui.Field<BarItem>(form, "barButtonItemAddLine").PerformClick();
-            ClickCell(grid, 0, "AccCode", open: true);
+            Ui.ClickCell(grid, 0, "AccCode", open: true);
             ((ComboBox)grid.EditingControl).SelectedValue = "512000001";
-            ClickCell(grid, 0, "Debit");
+            Ui.ClickCell(grid, 0, "Debit");
             Ui.Field<BarItem>(form, "barButtonItemAddLine").PerformClick();
-            ClickCell(grid, 1, "AccCode", open: true);
+            Ui.ClickCell(grid, 1, "AccCode", open: true);
             Assert.Equal("", grid.EditingControl.Text);
-            ClickCell(grid, 1, "Debit");
-            ClickCell(grid, 0, "AccCode", open: true);
+            Ui.ClickCell(grid, 1, "Debit");
+            Ui.ClickCell(grid, 0, "AccCode", open: true);
             Assert.Equal("512000001", ((ComboBox)grid.EditingControl).SelectedValue);
-            ClickCell(grid, 0, "Debit");
+            Ui.ClickCell(grid, 0, "Debit");
             Assert.Equal(new object[] { "512000001", DBNull.Value }, new[] { 0, 1 }.Select(row => lines.GetRowCellValue(row, "AccCode")));
         }
     }

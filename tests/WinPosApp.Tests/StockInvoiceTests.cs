@@ -113,10 +113,8 @@ public class StockInvoiceTests
     /// <summary>Clicks a line's cell on screen and, in the Item cell, chooses the item from the list the click opens.</summary>
     static void ClickCell(DataGridView grid, int row, string field, string item = null)
     {
-        var box = Ui.CellBox(grid, row, field);
-        Ui.Click(grid, box);
+        Ui.ClickCell(grid, row, field, open: item != null);
         if (item == null) return;
-        if (!grid.IsCurrentCellInEditMode) Ui.Click(grid, box);   // a click on the current cell opens its list
         ((ComboBox)grid.EditingControl).SelectedValue = item;
         Application.DoEvents();
     }

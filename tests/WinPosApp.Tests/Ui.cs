@@ -37,6 +37,14 @@ static class Ui
     public static System.Drawing.Rectangle CellBox(DataGridView grid, int row, string field)
         => grid.GetCellDisplayRectangle(grid.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == field).Index, row, false);
 
+    /// <summary>Clicks a line's cell on screen; with open, a second click on the current cell opens its editor.</summary>
+    public static void ClickCell(DataGridView grid, int row, string field, bool open = false)
+    {
+        var box = CellBox(grid, row, field);
+        Click(grid, box);
+        if (open && !grid.IsCurrentCellInEditMode) Click(grid, box);
+    }
+
     /// <summary>Clicks the middle of the area of the control as the message loop delivers it: button down, then up.</summary>
     public static void Click(Control control, System.Drawing.Rectangle area)
     {
